@@ -1,0 +1,51 @@
+public class CGForceMidasBalanceReq : MsgBase
+{
+    public const ushort wCmd = 1875;
+
+    // type define
+    public const bool isTCP = true;
+
+    /// <summary>
+    /// The request carries no data; this single byte fills the body.
+    /// </summary>
+    public bool unused;
+
+    public MsgHead msgHead = new MsgHead();
+
+    public CGForceMidasBalanceReq()
+    {
+        msgHead.IncKeyMsgSeq();
+    }
+
+    /// <summary>
+    /// 21 = 20 head + 1 byte for unused.
+    /// </summary>
+    public override ushort GetMsgLen()
+    {
+        return 21;
+    }
+
+    public override bool IsTcp()
+    {
+        return isTCP;
+    }
+
+    public override byte[] GetBytes()
+    {
+        msgHead.SetHead(GetMsgLen(), wCmd);
+        msgHead.Write(unused);
+        return msgHead.innerBuf;
+    }
+
+    public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+    {
+        msgHead.HeadFromByte(inByteArray,  arrOffset, inLen);
+        msgHead.Read(inByteArray, inLen, ref unused);
+        return true;
+    }
+
+    public override void PrepareForResend()
+    {
+        msgHead.PrepareResendSeqID();
+    }
+}

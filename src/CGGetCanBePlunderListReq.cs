@@ -1,0 +1,45 @@
+/// <summary>
+/// The body is a single bool, 1 + 20 = 21 bytes.
+/// </summary>
+public class CGGetCanBePlunderListReq : MsgBase
+{
+	public const ushort wCmd = 1982;
+	public const bool isTCP = true;
+
+	public bool unable;
+	public MsgHead msgHead = new MsgHead();
+	public CGGetCanBePlunderListReq()
+	{	
+	
+		msgHead.IncKeyMsgSeq();	
+	}
+	public override ushort GetMsgLen()
+	{
+		return (ushort)(1+20);	
+	}
+
+	public override bool IsTcp()
+	{
+		return true;		
+	}
+
+	public override byte[] GetBytes()
+	{
+		msgHead.SetHead(GetMsgLen(), wCmd);	
+		msgHead.Write(unable);
+		return msgHead.innerBuf;	
+	}
+
+    public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)	
+	{
+		msgHead.HeadFromByte(inByteArray, arrOffset, inLen);
+		msgHead.Read(inByteArray, inLen, ref unable);
+		return true;		
+	}
+
+	public override void PrepareForResend()
+	{
+		msgHead.PrepareResendSeqID();		
+	}
+
+};

@@ -1,0 +1,57 @@
+//---------------------------------
+// 获取好友邀请的列表
+//---------------------------------
+public class CGGetFriendInviteListReq : MsgBase
+{
+    public const ushort wCmd = 1902;
+
+    // type define
+    public const bool isTCP = true;
+
+    /// <summary>
+    /// Placeholder byte; the invite list request takes no parameters.
+    /// </summary>
+    public bool unused;
+
+    public MsgHead msgHead = new MsgHead();
+
+    public CGGetFriendInviteListReq()
+    {
+        msgHead.IncKeyMsgSeq();
+    }
+
+    /// <summary>
+    /// 21 = 20 head + 1 byte for unused.
+    /// </summary>
+    public override ushort GetMsgLen()
+    {
+        return 21;
+    }
+
+    public override bool IsTcp()
+    {
+        return isTCP;
+    }
+
+    public override byte[] GetBytes()
+    {
+        msgHead.SetHead(GetMsgLen(), wCmd);
+        msgHead.Write(unused);
+        return msgHead.innerBuf;
+    }
+
+    /// <summary>
+    /// Always returns true; callers get no parse status from it.
+    /// </summary>
+    public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+    {
+        msgHead.HeadFromByte(inByteArray,  arrOffset, inLen);
+        msgHead.Read(inByteArray, inLen, ref unused);
+        return true;
+    }
+
+    public override void PrepareForResend()
+    {
+        msgHead.PrepareResendSeqID();
+    }
+}

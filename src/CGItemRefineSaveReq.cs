@@ -1,0 +1,44 @@
+public class CGItemRefineSaveReq : MsgBase
+{
+  public CGItemRefineSaveReq()
+  {
+    msgHead.IncKeyMsgSeq();
+  }
+  public const ushort wCmd = 1325;
+  public const bool isTCP = true;
+  public int region;
+  public byte slot;
+  public bool isSave;
+  public MsgHead msgHead = new MsgHead();
+  public override ushort GetMsgLen()
+  {
+    // 20 + region (4) + slot (1) + isSave (1) = 26. A bool takes one byte on the wire.
+    return 26;
+  }
+
+  public override bool IsTcp()
+  {
+    return true;
+  }
+  public override byte[] GetBytes()
+  {
+    msgHead.SetHead(GetMsgLen(), 1325);
+    msgHead.Write(region);
+    msgHead.Write(slot);
+    // isSave is written last; FromByteArray reads it after slot.
+    msgHead.Write(isSave);
+    return msgHead.innerBuf;
+  }
+  public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+  {
+    msgHead.HeadFromByte(inByteArray, arrOffset, inLen);
+    msgHead.Read(inByteArray, inLen, ref region);
+    msgHead.Read(inByteArray, inLen, ref slot);
+    msgHead.Read(inByteArray, inLen, ref isSave);
+    return true;
+  }
+  public override void PrepareForResend()
+  {
+      msgHead.PrepareResendSeqID();
+  }
+}

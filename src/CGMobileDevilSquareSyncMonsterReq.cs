@@ -1,0 +1,54 @@
+public class CGMobileDevilSquareSyncMonsterReq : MsgBase
+{
+    public const ushort wCmd = 1882;
+
+    // type define
+    public const bool isTCP = true;
+
+    /// <summary>
+    /// Single placeholder byte; the request has no other body.
+    /// </summary>
+    public bool unused;
+
+    public MsgHead msgHead = new MsgHead();
+
+    public CGMobileDevilSquareSyncMonsterReq()
+    {
+        msgHead.IncKeyMsgSeq();
+    }
+
+    /// <summary>
+    /// 21 = 20 head + 1 byte for unused.
+    /// </summary>
+    public override ushort GetMsgLen()
+    {
+        return 21;
+    }
+
+    public override bool IsTcp()
+    {
+        return isTCP;
+    }
+
+    public override byte[] GetBytes()
+    {
+        msgHead.SetHead(GetMsgLen(), wCmd);
+        msgHead.Write(unused);
+        return msgHead.innerBuf;
+    }
+
+    /// <summary>
+    /// Always returns true; the head is read before the body byte.
+    /// </summary>
+    public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+    {
+        msgHead.HeadFromByte(inByteArray,  arrOffset, inLen);
+        msgHead.Read(inByteArray, inLen, ref unused);
+        return true;
+    }
+
+    public override void PrepareForResend()
+    {
+        msgHead.PrepareResendSeqID();
+    }
+}

@@ -1,0 +1,59 @@
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
+
+public class CGMobileUnionFightQuickEntryReq : MsgBase
+{
+	public const ushort wCmd = 1149;
+	public const bool isTCP = true;
+	
+	/// <summary>
+	/// This one bool is the whole payload, so 21 = 1 + 20.
+	/// </summary>
+	public bool unusedArg;
+	
+	public MsgHead msgHead = new MsgHead();
+	
+	#region 自写方法
+	public CGMobileUnionFightQuickEntryReq()
+		:base()
+	{
+		
+		msgHead.IncKeyMsgSeq();
+	}
+	#endregion 自写方法
+	
+	#region 重写方法
+	public override ushort GetMsgLen()
+	{
+		return 21;
+	}
+	
+	public override bool IsTcp()
+	{
+		return isTCP;
+	}
+	
+	public override byte[] GetBytes()
+	{
+		msgHead.SetHead(GetMsgLen(), wCmd);
+		msgHead.Write(unusedArg);
+		
+		return msgHead.innerBuf;
+	}
+	
+	public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+	{
+		
+		msgHead.HeadFromByte(inByteArray, arrOffset, inLen);
+		msgHead.Read(inByteArray, inLen,ref unusedArg);
+		
+		
+		return true;
+	}
+	
+	public override void PrepareForResend()
+	{
+		msgHead.PrepareResendSeqID();
+	}
+	#endregion 重写方法
+	
+}

@@ -1,0 +1,54 @@
+public class CGTssClientReportEndReq : MsgBase
+{
+    public const ushort wCmd = 1877;
+
+    // type define
+    public const bool isTCP = true;
+
+    /// <summary>
+    /// Placeholder byte; the request carries no data.
+    /// </summary>
+    public bool unused;
+
+    public MsgHead msgHead = new MsgHead();
+
+    public CGTssClientReportEndReq()
+    {
+        msgHead.IncKeyMsgSeq();
+    }
+    
+    /// <summary>
+    /// 21 = 20 head + 1 byte for unused.
+    /// </summary>
+    public override ushort GetMsgLen()
+    {
+        return 21;
+    }
+
+    public override bool IsTcp()
+    {
+        return isTCP;
+    }
+
+    public override byte[] GetBytes()
+    {
+        msgHead.SetHead(GetMsgLen(), wCmd);
+        msgHead.Write(unused);
+        return msgHead.innerBuf;
+    }
+
+    /// <summary>
+    /// Returns true whatever it reads.
+    /// </summary>
+    public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+    {
+        msgHead.HeadFromByte(inByteArray,  arrOffset, inLen);
+        msgHead.Read(inByteArray, inLen, ref unused);
+        return true;
+    }
+
+    public override void PrepareForResend()
+    {
+        msgHead.PrepareResendSeqID();
+    }
+}

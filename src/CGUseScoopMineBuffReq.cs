@@ -1,0 +1,54 @@
+public class CGUseScoopMineBuffReq : MsgBase
+{
+	// msg command
+	public const ushort wCmd = (ushort)1941;
+
+	public const bool isTCP = true;
+
+
+	/// <summary>
+	/// A one-byte body. GetMsgLen counts this bool as 1.
+	/// </summary>
+	public bool			unable;
+
+	public MsgHead msgHead = new MsgHead();
+
+
+	// structure initialize
+	public CGUseScoopMineBuffReq()
+	{	
+		msgHead.IncKeyMsgSeq();
+	}
+
+
+	public override ushort GetMsgLen()
+	{
+		// 1 + 20 = 21 bytes. Changing the body type means changing this 1.
+		return 1 + 20;
+	}
+
+	public override bool IsTcp () { return isTCP; }
+
+	// get byte array
+	public override byte[] GetBytes()
+	{
+		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.Write(unable);
+
+		return msgHead.innerBuf;
+	}
+
+	// build message from byte array
+	public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+	{
+		msgHead.HeadFromByte(inByteArray, arrOffset, inLen);
+		msgHead.Read(inByteArray, inLen, ref unable);
+
+		return true;
+	}
+
+	public override void PrepareForResend()
+	{
+		msgHead.PrepareResendSeqID();
+	}
+}

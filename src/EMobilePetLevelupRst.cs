@@ -1,0 +1,15 @@
+/// <summary>
+/// Codes run on from 21000, so NO_EXP is 21008.
+/// </summary>
+public enum EMobilePetLevelupRst
+{
+    E_PET_LEVELUP_OK = 21000,
+    E_PET_LEVELUP_SYSTEM,
+    E_PET_LEVELUP_INDEX_INVALID,
+    E_PET_LEVELUP_UNACTIVATE,
+    E_PET_LEVELUP_IS_TOP_LEVEL,
+    E_PET_LEVELUP_PET_RANK_LIMIT,
+    E_PET_LEVELUP_SOUL_TYPE_INVALID,
+    E_PET_LEVELUP_NO_ENOUGH_SOUL,
+    E_PET_LEVELUP_NO_EXP,
+}

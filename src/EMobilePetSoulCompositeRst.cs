@@ -1,0 +1,11 @@
+/// <summary>
+/// Codes run on from 27000, so UNSTARTED is 27004.
+/// </summary>
+public enum EMobilePetSoulCompositeRst
+{
+    E_PET_SOUL_COMPOSITE_OK = 27000,
+    E_PET_SOUL_COMPOSITE_SYSTEM_ERROR,
+    E_PET_SOUL_COMPOSITE_TYPE_INVALID,
+    E_PET_SOUL_COMPOSITE_NO_ENOUGH_FRAGMENT,
+    E_PET_SOUL_COMPOSITE_UNSTARTED,
+};

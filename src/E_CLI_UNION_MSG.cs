@@ -1,0 +1,53 @@
+/// <summary>
+/// Union prompts run without gaps from 1002001 to 1002045; the result-win text has two %s slots,
+/// for the protection time and then the guarding union.
+/// </summary>
+public enum E_CLI_UNION_MSG
+{
+
+	REQ_DISSOLVE_UNION = 1002001,			//申请解散
+	REQ_DISSOLVE_UNION_AG = 1002002,		//申请解散AG
+	REQ_IMPEACH = 1002003,				//弹劾会长
+	REQ_KICK = 1002004,				//请求踢出
+	INPUT_INVALID = 1002005,			//非法输入
+	NAME_TOO_LONG = 1002006,			//名字太长
+	NOT_EXIST = 1002007,				//工会不存在
+	DESC_TOO_LONG = 1002008,			//太长
+	REQ_TRANSFER = 1002009,				//申请转让
+	REQ_TRANSFER_AG = 1002010,			//申请转让会长
+	BUY_LIMIT = 1002011,				//已达购买上限
+	DONATION_OVER = 1002012,			//已经捐献过了
+	DONATE_VIP_LIMIT = 1002013,			//VIP等级增加关卡进度捐献上限
+	ACTION_TOO_FAST = 1002014,			//操作过快
+	QUIT_UNION = 1002015,				//是否要退出工会
+	NEED_NAME = 1002016,				//需要输入工会名字
+	BUY_BUFF_UNION_BOSS = 1002017,			//是否购买工会BOSS鼓舞
+	MANOR_ALREADY_BID = 1002018,			//莱茵神殿已经竞争过
+	MANOR_CAN_GETAWARD = 1002019,			//莱茵神殿已经胜利领取奖励
+	MANOR_ALREADY_GETAWARD = 1002020,		//莱茵神殿已经领取过奖励
+	MANOR_FIGHTING = 1002021,			//莱茵神殿火热战斗ing
+	MANOR_ALREADY_OCCUPY = 1002022,			//莱茵神殿已被占领
+	MANOR_READY_FOR_FIGHT = 1002023,		//各公会进入布阵,听候发令
+	MANOR_BID_RANK = 1002024,			//公会竞价排行榜
+	MANOR_BID = 1002025,				//参与竞价
+	MANOR_ENTER_FIGHT = 1002026,			//拿下宝座
+	MANOR_APPLYEND_EXPLAIN = 1002027,		//竞价说明
+	MANOR_FIGHTING_EXPLAIN = 1002028,		//战斗进度
+	MANOR_FREE_EXPLAIN = 1002029,			//历史最高纪录
+	MANOR_BID_EXPLAIN = 1002030,			//已被划入保护期
+	MANOR_RESULT_WIN_HINT = 1002031,		//被保护时间\n%s\n当前守护公会：%s
+	MANOR_RESULT_LOSE_HINT = 1002032,		//历史最高纪录
+	MANOR_TIME_STATE_EXPLAIN = 1002033,
+	MANOR_BATTLE_STATE_EXPLAIN = 1002034,
+	ALREADY_HAS_UNION = 1002035,
+	MANOR_NEXT_OPEN = 1002036,//当前没有正在抢夺的联盟庄园礼包
+	MANOR_PLASE_WAIT= 1002037,//神殿正在筹备，请耐心等待吧
+	MANOR_NO_MYUNION_FREE_EXPLAIN = 1002038,
+	PLEASE_JOIN_UNION = 1002039,
+	UNION_FULL = 1002040,
+	UNION_ENTER_SUCCESS = 1002041,
+	ONLY_CDR_CAN_RESEARCH = 1002042,//只有会长或军团长才能研究
+	UNION_BUFF_LACK_OF_BLUE_CRYSTAL = 1002043,//军团繁荣度不足
+	UNION_BUFF_LACK_OF_UNIONMONEY = 1002044,//军团战争基金不足
+	UNION_BUFF_LACK_OF_CONTRIBUTION = 1002045,//军团贡献度不足
+}

@@ -1,0 +1,57 @@
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
+
+public class GCRefreshAbyssLevelRes : MsgBase
+{
+	public const ushort wCmd = 692;
+	public const bool isTCP = true;
+	
+	public int result;
+	
+	public MsgHead msgHead = new MsgHead();
+	
+	#region 自写方法
+	public GCRefreshAbyssLevelRes()
+		:base()
+	{
+		
+		msgHead.IncKeyMsgSeq();
+	}
+	#endregion 自写方法
+	
+	#region 重写方法
+	public override ushort GetMsgLen()
+	{
+		// 24 = the 4-byte signed result + 20.
+		return 24;
+	}
+	
+	public override bool IsTcp()
+	{
+		return isTCP;
+	}
+	
+	public override byte[] GetBytes()
+	{
+		msgHead.SetHead(GetMsgLen(), wCmd);
+		msgHead.Write(result);
+		
+		return msgHead.innerBuf;
+	}
+	
+	public override bool FromByteArray(byte[] inByteArray, int arrOffset, int inLen)
+	{
+		
+		msgHead.HeadFromByte(inByteArray, arrOffset, inLen);
+		msgHead.Read(inByteArray, inLen,ref result);
+		
+		
+		return true;
+	}
+	
+	public override void PrepareForResend()
+	{
+		msgHead.PrepareResendSeqID();
+	}
+	#endregion 重写方法
+	
+}
