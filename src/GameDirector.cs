@@ -1,0 +1,33 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds the program's game state; its Start moves the program into its first state, Login.
+/// </summary>
+public class GameDirector : MonoBehaviour
+{
+	static GameDirector ms_Instance;
+
+	EGameState m_GameState = EGameState.Unknow;
+	object m_StateParam;
+
+	public static GameDirector Instance() { return ms_Instance; }
+
+	public EGameState GameState { get { return m_GameState; } }
+
+	public object StateParam { get { return m_StateParam; } }
+
+	void Awake() { ms_Instance = this; }
+
+	void OnDestroy() { if (ms_Instance == this) ms_Instance = null; }
+
+	void Start() { ChangeGameState(EGameState.Login, null); }
+
+	public void ChangeGameState(EGameState state, object param)
+	{
+		m_GameState = state;
+		m_StateParam = param;
+	}
+
+	/// <summary>Back to the first state, as after the start.</summary>
+	public void Restart() { ChangeGameState(EGameState.Login, null); }
+}

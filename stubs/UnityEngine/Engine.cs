@@ -1,0 +1,150 @@
+// Plain stand-in for the Unity player's frame loop: each frame runs Start once before a
+// component's first Update, then Update, coroutines and Invoke, then LateUpdate on every active
+// component, and advances Time.
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class Engine
+    {
+        public static void RunFrame()
+        {
+            // Start runs before any Update of the frame, also for what another Start added.
+            MonoBehaviour[] pending;
+            while ((pending = Live().Where(mb => !mb.m_Started && Runs(mb)).ToArray()).Length > 0)
+                foreach (MonoBehaviour mb in pending)
+                    if (!mb.m_Started && Runs(mb)) { mb.m_Started = true; mb.Message("Start"); }
+            foreach (MonoBehaviour mb in Live())
+            {
+                if (!mb.m_Started || !Runs(mb)) continue;
+                mb.Message("Update");
+                if (!mb.m_Destroyed) mb.Tick();
+            }
+            foreach (MonoBehaviour mb in Live())
+                if (mb.m_Started && Runs(mb)) mb.Message("LateUpdate");
+            Time.frameCount++;
+            Time.time += Time.deltaTime;
+            Time.realtimeSinceStartup = Time.time;
+        }
+
+        /// <summary>Destroys every object of the scene and starts time again: a fresh player.</summary>
+        public static void Reset()
+        {
+            foreach (GameObject go in GameObject.ms_Scene.ToArray())
+                if (go.transform.parent == null) Object.DestroyImmediate(go);
+            GameObject.ms_Scene.Clear();
+            Time.time = Time.realtimeSinceStartup = 0f;
+            Time.frameCount = 0;
+            PlayerPrefs.DeleteAll();
+        }
+
+        /// <summary>The scene's objects that have no parent, as the player's hierarchy shows them.</summary>
+        public static GameObject[] Roots() { return GameObject.ms_Scene.Where(g => g.transform.parent == null).ToArray(); }
+
+        static bool Runs(MonoBehaviour mb) { return !mb.m_Destroyed && mb.gameObject.activeInHierarchy && mb.enabled; }
+
+        static MonoBehaviour[] Live()
+        {
+            return GameObject.ms_Scene.ToArray().SelectMany(g => g.m_Components.OfType<MonoBehaviour>()).ToArray();
+        }
+    }
+
+    public static class Time
+    {
+        public static float time;
+        public static float deltaTime = 1f / 30f;
+        public static float realtimeSinceStartup;
+        public static int frameCount;
+        public static float timeScale = 1f;
+    }
+
+    public enum ThreadPriority { Low, BelowNormal, Normal, High }
+
+    public static class Application
+    {
+        public static int targetFrameRate = -1;
+        public static ThreadPriority backgroundLoadingPriority = ThreadPriority.Normal;
+
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+        /// <summary>Unity's log callback: Debug's messages reach every handler registered here.</summary>
+        public static event LogCallback logMessageReceived;
+        public static void RegisterLogCallback(LogCallback handler) { logMessageReceived += handler; }
+        internal static void Raise(string condition, string stackTrace, LogType type) { logMessageReceived?.Invoke(condition, stackTrace, type); }
+    }
+
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+
+    public static class Debug
+    {
+        public static void Log(object message) { Write(message, LogType.Log); }
+        public static void LogWarning(object message) { Write(message, LogType.Warning); }
+        public static void LogError(object message) { Write(message, LogType.Error); }
+        public static void LogException(System.Exception e) { Write(e.Message, LogType.Exception, e.StackTrace); }
+
+        static void Write(object message, LogType type, string stack = "")
+        {
+            System.Console.Error.WriteLine("[" + type + "] " + message);
+            Application.Raise(message == null ? "Null" : message.ToString(), stack ?? "", type);
+        }
+    }
+
+    public static class PlayerPrefs
+    {
+        static readonly System.Collections.Generic.Dictionary<string, object> ms_Values = new System.Collections.Generic.Dictionary<string, object>();
+        public static void SetInt(string key, int value) { ms_Values[key] = value; }
+        public static int GetInt(string key, int defaultValue = 0) { return ms_Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
+        public static void SetFloat(string key, float value) { ms_Values[key] = value; }
+        public static float GetFloat(string key, float defaultValue = 0f) { return ms_Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
+        public static void SetString(string key, string value) { ms_Values[key] = value; }
+        public static string GetString(string key, string defaultValue = "") { return ms_Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
+        public static bool HasKey(string key) { return ms_Values.ContainsKey(key); }
+        public static void DeleteKey(string key) { ms_Values.Remove(key); }
+        public static void DeleteAll() { ms_Values.Clear(); }
+        public static void Save() { }
+    }
+
+    public class TextAsset : Object
+    {
+        public TextAsset(string text, byte[] bytes) { this.text = text; this.bytes = bytes; }
+        public string text { get; private set; }
+        public byte[] bytes { get; private set; }
+    }
+
+    public static class Resources
+    {
+        /// <summary>Where the shipped text assets lie: a Resources folder beside the program.</summary>
+        public static string Root = System.IO.Path.Combine(System.AppContext.BaseDirectory, "Resources");
+
+        /// <summary>A shipped text asset (data table, settings) loads from Root; a prefab that isn't
+        /// shipped comes back as a blank placeholder named after the path.</summary>
+        public static Object Load(string path)
+        {
+            string dir = System.IO.Path.Combine(Root, System.IO.Path.GetDirectoryName(path) ?? "");
+            string file = System.IO.Directory.Exists(dir)
+                ? System.IO.Directory.GetFiles(dir, System.IO.Path.GetFileName(path) + ".*").FirstOrDefault() : null;
+            if (file != null)
+            {
+                byte[] bytes = System.IO.File.ReadAllBytes(file);
+                return new TextAsset(System.Text.Encoding.UTF8.GetString(bytes), bytes) { name = System.IO.Path.GetFileName(path) };
+            }
+            GameObject go = new GameObject(System.IO.Path.GetFileName(path), false) { m_Placeholder = true };
+            return go;
+        }
+        public static T Load<T>(string path) where T : Object { return Load(path) as T; }
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+        public Vector3(float x, float y) : this(x, y, 0f) { }
+        public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
+        public static Vector3 one { get { return new Vector3(1, 1, 1); } }
+    }
+
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+        public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
+    }
+}

@@ -1,0 +1,244 @@
+// Plain stand-in for the Unity engine's GameObject and Transform: the scene list, the hierarchy,
+// components, and the blank placeholders that Resources.Load hands out for prefabs the project
+// doesn't ship.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal static readonly List<GameObject> ms_Scene = new List<GameObject>();
+        internal readonly List<Component> m_Components = new List<Component>();
+        bool m_Active = true;
+        bool m_Awake;
+        /// <summary>A blank placeholder (or a copy or child of one): a component it lacks is added blank when asked for.</summary>
+        internal bool m_Placeholder;
+
+        public GameObject() : this("New Game Object") { }
+        public GameObject(string name) : this(name, true) { }
+        internal GameObject(string name, bool inScene)
+        {
+            this.name = name;
+            AttachComponent(new Transform());
+            m_Awake = inScene;
+            if (inScene) ms_Scene.Add(this);
+        }
+
+        public Transform transform { get { return (Transform)m_Components[0]; } }
+        public GameObject gameObject { get { return this; } }
+        public bool activeSelf { get { return m_Active; } }
+        public bool activeInHierarchy { get { return m_Active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
+        public int layer { get; set; }
+        public string tag { get; set; }
+
+        public void SetActive(bool value)
+        {
+            if (m_Active == value) return;
+            bool was = activeInHierarchy;
+            m_Active = value;
+            if (m_Awake && was != activeInHierarchy) Broadcast(value ? "OnEnable" : "OnDisable");
+        }
+
+        public static GameObject Find(string name)
+        {
+            if (name.Contains('/'))
+            {
+                string[] parts = name.Trim('/').Split('/');
+                GameObject root = Find(parts[0]);
+                Transform t = root == null ? null : root.transform.Find(string.Join("/", parts.Skip(1)));
+                return parts.Length == 1 ? root : t == null ? null : t.gameObject;
+            }
+            return ms_Scene.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+        }
+
+        public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+        public Component AddComponent(Type type)
+        {
+            Component c = (Component)Activator.CreateInstance(type);
+            AttachComponent(c);
+            if (m_Awake) Wake(c);
+            return c;
+        }
+
+        public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
+        public Component GetComponent(Type type)
+        {
+            Component found = m_Components.FirstOrDefault(c => type.IsInstanceOfType(c));
+            if (found == null && m_Placeholder && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract)
+                found = AddBlank(type);
+            return found;
+        }
+        public Component GetComponent(string type) { return m_Components.FirstOrDefault(c => c.GetType().Name == type); }
+        public T GetComponentInChildren<T>()
+        {
+            foreach (GameObject go in Tree())
+            {
+                Component c = go.m_Components.FirstOrDefault(x => x is T);
+                if (c != null) return (T)(object)c;
+            }
+            return m_Placeholder ? GetComponent<T>() : default(T);
+        }
+        public T[] GetComponentsInChildren<T>() { return Tree().SelectMany(g => g.m_Components.OfType<T>()).ToArray(); }
+        public T[] GetComponents<T>() { return m_Components.OfType<T>().ToArray(); }
+
+        public void SendMessage(string method) { Broadcast(method, false); }
+
+        internal IEnumerable<GameObject> Tree()
+        {
+            yield return this;
+            foreach (Transform child in transform.m_Children.ToArray())
+                foreach (GameObject go in child.gameObject.Tree()) yield return go;
+        }
+
+        internal void AttachComponent(Component c)
+        {
+            c.gameObject = this;
+            m_Components.Add(c);
+        }
+
+        // A component of a placeholder is blank: its public engine-typed fields get placeholders of
+        // their own, and it is woken like any other.
+        Component AddBlank(Type type)
+        {
+            Component c = (Component)Activator.CreateInstance(type);
+            AttachComponent(c);
+            foreach (FieldInfo f in type.GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (f.GetValue(c) != null) continue;
+                if (f.FieldType == typeof(GameObject)) f.SetValue(c, Placeholder(f.Name, this));
+                else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
+                    f.SetValue(c, Placeholder(f.Name, this).GetComponent(f.FieldType));
+                else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+                else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    f.SetValue(c, Activator.CreateInstance(f.FieldType));
+            }
+            if (m_Awake) Wake(c);
+            return c;
+        }
+
+        internal static GameObject Placeholder(string name, GameObject parent)
+        {
+            GameObject go = new GameObject(name, parent != null && parent.m_Awake) { m_Placeholder = true };
+            if (parent != null) go.transform.parent = parent.transform;
+            return go;
+        }
+
+        void Wake(Component c)
+        {
+            c.Message("Awake");
+            if (activeInHierarchy && (!(c is Behaviour b) || b.enabled)) c.Message("OnEnable");
+        }
+
+        // Puts a copy made by Instantiate into the scene and wakes its components.
+        internal void Awaken()
+        {
+            foreach (GameObject go in Tree())
+            {
+                if (go.m_Awake) continue;
+                go.m_Awake = true;
+                ms_Scene.Add(go);
+                foreach (Component c in go.m_Components.ToArray()) go.Wake(c);
+            }
+        }
+
+        internal GameObject Clone(Transform parent)
+        {
+            GameObject copy = new GameObject(name, false) { m_Active = m_Active, m_Placeholder = m_Placeholder, layer = layer, tag = tag };
+            copy.m_Components.Clear();
+            foreach (Component c in m_Components)
+            {
+                Component cc = (Component)Clone(c);
+                if (cc is Transform t) { t.m_Children = new List<Transform>(); t.m_Parent = null; }
+                if (cc is MonoBehaviour mb) { mb.m_Started = false; mb.m_Routines.Clear(); }
+                copy.AttachComponent(cc);
+            }
+            copy.transform.parent = parent;
+            foreach (Transform child in transform.m_Children) child.gameObject.Clone(copy.transform);
+            return copy;
+        }
+
+        static readonly MethodInfo ms_Memberwise = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+        static object Clone(object o) { return ms_Memberwise.Invoke(o, null); }
+
+        internal void Broadcast(string method, bool children = true)
+        {
+            foreach (GameObject go in children ? Tree().ToList() : new List<GameObject> { this })
+                foreach (Component c in go.m_Components.ToArray())
+                    if (!(c is Behaviour b) || b.enabled || method == "OnDisable") c.Message(method);
+        }
+
+        internal void RemoveComponent(Component c)
+        {
+            if (c.m_Destroyed) return;
+            c.Message("OnDestroy");
+            c.m_Destroyed = true;
+            m_Components.Remove(c);
+        }
+
+        internal void DestroyTree()
+        {
+            foreach (GameObject go in Tree().Reverse().ToList())
+            {
+                if (go.m_Destroyed) continue;
+                foreach (Component c in go.m_Components.ToArray())
+                {
+                    if (c is Transform) continue;
+                    go.RemoveComponent(c);
+                }
+                go.m_Destroyed = true;
+                ms_Scene.Remove(go);
+            }
+            transform.parent = null;
+        }
+    }
+
+    public class Transform : Component, System.Collections.IEnumerable
+    {
+        internal Transform m_Parent;
+        internal List<Transform> m_Children = new List<Transform>();
+
+        public Vector3 position { get; set; }
+        public Vector3 localPosition { get; set; }
+        public Vector3 localScale { get; set; } = Vector3.one;
+        public Vector3 eulerAngles { get; set; }
+        public Vector3 localEulerAngles { get; set; }
+        public Quaternion rotation { get; set; }
+        public Quaternion localRotation { get; set; }
+
+        public Transform parent
+        {
+            get { return m_Parent; }
+            set
+            {
+                if (m_Parent != null) m_Parent.m_Children.Remove(this);
+                m_Parent = value;
+                if (value != null) value.m_Children.Add(this);
+            }
+        }
+        public void SetParent(Transform p) { parent = p; }
+        public int childCount { get { return m_Children.Count; } }
+        public Transform GetChild(int index) { return m_Children[index]; }
+        public Transform root { get { return m_Parent == null ? this : m_Parent.root; } }
+
+        /// <summary>Finds a descendant by a name or a path of names ("a/b"); a placeholder grows the child it is asked for.</summary>
+        public Transform Find(string path)
+        {
+            Transform t = this;
+            foreach (string part in path.Split('/'))
+            {
+                Transform next = t.m_Children.FirstOrDefault(c => c.name == part);
+                if (next == null && t.gameObject.m_Placeholder) next = GameObject.Placeholder(part, t.gameObject).transform;
+                if (next == null) return null;
+                t = next;
+            }
+            return t;
+        }
+        public Transform FindChild(string path) { return Find(path); }
+        public bool IsChildOf(Transform p) { return this == p || (m_Parent != null && m_Parent.IsChildOf(p)); }
+
+        public System.Collections.IEnumerator GetEnumerator() { return m_Children.ToList().GetEnumerator(); }
+    }
+}
