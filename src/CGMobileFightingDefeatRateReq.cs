@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using NetworkLib;
 
 /// <summary>
 /// The reply class GCMobileFightingDefeatRateRst uses command 1778.

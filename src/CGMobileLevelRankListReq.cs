@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using NetworkLib;
 
 public class CGMobileLevelRankListReq : MsgBase
 {

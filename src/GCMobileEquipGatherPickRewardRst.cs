@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using NetworkLib;
 
 /// <summary>
 /// Reply to an equipment-gather reward claim. The 26 bytes are 20 for the head, plus the 4-byte

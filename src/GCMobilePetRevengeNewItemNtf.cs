@@ -1,6 +1,5 @@
 using UnityEngine;
 using ProtoBuf;
-using NetworkLib;
 
 /// <summary>
 /// Carries a single PetRevengeInfo, the same type as one entry of GCMobilePetRevengeListRst. Its

@@ -1,43 +1,5 @@
-using Utils;
-using DungeonQuery;
 
-using Define;
-using TableData;
 
-using DaoJu;
-using Instance;
-using Qing;
-using JingLing;
-using GuYu;
-using Combine;
-using DataProperty;
-using Effect;
-using Role;
-using Payment;
-using Family;
-using Battle;
-using Robert;
-using Client;
-using Chengjiu;
-using Renwu;
-using VillageMass;
-using VillagePvP;
-using Shop;
-using MuxEmail;
-using FriendChat;
-using GM;
-using ConsignmentShop;
-using Zhenfa;
-using Pushinfo;
-using UnifiedBattleTower;
-using PkArena;
-using Guild;
-using PetAstrologySpace;
-using PetSoulSpace;
-using PetSoulPlunderSpace;
-using Wing;
-using Guardian;
-using Qualifying;
 
 public partial class MsgHead
 {          
