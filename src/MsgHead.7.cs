@@ -1472,4 +1472,757 @@ public partial class MsgHead
 		return true;
 	}
 	
+    // Read and Write for the data types whose fields no overload above covered, in field order.
+    public bool Read(byte[] inByteArray, int inLen, ref AccountAgentInfoItem outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.id);
+        Read(inByteArray, inLen, 60, ref outVal.account);
+        Read(inByteArray, inLen, ref outVal.lockLoginEndTime);
+        Read(inByteArray, inLen, ref outVal.role1);
+        Read(inByteArray, inLen, ref outVal.role2);
+        Read(inByteArray, inLen, ref outVal.role3);
+        Read(inByteArray, inLen, ref outVal.role4);
+        Read(inByteArray, inLen, ref outVal.role5);
+        return true;
+    }
+    public bool Write(AccountAgentInfoItem inVal)
+    {
+        if (!Write(inVal.id)) return false;
+        if (!Write(60, inVal.account)) return false;
+        if (!Write(inVal.lockLoginEndTime)) return false;
+        if (!Write(inVal.role1)) return false;
+        if (!Write(inVal.role2)) return false;
+        if (!Write(inVal.role3)) return false;
+        if (!Write(inVal.role4)) return false;
+        if (!Write(inVal.role5)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref AccountAgentInfoItem[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(AccountAgentInfoItem[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ArtifactSignetStruct outVal)
+    {
+        return true;
+    }
+    public bool Write(ArtifactSignetStruct inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ArtifactSignetStruct[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ArtifactSignetStruct[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Write(BroadcastInOpenValueableBox inVal)
+    {
+        if (!Write(26, inVal.roleName)) return false;
+        if (!Write(inVal.dataTime)) return false;
+        if (!Write(inVal.item)) return false;
+        return true;
+    }
+    public bool Write(BroadcastInOpenValueableBox[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref BuffInfoOfUnionInPlayer outVal)
+    {
+        return true;
+    }
+    public bool Write(BuffInfoOfUnionInPlayer inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref BuffInfoOfUnionInPlayer[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(BuffInfoOfUnionInPlayer[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref BuffOfUnionActivityRecordStruct outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.buffID);
+        Read(inByteArray, inLen, 26, ref outVal.roleName);
+        Read(inByteArray, inLen, ref outVal.isAllMember);
+        Read(inByteArray, inLen, ref outVal.updateTime);
+        return true;
+    }
+    public bool Write(BuffOfUnionActivityRecordStruct inVal)
+    {
+        if (!Write(inVal.buffID)) return false;
+        if (!Write(26, inVal.roleName)) return false;
+        if (!Write(inVal.isAllMember)) return false;
+        if (!Write(inVal.updateTime)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref BuffOfUnionActivityRecordStruct[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(BuffOfUnionActivityRecordStruct[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CanBePlunderEscort outVal)
+    {
+        return true;
+    }
+    public bool Write(CanBePlunderEscort inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CanBePlunderEscort[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CanBePlunderEscort[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalReward outVal)
+    {
+        return true;
+    }
+    public bool Write(CarnivalReward inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalReward[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CarnivalReward[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalRoleTaskInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(CarnivalRoleTaskInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalRoleTaskInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CarnivalRoleTaskInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalTaskStruct outVal)
+    {
+        return true;
+    }
+    public bool Write(CarnivalTaskStruct inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CarnivalTaskStruct[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CarnivalTaskStruct[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleEndPlayerInfo outVal)
+    {
+        Read(inByteArray, inLen, 26, ref outVal.roleName);
+        Read(inByteArray, inLen, ref outVal.roleJob);
+        Read(inByteArray, inLen, ref outVal.roleLv);
+        Read(inByteArray, inLen, ref outVal.roleFighting);
+        Read(inByteArray, inLen, ref outVal.killNum);
+        Read(inByteArray, inLen, ref outVal.dieNum);
+        Read(inByteArray, inLen, ref outVal.point);
+        Read(inByteArray, inLen, ref outVal.saveHalidomNum);
+        Read(inByteArray, inLen, ref outVal.groupType);
+        return true;
+    }
+    public bool Write(CrossBattleEndPlayerInfo inVal)
+    {
+        if (!Write(26, inVal.roleName)) return false;
+        if (!Write(inVal.roleJob)) return false;
+        if (!Write(inVal.roleLv)) return false;
+        if (!Write(inVal.roleFighting)) return false;
+        if (!Write(inVal.killNum)) return false;
+        if (!Write(inVal.dieNum)) return false;
+        if (!Write(inVal.point)) return false;
+        if (!Write(inVal.saveHalidomNum)) return false;
+        if (!Write(inVal.groupType)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleEndPlayerInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CrossBattleEndPlayerInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleEndRewardItem outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.itemID);
+        Read(inByteArray, inLen, ref outVal.itemNum);
+        return true;
+    }
+    public bool Write(CrossBattleEndRewardItem inVal)
+    {
+        if (!Write(inVal.itemID)) return false;
+        if (!Write(inVal.itemNum)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleEndRewardItem[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CrossBattleEndRewardItem[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleGroupChgInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.groupType);
+        Read(inByteArray, inLen, ref outVal.totalPoint);
+        return true;
+    }
+    public bool Write(CrossBattleGroupChgInfo inVal)
+    {
+        if (!Write(inVal.groupType)) return false;
+        if (!Write(inVal.totalPoint)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleGroupChgInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CrossBattleGroupChgInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattleHalidomInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.halidomID);
+        Read(inByteArray, inLen, ref outVal.halidomItemID);
+        Read(inByteArray, inLen, ref outVal.halidomStatus);
+        Read(inByteArray, inLen, ref outVal.pos);
+        return true;
+    }
+    public bool Write(CrossBattleHalidomInfo inVal)
+    {
+        if (!Write(inVal.halidomID)) return false;
+        if (!Write(inVal.halidomItemID)) return false;
+        if (!Write(inVal.halidomStatus)) return false;
+        if (!Write(inVal.pos)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattlePlaceItemInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(CrossBattlePlaceItemInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattlePlaceItemInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(CrossBattlePlaceItemInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref CrossBattlePlayerInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.playerID);
+        Read(inByteArray, inLen, ref outVal.playerStatus);
+        Read(inByteArray, inLen, ref outVal.groupType);
+        Read(inByteArray, inLen, ref outVal.opTgtID);
+        Read(inByteArray, inLen, ref outVal.opTgtID2);
+        Read(inByteArray, inLen, ref outVal.opEndTime);
+        Read(inByteArray, inLen, ref outVal.playerPoint);
+        Read(inByteArray, inLen, ref outVal.pos);
+        return true;
+    }
+    public bool Write(CrossBattlePlayerInfo inVal)
+    {
+        if (!Write(inVal.playerID)) return false;
+        if (!Write(inVal.playerStatus)) return false;
+        if (!Write(inVal.groupType)) return false;
+        if (!Write(inVal.opTgtID)) return false;
+        if (!Write(inVal.opTgtID2)) return false;
+        if (!Write(inVal.opEndTime)) return false;
+        if (!Write(inVal.playerPoint)) return false;
+        if (!Write(inVal.pos)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref DailyTaskActivenessBoxInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.boxID);
+        Read(inByteArray, inLen, ref outVal.boxStatus);
+        return true;
+    }
+    public bool Write(DailyTaskActivenessBoxInfo inVal)
+    {
+        if (!Write(inVal.boxID)) return false;
+        if (!Write(inVal.boxStatus)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref DailyTaskActivenessBoxInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(DailyTaskActivenessBoxInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref DevilSquareRewardInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.reward);
+        Read(inByteArray, inLen, ref outVal.rewardNum);
+        return true;
+    }
+    public bool Write(DevilSquareRewardInfo inVal)
+    {
+        if (!Write(inVal.reward)) return false;
+        if (!Write(inVal.rewardNum)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref DevilSquareRewardInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(DevilSquareRewardInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ElementGridStruct outVal)
+    {
+        return true;
+    }
+    public bool Write(ElementGridStruct inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ElementGridStruct[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ElementGridStruct[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ExchangeItemBaseInfoInPlayer outVal)
+    {
+        return true;
+    }
+    public bool Write(ExchangeItemBaseInfoInPlayer inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ExchangeItemBaseInfoInPlayer[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ExchangeItemBaseInfoInPlayer[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ExchangeItemConfigBaseInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(ExchangeItemConfigBaseInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ExchangeItemConfigBaseInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ExchangeItemConfigBaseInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref GoldTreeRecordStruct outVal)
+    {
+        return true;
+    }
+    public bool Write(GoldTreeRecordStruct inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref GoldTreeRecordStruct[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(GoldTreeRecordStruct[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref MobileExchangeItemConfigInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(MobileExchangeItemConfigInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref MobileExchangeItemConfigInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(MobileExchangeItemConfigInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointActivityInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.isActivityOpen);
+        Read(inByteArray, inLen, ref outVal.activityStartTime);
+        Read(inByteArray, inLen, ref outVal.activityEndTime);
+        Read(inByteArray, inLen, ref outVal.activityID);
+        Read(inByteArray, inLen, ref outVal.activityTagID);
+        Read(inByteArray, inLen, 26, ref outVal.activityTagName);
+        Read(inByteArray, inLen, ref outVal.activityTagPriority);
+        Read(inByteArray, inLen, ref outVal.intervalList);
+        Read(inByteArray, inLen, ref outVal.exchangeList);
+        return true;
+    }
+    public bool Write(RechargePointActivityInfo inVal)
+    {
+        if (!Write(inVal.isActivityOpen)) return false;
+        if (!Write(inVal.activityStartTime)) return false;
+        if (!Write(inVal.activityEndTime)) return false;
+        if (!Write(inVal.activityID)) return false;
+        if (!Write(inVal.activityTagID)) return false;
+        if (!Write(26, inVal.activityTagName)) return false;
+        if (!Write(inVal.activityTagPriority)) return false;
+        if (!Write(inVal.intervalList)) return false;
+        if (!Write(inVal.exchangeList)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointPlayerInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.point);
+        Read(inByteArray, inLen, ref outVal.rechargeInfo);
+        Read(inByteArray, inLen, ref outVal.exchangeInfo);
+        return true;
+    }
+    public bool Write(RechargePointPlayerInfo inVal)
+    {
+        if (!Write(inVal.point)) return false;
+        if (!Write(inVal.rechargeInfo)) return false;
+        if (!Write(inVal.exchangeInfo)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RedEnvelopeConfigBaseInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(RedEnvelopeConfigBaseInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RedEnvelopeConfigBaseInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RedEnvelopeConfigBaseInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleAgentInfoItem outVal)
+    {
+        Read(inByteArray, inLen, 60, ref outVal.account);
+        Read(inByteArray, inLen, ref outVal.uid);
+        Read(inByteArray, inLen, 26, ref outVal.name);
+        Read(inByteArray, inLen, ref outVal.lockChatEndTime);
+        return true;
+    }
+    public bool Write(RoleAgentInfoItem inVal)
+    {
+        if (!Write(60, inVal.account)) return false;
+        if (!Write(inVal.uid)) return false;
+        if (!Write(26, inVal.name)) return false;
+        if (!Write(inVal.lockChatEndTime)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleAgentInfoItem[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RoleAgentInfoItem[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleArtifactStruct outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.artifactID);
+        Read(inByteArray, inLen, ref outVal.artifactRank);
+        Read(inByteArray, inLen, ref outVal.signetList);
+        return true;
+    }
+    public bool Write(RoleArtifactStruct inVal)
+    {
+        if (!Write(inVal.artifactID)) return false;
+        if (!Write(inVal.artifactRank)) return false;
+        if (!Write(inVal.signetList)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleNameInfo outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.roleUid);
+        Read(inByteArray, inLen, 26, ref outVal.roleName);
+        return true;
+    }
+    public bool Write(RoleNameInfo inVal)
+    {
+        if (!Write(inVal.roleUid)) return false;
+        if (!Write(26, inVal.roleName)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleNameInfo[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RoleNameInfo[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleVipLvData outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.roleUID);
+        Read(inByteArray, inLen, ref outVal.vipLv);
+        return true;
+    }
+    public bool Write(RoleVipLvData inVal)
+    {
+        if (!Write(inVal.roleUID)) return false;
+        if (!Write(inVal.vipLv)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RoleVipLvData[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RoleVipLvData[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ServerIdentity outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.server_type);
+        Read(inByteArray, inLen, ref outVal.server_index);
+        return true;
+    }
+    public bool Write(ServerIdentity inVal)
+    {
+        if (!Write(inVal.server_type)) return false;
+        if (!Write(inVal.server_index)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ServerIdentity[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ServerIdentity[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ServerStatusData outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.server_id);
+        Read(inByteArray, inLen, ref outVal.srv_grp_id);
+        Read(inByteArray, inLen, ref outVal.server_status);
+        Read(inByteArray, inLen, ref outVal.use_ram_size);
+        Read(inByteArray, inLen, ref outVal.active_user);
+        return true;
+    }
+    public bool Write(ServerStatusData inVal)
+    {
+        if (!Write(inVal.server_id)) return false;
+        if (!Write(inVal.srv_grp_id)) return false;
+        if (!Write(inVal.server_status)) return false;
+        if (!Write(inVal.use_ram_size)) return false;
+        if (!Write(inVal.active_user)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref ServerStatusData[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(ServerStatusData[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref SupplicationInfo outVal)
+    {
+        return true;
+    }
+    public bool Write(SupplicationInfo inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref TitleInMsg outVal)
+    {
+        return true;
+    }
+    public bool Write(TitleInMsg inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref TitleInMsg[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(TitleInMsg[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref TssData outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.tssData);
+        return true;
+    }
+    public bool Write(TssData inVal)
+    {
+        if (!Write(inVal.tssData)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref UsedBuffOfUnion outVal)
+    {
+        return true;
+    }
+    public bool Write(UsedBuffOfUnion inVal)
+    {
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref UsedBuffOfUnion[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(UsedBuffOfUnion[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointInterval outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.minRechargeNum);
+        Read(inByteArray, inLen, ref outVal.maxRechargeNum);
+        Read(inByteArray, inLen, ref outVal.getPointNum);
+        Read(inByteArray, inLen, ref outVal.maxRewardNum);
+        return true;
+    }
+    public bool Write(RechargePointInterval inVal)
+    {
+        if (!Write(inVal.minRechargeNum)) return false;
+        if (!Write(inVal.maxRechargeNum)) return false;
+        if (!Write(inVal.getPointNum)) return false;
+        if (!Write(inVal.maxRewardNum)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointInterval[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RechargePointInterval[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointItemExchange outVal)
+    {
+        Read(inByteArray, inLen, ref outVal.itemID);
+        Read(inByteArray, inLen, ref outVal.itemNum);
+        Read(inByteArray, inLen, ref outVal.needPoint);
+        Read(inByteArray, inLen, ref outVal.maxExchangeNum);
+        return true;
+    }
+    public bool Write(RechargePointItemExchange inVal)
+    {
+        if (!Write(inVal.itemID)) return false;
+        if (!Write(inVal.itemNum)) return false;
+        if (!Write(inVal.needPoint)) return false;
+        if (!Write(inVal.maxExchangeNum)) return false;
+        return true;
+    }
+    public bool Read(byte[] inByteArray, int inLen, ref RechargePointItemExchange[] outVal)
+    {
+        for (int i = 0; i < outVal.Length; ++i) Read(inByteArray, inLen, ref outVal[i]);
+        return true;
+    }
+    public bool Write(RechargePointItemExchange[] inVal)
+    {
+        for (int i = 0; i < inVal.Length; ++i) if (!Write(inVal[i])) return false;
+        return true;
+    }
+
 }

@@ -9,6 +9,10 @@ public partial class MsgHead
     public const ushort MSG_HEAD_SIZE = 20;	// len(2) + cmd(2) + seq(4) + checknumber(4) + tgtID(4) + keyMsgSeq(4); cur is 20
     public const uint FIX_CHECK_MAGIC_NUMBER = 0x6666EEEE;
 
+    public static ushort Size() { return MSG_HEAD_SIZE; }
+
+    public static ushort GetMsgLen() { return MSG_HEAD_SIZE; }
+
     private ushort _msgLen;
     private ushort _msgCmd;
     private uint _msgSeq;

@@ -1,0 +1,10 @@
+using System;
+
+public class SupplicationInfo
+{
+	public static ushort GetMsgLen()
+	{
+		// No field of this type is read or written anywhere, so nothing is counted.
+		return 0;
+	}
+}
