@@ -8,7 +8,6 @@ public partial class GUIGlobalEvent
     /// earlier subscriber while "+=" adds another, and any caller can also invoke or clear it
     /// directly without using the wrapper below.
     /// </summary>
-    public System.Action<List<ReachLevelConfig>> OnSetReachLevelInfoDelegate;
 
     /// <summary>
     /// Returns true only when at least one listener was attached at call time. A false result means
@@ -33,7 +32,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<List<DailyMissionActionPoint>> OnSetDailyMissionActionPointDelegate;
 
     public bool SetDailyMissionActionPoint(List<DailyMissionActionPoint> data)
     {
@@ -46,7 +44,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<EDailyMsToggle, int> OnSetDailyMissionInnerTipsDelegate;
 
     public bool SetDailyMissionInnerTips(EDailyMsToggle type, int num)
     {
@@ -59,7 +56,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<List<ReachFightNumConfig>> OnDailyMissionReachFightNumDelegate;
 
     /// <summary>
     /// Unlike the bool-returning wrappers, this one gives the caller no way to tell whether any
@@ -74,7 +70,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<List<ReachTowerConfig>, uint> OnDailyMissionReachTowerDelegate;
 
     /// <summary>
     /// towerNum is passed through unchanged as a uint alongside the config list, and no range check
@@ -88,7 +83,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<bool> OnGemMosaicTipDelegate;
 
     public bool SetGemMosaicTip(bool visible)
     {
@@ -100,7 +94,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnAchievementTipDelegate;
 
     public bool SetAchievementTip(bool visible)
     {
@@ -112,7 +105,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<float> OnSetQTELeftTimeDelegate;
 
     /// <summary>
     /// time is forwarded as given. Negative or NaN values reach the listener untouched.
@@ -128,7 +120,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<uint, string, int, int> OnActionPointUIInitDelegate;
 
     /// <summary>
     /// The four values are forwarded in this exact order, and the delegate type fixes them
@@ -145,7 +136,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<int, int> OnActionPointUIRecoverDelegate;
 
     public bool SetActionPointUIRecover(int next, int all)
     {
@@ -158,7 +148,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<SignDailySys, List<SignSysConfig>> OnSetSignUIInfoDelegate;
 
     public bool SetSignUIInfo(SignDailySys data, List<SignSysConfig> configData)
     {
@@ -170,7 +159,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnSignSysTipDelegate;
 
     public bool SetSignTip(bool visible)
     {
@@ -195,7 +183,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<double> OnWingPreviewCooldownDelegate;
 
     public void SetWingPreviewCoolDown(double time)
     {
@@ -205,7 +192,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<bool> OnTotalTipDelegate;
 
     /// <summary>
     /// Each red-dot setter only reports delivery. It never remembers the last visible state, so a
@@ -222,7 +208,6 @@ public partial class GUIGlobalEvent
     }
 
     //宠物红点
-    public System.Action<bool> OnPetTotalTipDelegate;
 
     public bool SetPetTotalTip(bool visible)
     {
@@ -234,7 +219,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnPetPieceTipDelegate;
     public bool SetPetPieceTip(bool visible)
     {
         if (OnPetPieceTipDelegate != null)
@@ -245,7 +229,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnPetSkillTipDelegate;
 
     public bool SetPetSkillTip(bool visible)
     {
@@ -257,7 +240,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnPetUpgradeTipDelegate;
 
     public bool SetPetUpgradeTip(bool visible)
     {
@@ -269,7 +251,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnPetCanActiveTipOrEvolution;
 
     public void PetCanActiveTipOrEvolution(bool visible) {
         if(OnPetCanActiveTipOrEvolution != null)
@@ -280,7 +261,6 @@ public partial class GUIGlobalEvent
 
 
 
-    public System.Action<string , string, UIItem[], RewarType> OnRefreshPVPPrizes;
 
     /// <summary>
     /// Arrays and other reference arguments are handed to listeners by reference, so a listener
@@ -296,7 +276,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<PvpRankInfoEle[]> OnRefreshPVPRanksDelegate;
 
     public bool SetRefreshPVPRanks(PvpRankInfoEle[] ranks)
     {
@@ -309,7 +288,6 @@ public partial class GUIGlobalEvent
     }
 
 
-    public System.Action<int, int> OnRefreshPVPClearingTime;
 
     public bool RefreshPVPClearingTime(int type, int clearingtime)
     {
@@ -321,7 +299,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<int, int, int, int, int, int, int, int> OnRefreshPVPArenaInfo;
     /// <summary>
     /// honor defaults to 0, so callers that omit it still raise the event with 0, not with the
     /// previous honor value.
@@ -336,7 +313,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action OnRefreshPVPStartMatch;
     public bool RefreshPVPStartMatch()
     {
         if (OnRefreshPVPStartMatch != null)
@@ -347,7 +323,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action OnRefreshPVPCancelRivalMatch;
     public void RefreshPVPCancelMatch()
     {
         if (OnRefreshPVPCancelRivalMatch != null)
@@ -356,7 +331,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<bool, string> OnRefreshPVPMatchEnd;
     /// <summary>
     /// roleOpenID defaults to null, and listeners receive that null, for example on a failed match.
     /// </summary>
@@ -370,7 +344,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<bool> OnLocalPvpMatchEnd;
 
     /// <summary>
     /// This is the local counterpart of RefreshPVPMatchEnd. It carries only the success flag and
@@ -384,7 +357,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_JOB_TYPE, string, int, int, int, int, int> OnRefreshPVPRivalHeroInfo;
     /// <summary>
     /// score defaults to 0 when omitted, and listeners get 0 rather than an unknown marker.
     /// </summary>
@@ -398,21 +370,18 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<E_JOB_TYPE, string, int, int, int, int, int> OnRefreshLocalPvpRivalHeroInfo;
     public void RefreshLocalPvpRivalHeroInfo(E_JOB_TYPE job, string heroName, int heroLevel, int force, int winsession, int losesession, int score = 0)
     {
         if (OnRefreshLocalPvpRivalHeroInfo != null)
             OnRefreshLocalPvpRivalHeroInfo(job, heroName, heroLevel, force, winsession, losesession, score);
     }
 
-    public System.Action<int, int> OnRefreshLocalPvpSelfInfo;
     public void RefreshLocalPvpSelfInfo(int winCount, int leftCount)
     {
         if (OnRefreshLocalPvpSelfInfo != null)
             OnRefreshLocalPvpSelfInfo(winCount, leftCount);
     }
 
-    public System.Action<List<LocalPvpRankDataST>> OnShowLocalPvpRankData;
 
     public void ShowLocalPvpRankData(List<LocalPvpRankDataST> dataList)
     {
@@ -420,7 +389,6 @@ public partial class GUIGlobalEvent
             OnShowLocalPvpRankData(dataList);
     }
 
-    public System.Action<int, UIItem[], int, int> OnSetLocalPvpRankEquipInfo;
 
     public void SetLocalPvpRankEquipInfo(int idx,UIItem[] equipments, int guardianType, int wingType)
     {
@@ -428,7 +396,6 @@ public partial class GUIGlobalEvent
             OnSetLocalPvpRankEquipInfo(idx, equipments, guardianType, wingType);
     }
 
-    public System.Action<string, Vector3, Vector3, float> OnPlayPvpuiFvx;
     /// <summary>
     /// lifetime defaults to 2.0f. The fxname, scale and pos values are all forwarded without being
     /// checked.
@@ -444,7 +411,6 @@ public partial class GUIGlobalEvent
     }
 
     // 成就
-    public System.Action<AchievementItem[]> OnRefreshAchievementList;
     public bool RefreshAchievementList(AchievementItem[] items)
     {
         if (OnRefreshAchievementList != null)
@@ -455,7 +421,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<AchievementItem, int> OnRefreshAchievementitem;
     public bool RefreshAchievementitem(AchievementItem item, int index)
     {
         if (OnRefreshAchievementitem != null)
@@ -466,7 +431,6 @@ public partial class GUIGlobalEvent
         return false;
     }
 
-    public System.Action<AchievementItem> OnNoticeACPopup;
     public void NoticeACPopup(AchievementItem item)
     {
         if (OnNoticeACPopup != null)
@@ -475,7 +439,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action OnSetMayaRedPointTipReq;
     public void SetMayaRedPointTipReq()
     {
         if (OnSetMayaRedPointTipReq != null)
@@ -485,7 +448,6 @@ public partial class GUIGlobalEvent
     }
 
     //在线奖励
-    public System.Action<int, int> OnRefreshOnlineTime;
     public void    RefreshOnlineTime(int stage, int remtime)
     {
         if (OnRefreshOnlineTime != null)
@@ -494,7 +456,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<int,int,int> OnGetOnlineRewardsRst;
     /// <summary>
     /// nErrorCode is forwarded raw. Listeners decide how to read it, because no code-to-result
     /// mapping happens here.
@@ -508,7 +469,6 @@ public partial class GUIGlobalEvent
     }
 
     //GainItemDispNoti
-    public System.Action<int, ushort, ItemNotiInfo[]> OnGainItemDispNoti;
 
     /// <summary>
     /// itemNum is a ushort, so it can hold 0 to 65535. It is passed independently of
@@ -523,7 +483,6 @@ public partial class GUIGlobalEvent
     }
 
     //断线重连
-    public System.Action OnReconnnectedCallback;
 
     /// <summary>
     /// Subscribers run synchronously inside this call, so a screen that rebuilds heavy state delays
@@ -538,7 +497,6 @@ public partial class GUIGlobalEvent
     }
 
     //地图loadMask
-    public System.Action<int, bool, int, int> OnShowMapLoadMask;
     /// <summary>
     /// show together with currentNumber/count lets a listener draw progress. A count of 0 is
     /// forwarded as-is, so any listener that divides by it must guard against that.
@@ -551,7 +509,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<int, bool, int, int> OnShowTeamMatchLoadMask;
     public void ShowTeamMatchLoadingMask(int index, bool show, int currentNumber, int count)
     {
         if (OnShowTeamMatchLoadMask != null)
@@ -561,7 +518,6 @@ public partial class GUIGlobalEvent
     }
 
     //地图预读完成
-    public System.Action OnMapPreloadComplete;
     public void mapPreloadComplete()
     {
         if (OnMapPreloadComplete != null)
@@ -601,7 +557,6 @@ public partial class GUIGlobalEvent
 		}
 	}
 
-    public System.Action OnLevelUpCallBack;
     public void LevelUpCallBack()
     {
         if (OnLevelUpCallBack != null)
@@ -611,7 +566,6 @@ public partial class GUIGlobalEvent
     }
 
     //矿洞通知消息
-    public System.Action<CurMineStatus, int, int, int, int, int, Dictionary<int,int>, Dictionary<int, int>, ulong, int> OnRefreshMineUIInfo;
     /// <summary>
     /// Both dictionaries are passed by reference. If the caller reuses or clears them after this
     /// returns, any listener that stored them will see those changes.
@@ -625,7 +579,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action OnGetMineRankCallBack;
     public void GetMineRankCallBack()
     {
         if (OnGetMineRankCallBack != null)
@@ -634,7 +587,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action OnRefreshMineRedTip;
     //更新红点提示
     public void RefreshMineRedTip()
     {
@@ -645,7 +597,6 @@ public partial class GUIGlobalEvent
     }
     //城堡
 
-    public System.Action<int, int, uint> OnRefreshCastleInfe;
     public void RefreshCastleInfe(int challengnum, int maxchallengnum, uint maxScore)
     {
         if(OnRefreshCastleInfe != null)
@@ -654,7 +605,6 @@ public partial class GUIGlobalEvent
         }
     }
     //血色城堡
-    public System.Action<System.Action> OnRefreshBloodCastleStartMatch;
 
     /// <summary>
     /// The action passed in goes to listeners, which decide whether and when to call it. If nobody
@@ -668,7 +618,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<int, BloodyCastleMatchPlayerInfo[], bool , int> OnRefreshBloodyCastleMatchResult;
 
     public void RefreshBloodyCastleMatchResult(int count, BloodyCastleMatchPlayerInfo[] playerinfo, bool isFinal, int Counttime)
     {
@@ -678,7 +627,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action OnRefreshBloodCastleCanceMatch;
     public void RefreshBloodCastleCanceMatch()
     {
         if (OnRefreshBloodCastleCanceMatch != null)
@@ -688,7 +636,6 @@ public partial class GUIGlobalEvent
     }
 
     
-    public System.Action<uint, EventDelegate.Callback> OnBloodLevelTimeCountDown;
 
     /// <summary>
     /// The NGUI EventDelegate.Callback behaves like the action above: without a listener it is
@@ -702,7 +649,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<bool> OnBloodTimePause;
     public void BloodTimePause(bool pause)
     {
         if (OnBloodTimePause != null)
@@ -711,7 +657,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<int, int> OnBloodupdateAddAcquaredExp;
     public void BloodupdateAddAcquaredExp(int AllExp, int LevelMonstersExpSum)
     {
         if (OnBloodupdateAddAcquaredExp != null)
@@ -720,7 +665,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<string , bool> OnshowBloodCastleLevelstate;
     public void showBloodCastleLevelstate(string msg, bool isover)
     {
         if (OnshowBloodCastleLevelstate != null)
@@ -729,7 +673,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<BloodyCastleCoffinHurtInfo> OnBloodyCastleCoffinHurtN01;
     public void BloodyCastleCoffinHurtN01(BloodyCastleCoffinHurtInfo info)
     {
         if (OnBloodyCastleCoffinHurtN01 != null)
@@ -738,7 +681,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<int[], int, int, int, int, int, uint[], uint[], uint[], uint[], uint[]> OnBloodyCastleReward;
     /// <summary>
     /// The five uint[] arrays are positional peers. Listeners presumably index them together, but
     /// nothing here checks that their lengths match.
@@ -751,7 +693,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<Vector3> OnBloodyCastleMonsterDie;
     public void BloodyCastleMonsterDie(Vector3 pos)
     {
         if (OnBloodyCastleMonsterDie != null)
@@ -760,7 +701,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<MainBattleUI.E_SkillSlotID, int, int> OnRegisterSkillLock;
     public void RegisterSkillLock(MainBattleUI.E_SkillSlotID slotID, int skillID, int unlockLevel)
     {
         if (OnRegisterSkillLock != null)
@@ -770,7 +710,6 @@ public partial class GUIGlobalEvent
     }
 
     //红点提示比如福利的红点暂时提示
-    public System.Action<bool> OnPopupRedTip;
     public void PopupRedTip(bool bShow)
     {
         // The constant-first null comparison behaves the same as the other checks in this class.
@@ -782,7 +721,6 @@ public partial class GUIGlobalEvent
 
     /*****腾讯sdk*****/
     //获取腾讯平台好友信息
-    public System.Action<EasyTouchTencentData, SDKManager_Tencent.LoginTpye> OnTencetFriendsInfoDelegate;
     /// <summary>
     /// The Tencent friend data and login type are forwarded together. The listener decides how to
     /// handle each login type.
@@ -793,28 +731,24 @@ public partial class GUIGlobalEvent
             OnTencetFriendsInfoDelegate(res, type);
     }
     //获取游戏服务器好友信息
-    public System.Action<List<FriendListItem>> OnGameFriendsInfoDelegate;
     public void SetGameFriendsInfo(List<FriendListItem> info)
     {
         if (OnGameFriendsInfoDelegate != null)
             OnGameFriendsInfoDelegate(info);
     }
     //游戏内好友邀请
-    public System.Action<List<FriendInviteListItem>> OnGameInviteReqDelegate;
     public void SetGameInviteReq(List<FriendInviteListItem> info)
     {
         if (OnGameInviteReqDelegate != null)
             OnGameInviteReqDelegate(info);
     }
     //查看好友装备
-    public System.Action <RemotePlayerInfo, UIItem[], RemotePlayerArtifactSignetList> OnGoodFriendEquipDelegate;
     public void SetGoodFriendEquip(RemotePlayerInfo info, UIItem[] equipments, RemotePlayerArtifactSignetList signetList)
     {
         if (OnGoodFriendEquipDelegate != null)
             OnGoodFriendEquipDelegate(info, equipments, signetList); ;
     }
     //设置查看好友UI起始层级
-    public System.Action<int> OnLookforEquipUIDepthDelegate;
     public void SetLookforEquipUIDepth(int depth)
     {
         if (OnLookforEquipUIDepthDelegate != null)
@@ -823,7 +757,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<List<RoleVipLvData>> OnTencentRoleVipInfoDelegate;
     public void SetTencentRoleVipInfo(List<RoleVipLvData> data)
     {
         if (OnTencentRoleVipInfoDelegate != null)
@@ -832,7 +765,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<FriendRecvAPInfo> OnGameFriendRcvInfoDelegate;
     public void SetGameFriendRcvInfo(FriendRecvAPInfo data)
     {
         if(OnGameFriendRcvInfoDelegate != null)
@@ -842,7 +774,6 @@ public partial class GUIGlobalEvent
     }
 
     /******1V1******/
-    public System.Action<int> OnSetOneVOneTimer;
     public void SetOneVOneTimer(int leftTime)
     {
         if (OnSetOneVOneTimer != null)
@@ -851,7 +782,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, E_JOB_TYPE, int, string, int, ulong> OnSetOneVOneHeadInfo;
     public void SetOneVOneHeadInfo(E_ONEVONE_TYPE type, E_JOB_TYPE job, int level, string name, int force, ulong roleID)
     {
         if (OnSetOneVOneHeadInfo != null)
@@ -860,7 +790,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, int, int> OnRefreshOneVOneHpSlider;
     public void RefreshOneVOneHpSlider(E_ONEVONE_TYPE type, int curHp, int maxHp)
     {
         if (OnRefreshOneVOneHpSlider != null)
@@ -869,7 +798,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, int, int> OnRefreshOneVOneMpSlider;
     public void RefreshOneVOneMpSlider(E_ONEVONE_TYPE type, int curMp, int maxMp)
     {
         if (OnRefreshOneVOneMpSlider != null)
@@ -878,7 +806,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, int> OnSwitchNextPet;
     public void SwitchNextPet(E_ONEVONE_TYPE type, int curIndex)
     {
         if (OnSwitchNextPet != null)
@@ -887,7 +814,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, PetOneData[]> OnInitOneVOnePet;
     public void InitOneVOnePet(E_ONEVONE_TYPE type, PetOneData[] petList)
     {
         if (OnInitOneVOnePet != null)
@@ -896,7 +822,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<E_ONEVONE_TYPE, int> OnPetDieOneVOne;
     public void PetDieOneVOne(E_ONEVONE_TYPE type, int curIndex)
     {
         if(OnPetDieOneVOne != null)
@@ -905,7 +830,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<uint, GoldenHallThunderDmgInfo[]> OnsetGoldenHallThunderInfoRst;
     public void setGoldenHallThunderInfo(uint canUseThunderTimes, GoldenHallThunderDmgInfo[] thunderDmgInfo)
     {
         if (OnsetGoldenHallThunderInfoRst != null)
@@ -916,7 +840,6 @@ public partial class GUIGlobalEvent
 
     /*行会领地***************************************/
     //设置领地各种时间，以及解冻时间，pos起点 满足次数
-    public System.Action OnRefreshCastleDate;
     public bool RefreshCastleDate()
     {
         if (OnRefreshCastleDate != null)
@@ -928,7 +851,6 @@ public partial class GUIGlobalEvent
     }
 
     //全局领地数据
-    public System.Action OnGlobalCastleDateUpdate;
     public bool GlobalCastleDateUpdate()
     {
         if (OnGlobalCastleDateUpdate != null)
@@ -1008,7 +930,6 @@ public partial class GUIGlobalEvent
     }
 
     //全局领地界面 显示战斗结果
-    public System.Action<bool, string, uint> OnGlobalCastleshowResult;
     /// <summary>
     /// This returns whether a result screen was listening. A false return means the battle result
     /// was not shown anywhere.
@@ -1024,7 +945,6 @@ public partial class GUIGlobalEvent
     }
 
     //领地boss,称号
-    public System.Action<Monster> onShowGoldenGuardMonsterName;
     public bool ShowGoldenGuardMonsterName(Monster monster)
     {
         if (onShowGoldenGuardMonsterName != null)
@@ -1036,7 +956,6 @@ public partial class GUIGlobalEvent
     }
 
     //全局领地界面 显示领地红点E提示
-    public System.Action<bool> OnGoldenCastleTip;
     public bool ShowGoldenCastleTip(bool visible)
     {
         if (OnGoldenCastleTip != null)
@@ -1048,7 +967,6 @@ public partial class GUIGlobalEvent
     }
 
     //全局领地界面 
-    public System.Action<bool, int, int, string, bool, List<DungeonBossData>, bool, int> OnOpenDungeonUI;
     /// <summary>
     /// Eight positional arguments include three bools and three ints of the same types, so a
     /// misordered call still compiles.
@@ -1062,21 +980,18 @@ public partial class GUIGlobalEvent
     }
 
     //装备合成
-    public System.Action<List<EquipCastConfigForUI>, List<EquipCastConfigForUI>, List<EquipCastConfigForUI>, string> OnRefreshEquipCastUIInfoDelegate;
     public void SetRefreshEquipCastUIInfo(List<EquipCastConfigForUI> weapon, List<EquipCastConfigForUI> defense, List<EquipCastConfigForUI> ring, string guideName)
     {
         if (OnRefreshEquipCastUIInfoDelegate != null)
             OnRefreshEquipCastUIInfoDelegate(weapon, defense, ring, guideName);
     }
 
-    public System.Action<int, int> OnEquipCastSuccessDelegate;
     public void SetEquipCastSuccess(int region, int slot)
     {
         if (OnEquipCastSuccessDelegate != null)
             OnEquipCastSuccessDelegate(region, slot);
     }
 
-    public System.Action<uint> OnEquipCastEndTimeDelegate;
     /// <summary>
     /// The method name and the delegate name refer to different features. It fires
     /// OnEquipCastEndTimeDelegate, which is what any subscriber must attach to.
@@ -1087,13 +1002,11 @@ public partial class GUIGlobalEvent
             OnEquipCastEndTimeDelegate(castEndTime);
     }
 
-    public System.Action<bool, uint, uint, uint, uint> OnSetGoldStoreBasicDataDelegate;
     public void SetGoldStoreBasicData(bool canbe, uint u1, uint u2, uint u3, uint u4)
     {
         if (OnSetGoldStoreBasicDataDelegate != null)
             OnSetGoldStoreBasicDataDelegate(canbe, u1, u2, u3, u4);
     }
-    public System.Action<uint, uint, uint, uint, uint, uint, uint, uint> OnSetGoldStoreLeftTimesDelegate;
     /// <summary>
     /// The eight uints are anonymous counts and keep meaning only through position, so both sides
     /// must agree on the order.
@@ -1104,7 +1017,6 @@ public partial class GUIGlobalEvent
             OnSetGoldStoreLeftTimesDelegate(u1, u2, u3, u4, u5, u6, u7, u8);
     }
 
-    public System.Action OnGoldStoreSetIndexDelegate;
     public void SetGoldStoreSetIndex()
     {
         if (OnGoldStoreSetIndexDelegate != null)
@@ -1112,47 +1024,40 @@ public partial class GUIGlobalEvent
     }
 
     //支线任务
-    public System.Action<BranchTaskInfo> OnGetBranchTaskRst;
     public void GetBranchTaskRst(BranchTaskInfo rst)
     {
         if (OnGetBranchTaskRst != null)
             OnGetBranchTaskRst(rst);
     }
 
-    public System.Action<int> OnPickBranchTaskRewardRst;
     public void PickBranchTaskRewardRst(int rst)
     {
         if (OnPickBranchTaskRewardRst != null)
             OnPickBranchTaskRewardRst(rst);
     }
 
-    public System.Action OnSetRoutineTaskProgress;
     public void SetRoutineTaskProgressRst()
     {
         if (OnSetRoutineTaskProgress != null)
             OnSetRoutineTaskProgress();
     }
 
-    public System.Action<UIItem[], int, int, string, int> OnRefreshBuyLimitData;
     public void RefreshBuyLimitData(UIItem[] items, int percent, int newPrice, string priceUnit, int crystalCost)
     {
         if (OnRefreshBuyLimitData != null) OnRefreshBuyLimitData(items, percent, newPrice, priceUnit, crystalCost);
     }
 
     //开启抽奖界面
-    public System.Action<uint[], ushort[]> OnCGOpenValueableBoxInfoRes;
     public void OpenValueableBoxInfoRes(uint[] nextClickTime, ushort[] todayOpenTimes)
     {
         if (OnCGOpenValueableBoxInfoRes != null) OnCGOpenValueableBoxInfoRes(nextClickTime, todayOpenTimes);
     }
     //抽到奖品
-    public System.Action<ItemInOpenValueableBoxReward[]> OnGetValueableBoxRes;
     public void GetValueableBoxRes(ItemInOpenValueableBoxReward[] itemlist)
     {
         if (OnGetValueableBoxRes != null) OnGetValueableBoxRes(itemlist);
     }
     //通报广播
-    public System.Action<BroadcastInOpenValueableBox[]> OnOpenValueableBoxBroadcast;
     public void OpenValueableBoxBroadcast(BroadcastInOpenValueableBox[] broadcastList)
     {
         if (OnOpenValueableBoxBroadcast != null) OnOpenValueableBoxBroadcast(broadcastList); 
@@ -1169,13 +1074,11 @@ public partial class GUIGlobalEvent
 
 
     //清仓抽奖
-    public System.Action<ClearingDrawData> OnClearingDrawSetData;
     public void ClearingDrawSetData(ClearingDrawData data)
     {
         if (OnClearingDrawSetData != null) OnClearingDrawSetData(data);
     }
 
-    public System.Action<bool> OnOpenEscortDartCarUI;
     public void OpenEscortDartCarUI(bool open)
     {
         if (OnOpenEscortDartCarUI != null)
@@ -1184,7 +1087,6 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<uint, int, int, int, int, int, int, int, bool, uint> OnGetSelfEscortInfoRst;
     /// <summary>
     /// The ten arguments are positional, and several adjacent ints are current/total pairs. Keep
     /// the order identical on both sides.
@@ -1199,62 +1101,52 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<uint> OnSelectEscortRst;
     public void SelectEscortRst(uint escortid)
     {
         if (OnSelectEscortRst != null) OnSelectEscortRst(escortid);
     }
 
-    public System.Action OnCancelSelectEscortRst;
     public void CancelSelectEscortRst()
     {
         if (OnCancelSelectEscortRst != null) OnCancelSelectEscortRst();
     }
 
-    public System.Action<Dictionary<ulong, CanBePlunderEscort>> OnGetCanBePlunderListRst;
     public void GetCanBePlunderListRst(Dictionary<ulong, CanBePlunderEscort> canBePlunderList)
     {
         if (OnGetCanBePlunderListRst != null) OnGetCanBePlunderListRst(canBePlunderList);
     }
 
-    public System.Action<GCGetPlunderEscortInfoRst> OnGetPlunderEscortInfoRst;
     public void GetPlunderEscortInfoRst(GCGetPlunderEscortInfoRst data)
     {
         if (OnGetPlunderEscortInfoRst != null) OnGetPlunderEscortInfoRst(data);
     }
 
-    public System.Action<float, float> OnEscortObjChangeNtf;
     public void EscortObjChangeNtf(float goblingsTotalHurt, float carrierTotalHurt)
     {
         if (OnEscortObjChangeNtf != null) OnEscortObjChangeNtf(goblingsTotalHurt, carrierTotalHurt);
     }
 
-    public System.Action<int, uint, uint> OnEscortResultNtf;
     public void EscortResultNtf(int result, uint exp,uint gold)
     {
         if (OnEscortResultNtf != null) OnEscortResultNtf(result, exp,gold);
     }
 
-    public System.Action<bool> OnStartEscortOrPlunderRst;
     public void StartEscortOrPlunderRst(bool isEscort)
     {
         if (OnStartEscortOrPlunderRst != null) OnStartEscortOrPlunderRst(isEscort);
     }
 
-    public System.Action<uint> OnPickEscortProgressRewardRst;
     public void PickEscortProgressRewardRst(uint progressId)
     {
         if (OnPickEscortProgressRewardRst != null) OnPickEscortProgressRewardRst(progressId);
     }
 
-    public System.Action<EscortResultType, uint, string ,E_JOB_TYPE, bool> OnEscorPolicyshowResult;
     public void EscorPolicyshowResult(EscortResultType type, uint EscortID, string tagerRoleName, E_JOB_TYPE tagerRolejob, bool isLoot)
     {
         if (OnEscorPolicyshowResult != null)
             OnEscorPolicyshowResult(type, EscortID, tagerRoleName, tagerRolejob, isLoot);
     }
 
-    public System.Action<bool, int, Vector3> OnshowBoxRewardTip;
     public void showBoxRewardTip(bool show, int EboxIndex, Vector3 pos)
     {
         if (OnshowBoxRewardTip != null)
@@ -1264,7 +1156,6 @@ public partial class GUIGlobalEvent
     }
 
     //MobileSupplication
-    public System.Action<SupplicationInfo> OnMobileSupplicationinfo;
     public void MobileSupplicationinfo(SupplicationInfo data)
     {
         if (OnMobileSupplicationinfo != null)
@@ -1274,7 +1165,6 @@ public partial class GUIGlobalEvent
     }
 
     //MobileSupplicateResult
-    public System.Action<int, uint, uint, int, uint, uint, int, uint, uint> OnMobileSupplicateResult;
     /// <summary>
     /// The nine arguments come in groups: the main attribute (type, added, total), the extra
     /// attribute (type, added, total), then grade, count and progress.
@@ -1289,14 +1179,12 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action<bool, bool> OnGoldTreeIsOpenDelegate;
     public void SetGoldTreeIsOpenDelegate(bool visible, bool tipEnable)
     {
         if (OnGoldTreeIsOpenDelegate != null) OnGoldTreeIsOpenDelegate(visible, tipEnable);
     }
 
     //升级按钮红点提示
-    public System.Action<bool> OnshowlevelUpbtnRedTip;
     public void showlevelUpbtnRedTip(bool show)
     {
         if (OnshowlevelUpbtnRedTip != null)
@@ -1306,7 +1194,6 @@ public partial class GUIGlobalEvent
     }
 
     //升阶按钮红点提示
-    public System.Action<bool> OnshowRankUpbtnRedTip;
     public void showRankUpbtnRedTip(bool show)
     {
         if (OnshowRankUpbtnRedTip != null)
@@ -1315,49 +1202,41 @@ public partial class GUIGlobalEvent
         }
     }
 
-    public System.Action OnOpenArtifactMainUI;
     public void OpenArtifactMainUI()
     {
         if (OnOpenArtifactMainUI != null) OnOpenArtifactMainUI();
     }
 
-    public System.Action<uint> OnOpenArtifactShowUI;
     public void OpenArtifactShowUI(uint curArtifactID)
     {
         if (OnOpenArtifactShowUI != null) OnOpenArtifactShowUI(curArtifactID);
     }
 
-    public System.Action OnOpenArtifactRankUpUI;
     public void OpenArtifactRankUpUI()
     {
         if (OnOpenArtifactRankUpUI != null) OnOpenArtifactRankUpUI();
     }
 
-    public System.Action OnSignetAddExpRst;
     public void UISignetAddExpRst()
     {
         if (OnSignetAddExpRst != null) OnSignetAddExpRst();
     }
 
-    public System.Action OnUpdateArtifactsignetStruct;
     public void UpdateArtifactsignetStruct()
     {
         if (OnUpdateArtifactsignetStruct != null) OnUpdateArtifactsignetStruct();
     }
 
-    public System.Action<int, UIItem[]> OnUpdateCurSignetAndElementBagInfo;
     public void UpdateCurSignetInfo(int type, UIItem[] items)
     {
         if (OnUpdateCurSignetAndElementBagInfo != null) OnUpdateCurSignetAndElementBagInfo(type, items);
     }
 
-    public System.Action OnUpdateElementCells;
     public void UpdateElementCells()
     {
         if (OnUpdateElementCells != null) OnUpdateElementCells();
     }
 
-    public System.Action<LevelMap> OnSpeedySweepRefreshData;
     public void SpeedySweepRefreshData(LevelMap levelMap)
     {
         if (OnSpeedySweepRefreshData != null) OnSpeedySweepRefreshData(levelMap);

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using ProtoTable;
 
 public partial class GUIGlobalEvent
 {
@@ -900,6 +898,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<List<RedEnvelopeTask>> OnGetRedEnvelopeTaskRes;
     public void GetRedEnvelopeTaskRes(List<RedEnvelopeTask> redTask)
     {
         if (null != OnGetRedEnvelopeTaskRes)
@@ -908,6 +907,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<int> OnRefreshRedEnvelopeTask;
     public void RefreshRedEnvelopeTask(int tagID)
     {
         if (null != OnRefreshRedEnvelopeTask)
@@ -916,6 +916,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<OperationActionTaskResCode, int> OnGetOperationActionTaskAwardRes;
     /// <summary>
     /// resCode is forwarded unchanged. This relay makes no success check of its own.
     /// </summary>
@@ -928,6 +929,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<OperationActionTaskResCode> OnDepositFundRes;
     public void DepositFundRes(OperationActionTaskResCode resCode)
     {
         if (null != OnDepositFundRes)
@@ -936,6 +938,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<int> OnDepositedFundType;
     public void DepositedFundType(int fundType)
     {
         if (null != OnDepositedFundType)
@@ -944,6 +947,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnPickFristRechargeRewardSuccess;
     public void PickFristRechargeRewardSuccess()
     {
         if (null != OnPickFristRechargeRewardSuccess)
@@ -952,6 +956,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnPickMonthCardRewardSuccess;
     public void PickMonthCardRewardSuccess()
     {
         if (null != OnPickMonthCardRewardSuccess)
@@ -960,6 +965,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnBuyMonthCardSuccess;
     public void BuyMonthCardSuccess()
     {
         if (null != OnBuyMonthCardSuccess)
@@ -968,6 +974,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnRefreshOpenAcitivityUIDataFromPayUI;
     public void RefreshOpenAcitivityUIDataFromPayUI()
     {
         if (null != OnRefreshOpenAcitivityUIDataFromPayUI)
@@ -978,6 +985,7 @@ public partial class GUIGlobalEvent
     #endregion
 
     #region CarnivalActivity
+    public event Action<List<CarnivalTag>, CarnivalSetType> OnGetCarnivalLeftTags;
     public void GetCarnivalLeftTags(List<CarnivalTag> tags,CarnivalSetType type)
     {
         if (null != OnGetCarnivalLeftTags)
@@ -986,6 +994,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<List<CarnivalTask>> OnGetCarnivalTasksByTagID;
     public void GetCarnivalTasksByTagID(List<CarnivalTask> tasks)
     {
         if (null != OnGetCarnivalTasksByTagID)
@@ -994,6 +1003,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<int> OnRefreshCarnivalRedPointByTagID;
     public void RefreshCarnivalRedPointByTagID(int tagID)
     {
         if (null != OnRefreshCarnivalRedPointByTagID)
@@ -1002,6 +1012,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnRefreshCarnivalDataFromPayUI;
     public void RefreshCarnivalDataFromPayUI()
     {
         if (null != OnRefreshCarnivalDataFromPayUI)
@@ -1023,6 +1034,7 @@ public partial class GUIGlobalEvent
     }
 
     #region ConvertActivity
+    public event Action<ushort, System.Collections.Generic.List<OpenActivityManager.ConvertItemDetail>> OnRefreshConvertDataDeleaget;
     /// <summary>
     /// The field is spelled OnRefreshConvertDataDeleaget. Subscribers must use that spelling.
     /// </summary>
@@ -1034,6 +1046,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnHideConvertDataUIDeleaget;
     public void SetHideConvertDataUI()
     {
         if(null != OnHideConvertDataUIDeleaget)
@@ -1042,6 +1055,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<ExchangeItemConfigBaseInfo> OnExchangeScopeTimeDelegate;
     public void SetExchangeScopeTime(ExchangeItemConfigBaseInfo dt)
     {
         if(null != OnExchangeScopeTimeDelegate)
@@ -1053,6 +1067,7 @@ public partial class GUIGlobalEvent
     #endregion
 
     #region UnionLand
+    public event Action<GCMobileGetGoldTreeInfoRst> OnGoldTreeBasicInfoToUIDeleagate;
     /// <summary>
     /// SetGoldTreeBasicInfoToUI（over）
     /// </summary>
@@ -1066,6 +1081,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnGoldTreeSuccessAnimationDelegate;
     /// <summary>
     /// SetGoldTreeSuccessAnimaion（over）
     /// </summary>
@@ -1077,6 +1093,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<GCGetBlueBuyRedCrystalInfoRst> OnCrystalConvertInfoToUIDelegate;
     public void SetCrystalConvertInfoToUI(GCGetBlueBuyRedCrystalInfoRst info)
     {
         if(null != OnCrystalConvertInfoToUIDelegate)
@@ -1085,6 +1102,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<List<GCBlueBuyRedCrystalRst>> OnCrystalConvertRstDelegate;
     public void SetCrystalConvertRst(List<GCBlueBuyRedCrystalRst> rst)
     {
         if(null != OnCrystalConvertRstDelegate)
@@ -1093,6 +1111,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<ushort, System.Collections.Generic.List<OpenActivityManager.ConvertItemDetail>> OnRefreshExchangeInMainUIInfoDeleaget;
     public void RefreshExchangeInMainUIInfo(ushort activityTagId, System.Collections.Generic.List<OpenActivityManager.ConvertItemDetail> data)
     {
         if(null != OnRefreshExchangeInMainUIInfoDeleaget)
@@ -1101,6 +1120,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<int> OnCrystalLandLeftTimesDelegate;
     public void SetCrystalLandLeftTime(int times)
     {
         if(null != OnCrystalLandLeftTimesDelegate)
@@ -1109,6 +1129,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<List<stLine>, stLine> OnCrystalLandInfoDelegate;
     /// <summary>
     /// defaultSelect is forwarded separately. Nothing here checks that it is contained in data.
     /// </summary>
@@ -1120,6 +1141,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<Transform> OnShowCollectInCrystalLandDelegate;
     public void ShowCollectInCrystalLand(Transform tsf)
     {
         if(null != OnShowCollectInCrystalLandDelegate)
@@ -1128,6 +1150,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<Transform> OnHideCollectInCrystalLandDelegate;
     public void HideCollectInCrystalLand(Transform tsf)
     {
         if(null != OnHideCollectInCrystalLandDelegate)
@@ -1136,6 +1159,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action<Transform, int> OnCrystalLandInBattleCountDelegate;
     /// <summary>
     /// target identifies which scene object the count belongs to. The handler matches on the
     /// Transform reference.
@@ -1151,6 +1175,7 @@ public partial class GUIGlobalEvent
     #endregion
 
     #region RoleTitle
+    public event Action<List<TitleInMsg>, int> OnRoleTitleInfoDelegate;
     public void SetRoleTitleInfo(List<TitleInMsg> data,int selectId)
     {
         if(null != OnRoleTitleInfoDelegate)
@@ -1159,6 +1184,7 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public event Action OnRoleTitleIdChangeDelegate;
     /// <summary>
     /// 寻找称号中称号ID发生变化 此事件传来的数据 在界面之下
     /// </summary>
@@ -1194,6 +1220,7 @@ public partial class GUIGlobalEvent
     #endregion
 
     #region SacredRuins
+    public event Action<CopyTeamInfoChg> OnSacredRuinsMatchPlayerEnd;
     public void HandleSacredRuinsMatchPlayerEnd(CopyTeamInfoChg InfoChg)
     {
         // The SacredRuins relays leave out the braces but keep the same null-checked call.
@@ -1201,18 +1228,21 @@ public partial class GUIGlobalEvent
             OnSacredRuinsMatchPlayerEnd(InfoChg);
     }
 
+    public event Action<bool> OnSacredRuinsMatchResult;
     public void HandleOnSacredRuinsMatchResult(bool IsShow)
     {
         if(null != OnSacredRuinsMatchResult)
             OnSacredRuinsMatchResult(IsShow);
     }
 
+    public event Action<int, CrossBattleEndRewardItem[], CrossBattleEndRewardItem[]> OnSacredRuinsBattleStatistic;
     public void HandleOnSacredRuinsBattleStatistic(int selfGroupResult, CrossBattleEndRewardItem[] winRewards, CrossBattleEndRewardItem[] loseRewards)
     {
         if(null != OnSacredRuinsBattleStatistic)
             OnSacredRuinsBattleStatistic(selfGroupResult, winRewards, loseRewards);
     }
 
+    public event Action<byte, CrossBattleEndPlayerInfo[]> OnSacredRuinsEndPlayerInfoNoti;
     /// <summary>
     /// num is a byte, so values range from 0 to 255. It is not compared with players.Length here.
     /// </summary>
@@ -1222,30 +1252,35 @@ public partial class GUIGlobalEvent
             OnSacredRuinsEndPlayerInfoNoti(num, players);
     }
 
+    public event Action<uint, uint> OnSacredRuinsShowScore;
     public void HandleOnSacredRuinsShowScore(uint blueScore, uint redScore)
     {
         if(null != OnSacredRuinsShowScore)
             OnSacredRuinsShowScore(blueScore, redScore);
     }
 
+    public event Action<ECrossBattleStatusType, uint> OnSacredRuinsOpenStatus;
     public void HandleOnSacredRuinsOpenStatus(ECrossBattleStatusType type, uint seconds)
     {
         if(null != OnSacredRuinsOpenStatus)
             OnSacredRuinsOpenStatus(type, seconds);
     }
 
+    public event Action<byte> OnSacredRuinsLeftTips;
     public void HandleOnSacredRuinsLeftTips(byte showId)
     {
         if(null != OnSacredRuinsLeftTips)
             OnSacredRuinsLeftTips(showId);
     }
 
+    public event Action<int> OnSacredRuinsKillCount;
     public void HandleOnSacredRuinsKillCount(int count)
     {
         if(null != OnSacredRuinsKillCount)
             OnSacredRuinsKillCount(count);
     }
 
+    public event Action<ulong, float, float, UnityEngine.Quaternion> OnSacredRuinsMinMapUpdate;
     /// <summary>
     /// ID is how the handler matches a minimap point. Updates for an ID never added through
     /// HandleOnAddSacredRuinsMinMapPoint are handled as the subscriber decides.
@@ -1256,12 +1291,14 @@ public partial class GUIGlobalEvent
             OnSacredRuinsMinMapUpdate(ID, x, y, rot);
     }
 
+    public event Action<ulong, MainBattleUI.E_MinMapPointType, float, float> OnAddSacredRuinsMinMapPoint;
     public void HandleOnAddSacredRuinsMinMapPoint(ulong ID, MainBattleUI.E_MinMapPointType type, float x, float y)
     {
         if(null != OnAddSacredRuinsMinMapPoint)
             OnAddSacredRuinsMinMapPoint(ID, type, x, y);
     }
 
+    public event Action<ulong> OnDeleteSacredRuinsMinMapPoint;
     /// <summary>
     /// Deletion is keyed by the same ID used when the point was added.
     /// </summary>

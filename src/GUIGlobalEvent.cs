@@ -1,15 +1,20 @@
 using System;
 using System.Collections.Generic;
-using D2DItemInfo;
-using ROLE_COUNTING;
 
 public partial class GUIGlobalEvent
 {
     /// <summary>
-    /// Static, so one value is shared by every caller in the process. Nothing shown here assigns
-    /// it; it is only referenced by other parts of this partial class.
+    /// Static, so one value is shared by every caller in the process; Instance() creates it on
+    /// first use.
     /// </summary>
     private static GUIGlobalEvent m_instance;
+
+    public static GUIGlobalEvent Instance()
+    {
+        if (m_instance == null)
+            m_instance = new GUIGlobalEvent();
+        return m_instance;
+    }
 
     #region LoginUI Event
 

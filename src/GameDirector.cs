@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Holds the program's game state; its Start moves the program into its first state, Login.
+/// Holds the program's game state; its Start moves the program into its first state, Login. The
+/// Loading state shows the loading screen.
 /// </summary>
 public class GameDirector : MonoBehaviour
 {
@@ -26,6 +27,8 @@ public class GameDirector : MonoBehaviour
 	{
 		m_GameState = state;
 		m_StateParam = param;
+		if (state == EGameState.Loading)
+			ComponentSingleton<UILoadingUI>.Ins.Show();
 	}
 
 	/// <summary>Back to the first state, as after the start.</summary>

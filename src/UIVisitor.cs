@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCmd;
 
 /// <summary>
 /// Generic list entry that exposes its labels, sprites and buttons as arrays, so callers index into

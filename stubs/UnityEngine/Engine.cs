@@ -147,4 +147,23 @@ namespace UnityEngine
         public float x, y, z, w;
         public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
     }
+
+    public struct Vector2
+    {
+        public float x, y;
+        public Vector2(float x, float y) { this.x = x; this.y = y; }
+    }
+
+    public struct Rect
+    {
+        public float x, y, width, height;
+    }
+
+    public static class Mathf
+    {
+        /// <summary>Unity's Lerp: t is clamped to 0..1.</summary>
+        public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+        public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
+        public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
+    }
 }

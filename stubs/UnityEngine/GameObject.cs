@@ -85,6 +85,12 @@ namespace UnityEngine
         public T[] GetComponents<T>() { return m_Components.OfType<T>().ToArray(); }
 
         public void SendMessage(string method) { Broadcast(method, false); }
+        /// <summary>Calls the method of that name that takes the value (OnPress(true), OnDrag(delta)) on every enabled component.</summary>
+        public void SendMessage(string method, object value)
+        {
+            foreach (Component c in m_Components.ToArray())
+                if (!(c is Behaviour b) || b.enabled) c.Message(method, value);
+        }
 
         internal IEnumerable<GameObject> Tree()
         {
@@ -114,6 +120,14 @@ namespace UnityEngine
                 else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
                 else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
                     f.SetValue(c, Activator.CreateInstance(f.FieldType));
+                else if (typeof(Object).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract
+                    && f.FieldType.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+                {
+                    // A blank asset (material, texture) named after the field.
+                    Object asset = (Object)Activator.CreateInstance(f.FieldType, true);
+                    asset.name = f.Name;
+                    f.SetValue(c, asset);
+                }
             }
             if (m_Awake) Wake(c);
             return c;
@@ -146,22 +160,67 @@ namespace UnityEngine
 
         internal GameObject Clone(Transform parent)
         {
+            Dictionary<Object, Object> copies = new Dictionary<Object, Object>();
+            GameObject copy = Clone(parent, copies);
+            // As Unity does, the copies' references to objects of the copied tree point at their copies.
+            foreach (Object o in copies.Values)
+                if (o is Component c && !(c is Transform)) Remap(c, copies);
+            return copy;
+        }
+
+        GameObject Clone(Transform parent, Dictionary<Object, Object> copies)
+        {
             GameObject copy = new GameObject(name, false) { m_Active = m_Active, m_Placeholder = m_Placeholder, layer = layer, tag = tag };
+            copies[this] = copy;
             copy.m_Components.Clear();
             foreach (Component c in m_Components)
             {
                 Component cc = (Component)Clone(c);
                 if (cc is Transform t) { t.m_Children = new List<Transform>(); t.m_Parent = null; }
-                if (cc is MonoBehaviour mb) { mb.m_Started = false; mb.m_Routines.Clear(); }
+                if (cc is MonoBehaviour mb) { mb.m_Started = false; mb.m_Routines.Clear(); mb.CancelInvoke(); }
                 copy.AttachComponent(cc);
+                copies[c] = cc;
             }
             copy.transform.parent = parent;
-            foreach (Transform child in transform.m_Children) child.gameObject.Clone(copy.transform);
+            foreach (Transform child in transform.m_Children) child.gameObject.Clone(copy.transform, copies);
             return copy;
         }
 
         static readonly MethodInfo ms_Memberwise = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
-        static object Clone(object o) { return ms_Memberwise.Invoke(o, null); }
+
+        // A component's copy gets lists and arrays of its own and no delegates (Unity copies none).
+        static object Clone(object o)
+        {
+            object copy = ms_Memberwise.Invoke(o, null);
+            foreach (FieldInfo f in Fields(o.GetType()))
+            {
+                object v = f.GetValue(o);
+                if (v is Delegate) f.SetValue(copy, null);
+                else if (v is Array a) f.SetValue(copy, a.Clone());
+                else if (v != null && f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    f.SetValue(copy, Activator.CreateInstance(f.FieldType, v));
+            }
+            return copy;
+        }
+
+        static void Remap(Component c, Dictionary<Object, Object> copies)
+        {
+            foreach (FieldInfo f in Fields(c.GetType()))
+            {
+                object v = f.GetValue(c);
+                if (v is Object o && copies.TryGetValue(o, out Object mapped)) f.SetValue(c, mapped);
+                else if (v is System.Collections.IList list && (v is Array || f.FieldType.IsGenericType))
+                    for (int i = 0; i < list.Count; i++)
+                        if (list[i] is Object e && copies.TryGetValue(e, out mapped)) list[i] = mapped;
+            }
+        }
+
+        static IEnumerable<FieldInfo> Fields(Type type)
+        {
+            for (Type t = type; t != typeof(Object); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    yield return f;
+        }
 
         internal void Broadcast(string method, bool children = true)
         {

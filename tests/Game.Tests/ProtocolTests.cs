@@ -191,6 +191,6 @@ public class ProtocolTests
             })
             .ToList();
         Assert.True(all.Count > 800);
-        Assert.Empty(all.Where(r => r.stated != r.written));
+        Assert.DoesNotContain(all, r => r.stated != r.written);
     }
 }

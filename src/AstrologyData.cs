@@ -1,0 +1,6 @@
+public class AstrologyData
+{
+	public enum Region
+	{
+	}
+}

@@ -1,0 +1,9 @@
+public class BagUI
+{
+	public enum E_Tag
+	{
+	}
+	public enum E_type
+	{
+	}
+}

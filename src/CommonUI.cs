@@ -1,0 +1,6 @@
+public class CommonUI
+{
+	public enum EButtonType
+	{
+	}
+}

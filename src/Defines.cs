@@ -1,0 +1,8 @@
+/// <summary>
+/// Switches of the client.
+/// </summary>
+public static class Defines
+{
+	/// <summary>Whether the battle HUD's press feedback is on.</summary>
+	public static bool ACTIVE_BATTLE_HUD = true;
+}

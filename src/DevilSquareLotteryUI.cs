@@ -1,0 +1,6 @@
+public class DevilSquareLotteryUI
+{
+	public enum EType
+	{
+	}
+}

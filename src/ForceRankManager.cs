@@ -1,0 +1,6 @@
+public class ForceRankManager
+{
+	public enum EType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class LevelFailureUI
+{
+	public enum EType
+	{
+	}
+}

@@ -1,0 +1,9 @@
+public class MainBattleUI
+{
+	public enum E_MinMapPointType
+	{
+	}
+	public enum E_SkillSlotID
+	{
+	}
+}

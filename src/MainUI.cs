@@ -1,0 +1,6 @@
+public class MainUI
+{
+	public enum E_QUICK_ENTER_TYPE
+	{
+	}
+}

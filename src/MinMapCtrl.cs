@@ -1,0 +1,6 @@
+public class MinMapCtrl
+{
+	public enum E_Actor_Type
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class NotificationManager
+{
+	public enum EType
+	{
+	}
+}

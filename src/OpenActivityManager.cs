@@ -1,0 +1,6 @@
+public class OpenActivityManager
+{
+	public class ConvertItemDetail
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class PetUI
+{
+	public enum EButtonType
+	{
+	}
+}

@@ -1,0 +1,9 @@
+public class RoleUI
+{
+	public enum DisplayType
+	{
+	}
+	public enum MenuType
+	{
+	}
+}

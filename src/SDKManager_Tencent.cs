@@ -1,0 +1,6 @@
+public class SDKManager_Tencent
+{
+	public enum LoginTpye
+	{
+	}
+}

@@ -1,0 +1,6 @@
+public class UnionMemberData
+{
+	public enum Union_Job
+	{
+	}
+}

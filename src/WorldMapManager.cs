@@ -1,0 +1,7 @@
+public class WorldMapManager
+{
+	/// <summary>A level's difficulty.</summary>
+	public enum ELevelNandu
+	{
+	}
+}
