@@ -1,5 +1,4 @@
 using System;
-using uSequencer;
 
 public partial class MsgHandlers
 {
