@@ -17,11 +17,16 @@ public class GameDirector : MonoBehaviour
 
 	public object StateParam { get { return m_StateParam; } }
 
+	/// <summary>The connection to the game server, read every frame.</summary>
+	public readonly Network Net = new Network();
+
 	void Awake() { ms_Instance = this; }
 
 	void OnDestroy() { if (ms_Instance == this) ms_Instance = null; }
 
 	void Start() { ChangeGameState(EGameState.Login, null); }
+
+	void Update() { Net.Update(); }
 
 	public void ChangeGameState(EGameState state, object param)
 	{

@@ -8,4 +8,20 @@ public class ThailandSDKManager : MonoBehaviour
 	void Awake() { instance = this; }
 
 	void OnDestroy() { if (instance == this) instance = null; }
+
+	/// <summary>The account message of the account the user entered (kept by the login screen),
+	/// with its hashed password and this device.</summary>
+	public CGAccountNamePassword getAccoutMsg()
+	{
+		string name = PlayerPrefs.GetString(E_LOCAL_DATA.account.ToString());
+		string hashed = string.Empty;
+		MsgHead.hash_passwd(name, PlayerPrefs.GetString(E_LOCAL_DATA.password.ToString()), ref hashed);
+		CGAccountNamePassword msg = new CGAccountNamePassword();
+		msg.name = name;
+		msg.password = hashed;
+		msg.model = SystemInfo.deviceModel;
+		msg.diveceID = SystemInfo.deviceUniqueIdentifier;
+		msg.clientVersion = Application.version;
+		return msg;
+	}
 }

@@ -64,12 +64,19 @@ namespace UnityEngine
     {
         public static int targetFrameRate = -1;
         public static ThreadPriority backgroundLoadingPriority = ThreadPriority.Normal;
+        public static string version = "1.0";
 
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         /// <summary>Unity's log callback: Debug's messages reach every handler registered here.</summary>
         public static event LogCallback logMessageReceived;
         public static void RegisterLogCallback(LogCallback handler) { logMessageReceived += handler; }
         internal static void Raise(string condition, string stackTrace, LogType type) { logMessageReceived?.Invoke(condition, stackTrace, type); }
+    }
+
+    public static class SystemInfo
+    {
+        public static string deviceModel = System.Environment.OSVersion.Platform.ToString();
+        public static string deviceUniqueIdentifier = System.Environment.MachineName;
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }

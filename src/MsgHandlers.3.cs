@@ -1,0 +1,575 @@
+public partial class MsgHandlers
+{
+    static void OnGCTssClientReportRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_TSS_CLIENT_REPORT_RST has no listener");
+    }
+
+    static void OnGCTssClientReportEndRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_TSS_CLIENT_REPORT_END_RST has no listener");
+    }
+
+    static void OnGCMobileErrorVersion(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_ERROR_VERSION has no listener");
+    }
+
+    static void OnGCInitCommRsa(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_INIT_COMM_RSA has no listener");
+    }
+
+    static void OnTestMsg1(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: TEST_MSG_1 has no listener");
+    }
+
+    static void OnTestMsg2(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: TEST_MSG_2 has no listener");
+    }
+
+    static void OnGCOnlineRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ONLINE_RST");
+    }
+
+    static void OnGCServerGroupInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_SERVER_GROUP_INFO has no listener");
+    }
+
+    static void OnGCRoleList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ROLE_LIST");
+    }
+
+    static void OnGCCreateRoleRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_CREATE_ROLE_RST");
+    }
+
+    static void OnGCDelRoleRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_DEL_ROLE_RST");
+    }
+
+    static void OnGCSelectRoleRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_SELECT_ROLE_RST has no listener");
+    }
+
+    static void OnGCRoleSelectEquips(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_ROLE_SELECT_EQUIPS");
+    }
+
+    static void OnGCEnterMap(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ENTER_MAP has no listener");
+    }
+
+    static void OnGCRoleDetailInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_ROLE_DETAIL_INFO has no listener");
+    }
+
+    static void OnGCTimeAdjust(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_TIME_ADJUST has no listener");
+    }
+
+    static void OnGCMobileLoginRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileLoginRst msg = new GCMobileLoginRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A logged-in player goes on to choose a role; a refused login stays on the login screen.
+        if (msg.errNO == 0)
+            GameDirector.Instance().ChangeGameState(EGameState.SelectRole, msg.playerID);
+        else
+            Logger.LogWarning("Login refused: " + msg.errNO);
+    }
+
+    static void OnAcquireActiveCode_CMD(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ACQUIRE_ACTIVE_CODE_RST has no listener");
+    }
+
+    static void OnVerifyActiveCodeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_VERIFY_ACTIVE_CODE_RST has no listener");
+    }
+
+    static void OnGCRegisterAccountRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_REGISTER_ACCOUNT_RST");
+    }
+
+    static void OnGCAlterAccountRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ALTER_ACCOUNT_RST");
+    }
+
+    static void OnGCMobilePlayerInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PLAYER_INFO has no listener");
+    }
+
+    static void OnGCMobilePlayerLeave(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PLAYER_LEAVE has no listener");
+    }
+
+    static void OnGCUpdatePlayerFightNum(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_UPDATE_PLAYER_FIGHT_NUM has no listener");
+    }
+
+    static void OnGCMobileGetActionPointUpdateTime(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_ACTION_POINT_UPDATE_TIME has no listener");
+    }
+
+    static void OnGCMobileCopyTeamRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_COPY_TEAM_RST has no listener");
+    }
+
+    static void OnCopyTeamInfoChg(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileCopyTeamInfoChg msg = new GCMobileCopyTeamInfoChg();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The sacred ruins match screen is the one listener for copy team member changes.
+        GUIGlobalEvent.Instance().HandleSacredRuinsMatchPlayerEnd(msg.copyTeamInfoChg);
+    }
+
+    static void OnCopyFightTimeLimit(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_FIGHT_TIME_LIMIT has no listener");
+    }
+
+    static void OnCopyFightTimeOut(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_FIGHT_NOT_FINISH_TIME_OUT has no listener");
+    }
+
+    static void OnPlayerAppear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SC_PLAYER_APPEAR has no listener");
+    }
+
+    static void OnPlayerDisappear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SC_PLAYER_DISAPPEAR has no listener");
+    }
+
+    static void OnGCMobileMoveInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_MOVE_INFO has no listener");
+    }
+
+    static void OnGCMobileCopyMoveInfoCheck(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_COPY_MOVE_INFO_CHECK has no listener");
+    }
+
+    static void OnGCMobileAttackInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_ATTACK_INFO has no listener");
+    }
+
+    static void OnGCMobileUseSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_USE_SKILL has no listener");
+    }
+
+    static void OnGCMobileHurtInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_HURT_INFO has no listener");
+    }
+
+    static void OnGCMobileHurtInfoArray(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_HURT_INFO_ARRAY has no listener");
+    }
+
+    static void OnGCMobileAICtrler(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_AI_CTRLER has no listener");
+    }
+
+    static void OnCliNotifyEventRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: CLI_NTFY_EVENT_RST has no listener");
+    }
+
+    static void OnGCUdpInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_UDP_INFO has no listener");
+    }
+
+    static void OnReceiveBagMark(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: RECEIVE_BAG_MARK has no listener");
+    }
+
+    static void OnReceiveBagItemList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: RECEIVE_BAG_ITEM_LIST has no listener");
+    }
+
+    static void OnMoveItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: MOVE_ITEM_RES has no listener");
+    }
+
+    static void OnBagRemoveItem(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: BAG_REMOVE_ITEM has no listener");
+    }
+
+    static void OnUnlockBagGrid(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: UNLOCK_BAG_GRID has no listener");
+    }
+
+    static void OnSendBagCleanMark(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SEND_BAG_CLEAN_MARK");
+    }
+
+    static void OnCleanBag(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: CLEAN_BAG has no listener");
+    }
+
+    static void OnCleanBagNewRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: CLEAN_BAG_NEW_RES has no listener");
+    }
+
+    static void OnGCEndCleanBagRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_END_CLEAN_BAG_RES has no listener");
+    }
+
+    static void OnGetPlayerEnergy(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GET_PLAYER_ENERGY_RES has no listener");
+    }
+
+    static void OnSwitchMap(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SWITCH_MAP has no listener");
+    }
+
+    static void OnCopyTimeAndStarNotify(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_TIME_AND_STAR_NOTIFY has no listener");
+    }
+
+    static void OnCopyObjectRebirthResult(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_OBJECT_REBIRTH_RESULT has no listener");
+    }
+
+    static void OnCopyScore(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_SCORE has no listener");
+    }
+
+    static void OnGCGETWORLDMAPAWARDRES(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCGETWORLDMAPAWARDRES has no listener");
+    }
+
+    static void OnGCGetPlayerLevelState(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_GET_PLAYER_LEVEL_STATE has no listener");
+    }
+
+    static void OnGCMobilePickableItems(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PICKABLE_ITEMS has no listener");
+    }
+
+    static void OnGCObjEventMobile(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_OBJ_EVENT_MOBILE has no listener");
+    }
+
+    static void OnPlayerLevelUp(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCPlayerLevelUp msg = new GCPlayerLevelUp();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().LevelUpCallBack();
+    }
+
+    static void OnGCMobileGetPlayerLevelRewardRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_PLAYER_LEVEL_REWARD_RES has no listener");
+    }
+
+    static void OnCGMobileResetSweepNumRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_RESET_SWEEP_NUM_RES has no listener");
+    }
+
+    static void OnItemUpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_UP_RST has no listener");
+    }
+
+    static void OnItemRefineRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_REFINE_RST has no listener");
+    }
+
+    static void OnItemRefineSaveRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_REFINE_SAVE_RST has no listener");
+    }
+
+    static void OnItemBaptizeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_BAPTIZE_RST has no listener");
+    }
+
+    static void OnItemBaptizeSaveRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_BAPTIZE_SAVE_RST has no listener");
+    }
+
+    static void OnItemDecomposeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_DECOMPOSE_RST has no listener");
+    }
+
+    static void OnItemStoneOperateRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_STONE_OPERATE_RST has no listener");
+    }
+
+    static void OnItemInheritRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_INHERIT_RST has no listener");
+    }
+
+    static void OnItemCastRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCItemCastRst msg = new GCItemCastRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().SetEquipCastSuccess(msg.region, msg.slot);
+    }
+
+    static void OnItemStoneCompositeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ITEM_STONE_COMPOSITE_RST has no listener");
+    }
+
+    static void OnNewItemDecomposed(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileNewItemDecomposed msg = new GCMobileNewItemDecomposed();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().EquipDecomposeRst(new UIItem[] { new UIItem { Type = msg.newItemType, Count = (int)msg.newItemNum } });
+    }
+
+    static void OnGetPlayerAllSkillInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_PLAYER_ALL_SKILL_INFO_RES has no listener");
+    }
+
+    static void OnPlayerCurSkillPageInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SC_NOTICE_ROLE_SKILL_PAGE_INFO has no listener");
+    }
+
+    static void OnActiveSkillPageRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: ACTIVE_SKILL_PAGE_RST has no listener");
+    }
+
+    static void OnSwitchSkillPageRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SWITCH_SKILL_PAGE_RST has no listener");
+    }
+
+    static void OnSkillUpgrade(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SKILL_UPGRADE_RES has no listener");
+    }
+
+    static void OnEquipSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_EQUIP_SKILL has no listener");
+    }
+
+    static void OnClearSkillPoint(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_CLEAR_SKILL_POINT_RST has no listener");
+    }
+
+    static void OnUnlockSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNLOCK_SKILL_RST has no listener");
+    }
+
+    static void OnTimeOutPickableItems(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_TIMEOUT_PICKABLE_ITEMS has no listener");
+    }
+
+    static void OnUnequipSkillRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNEQUIP_SKILL_RES has no listener");
+    }
+
+    static void OnSwapSkillRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SWAP_SKILL_RES has no listener");
+    }
+
+    static void OnCG_MOBILE_CopySweepRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileCopySweepRst msg = new GCMobileCopySweepRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // LevelMap has no members yet, so the sweep result cannot be carried in it.
+        GUIGlobalEvent.Instance().SpeedySweepRefreshData(new LevelMap());
+    }
+
+    static void OnGCGetTowerInfoRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCGETTOWERINFORST has no listener");
+    }
+
+    static void OnGCGetSelfTowerInfoRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCGETOTHERTOWERINFORST has no listener");
+    }
+
+    static void OnGCOneButtonGetTowerReward(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCONEBUTTONGETTOWERREWARD has no listener");
+    }
+
+    static void OnGCOccupyTowerRewardRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCTOWEROCCUPYRESULT has no listener");
+    }
+
+    static void OnGCAddFullTowerEnergyRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCADDFULLTOWERENERGYRES has no listener");
+    }
+
+    static void OnGCChallengeTowerRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCTOWERCHALLENGERESULT has no listener");
+    }
+
+    static void OnGCCompleteFloorRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCTOWERCOMPLETERESULT has no listener");
+    }
+
+    static void OnGCTowerBuffRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GCTOWERBUFFRESULT has no listener");
+    }
+
+    static void OnGC_MOBILE_GET_MAIL_LIST_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_MAIL_LIST_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_READ_MAIL_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_READ_MAIL_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_PICK_MAIL_ATTACHMENT_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PICK_MAIL_ATTACHMENT_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_DELETE_MAIL_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_DELETE_MAIL_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_NEW_MAIL_NTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_NEW_MAIL_NTF has no listener");
+    }
+
+    static void OnGC_MOBILE_OPEN_CONSIGNMENT_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_OPEN_CONSIGNMENT_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_GET_SHOP_DETAIL_INFO_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_SHOP_DETAIL_INFO_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_MODIFY_SHOP_NAME_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_MODIFY_SHOP_NAME_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_GET_OTHER_SHOP_LIST_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_OTHER_SHOP_LIST_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_SHOP_ITEM_ONOFF_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SHOP_ITEM_ONOFF_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_SHOP_ITEM_RESTART_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SHOP_ITEM_RESTART_RST has no listener");
+    }
+
+    static void OnGC_MOBILE_SHOP_BUY_ITEM_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SHOP_BUY_ITEM_RST has no listener");
+    }
+
+    static void OnGCGetEquipAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_GET_EQUIP_ASTROLOGY has no listener");
+    }
+
+    static void OnGCEnterAstrologySys(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ENTER_ASTROLOGY_SYS has no listener");
+    }
+
+    static void OnGCEnterMyGuardAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ENTER_MY_GUARD_ASTROLOGY has no listener");
+    }
+
+    static void OnGCAddAstrologyFloor(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ADD_ASTROLOGY_FLOOR has no listener");
+    }
+
+    static void OnGCGetAstrologyCurFloor(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_GET_ASTROLOGY_CUR_FLOOR has no listener");
+    }
+
+    static void OnGCEquipMyAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_EQUIP_MY_ASTROLOGY has no listener");
+    }
+
+    static void OnGCDecMyAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_DEC_MY_ASTROLOGY has no listener");
+    }
+}

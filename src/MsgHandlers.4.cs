@@ -1,0 +1,619 @@
+using System.Collections.Generic;
+
+public partial class MsgHandlers
+{
+    static void OnGCUpgradeMyAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_UPGRADE_MY_ASTROLOGY has no listener");
+    }
+
+    static void OnGCAddEquipGridNumInAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ADD_EQUIP_GRID_NUM_IN_ASTROLOGY has no listener");
+    }
+
+    static void OnGCFromCacheToBagInAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_FROM_CACHE_TO_BAG_IN_ASTROLOGY has no listener");
+    }
+
+    static void OnGCAddAstrologyFloorVIPRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ADD_ASTROLOGY_FLOOR_VIP_RES has no listener");
+    }
+
+    static void OnGCAddAstrologyFragment(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_ADD_ASTROLOGY_FRAGMENT");
+    }
+
+    static void OnGCClearAstrologyBagRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_CLEAR_ASTROLOGY_BAG_RES has no listener");
+    }
+
+    static void OnGCGetOtherPlayerInfoInMC(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_GET_OTHER_PLAYER_INFO_IN_MC has no listener");
+    }
+
+    static void OnGCGetOtherPlayerInfoInMCEnd(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_GET_OTHER_PLAYER_INFO_IN_MC_END has no listener");
+    }
+
+    static void OnGCFindUnionNameByUnionIDRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_FIND_UNION_NAME_BY_UNION_ID_RES has no listener");
+    }
+
+    static void OnGCMobileCurrentTaskInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_CURRENT_TASK_INFO has no listener");
+    }
+
+    static void OnGCMobileTaskRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_TASK_RST has no listener");
+    }
+
+    static void OnGCMobilePetInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_INFO has no listener");
+    }
+
+    static void OnGCMobilePetNewFightingNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_NEW_FIGHTING_NTF has no listener");
+    }
+
+    static void OnGCMobilePetBaseRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_BASE_RST has no listener");
+    }
+
+    static void OnGCMobilePetLevelUpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_LEVEL_UP_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulChangeNTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_CHANGE_NTF has no listener");
+    }
+
+    static void OnGCMobilePetSoulCompositeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_COMPOSITE_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulDrawRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_DRAW_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulPlunderMatchRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_PLUNDER_MATCH_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulPlunderRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_PLUNDER_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulStartRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_START_RST has no listener");
+    }
+
+    static void OnGCMobilePetSoulQuickPlunderRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_QUICK_PLUNDER_RST has no listener");
+    }
+
+    static void OnGCMobileWingActiveateRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_WING_ACTIVEATERST has no listener");
+    }
+
+    static void OnGCMobileWingShowOnOffRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_WING_SHOW_ONOFF_RST has no listener");
+    }
+
+    static void OnGCMobileWingLevelUpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_WING_LEVEL_UP_RST has no listener");
+    }
+
+    static void OnGCMobileWingInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_WING_INFO has no listener");
+    }
+
+    static void OnGC_MOBILE_GUARDIAN_AUTO_RESUME_ONOFF_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_AUTO_RESUME_ONOFF_RST has no listener");
+    }
+
+    static void OnGCMobileGuardianSelectRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_SELECT_RST has no listener");
+    }
+
+    static void OnGCMobileGuardianResumeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_RESUME_RST has no listener");
+    }
+
+    static void OnGCMobileCreateUnionRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_CREATE_UNION_RST has no listener");
+    }
+
+    static void OnGCMobileSelfUnionInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileSelfUnionInfoRst msg = new GCMobileSelfUnionInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The union's money and the player's contribution are the only fields a raise method takes.
+        GUIGlobalEvent.Instance().RefreshUnionBotRes((int)msg.selfUnionInfo.unionMoney, (int)msg.selfMemberInfo.roleContribution);
+    }
+
+    static void OnGCMobileUnionMemberList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_MEMBER_LIST has no listener");
+    }
+
+    static void OnGCMobielUnionMemberListExtinfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBIEL_UNION_MEMBER_LIST_EXTINFO has no listener");
+    }
+
+    static void OnMobileUnionApplyListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_APPLY_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileUnionApplyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_APPLY_RST has no listener");
+    }
+
+    static void OnGCMobileUnionSearchRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_SEARCH_RST has no listener");
+    }
+
+    static void OnGCMobileUnionGetUnionListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_GET_UNION_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileUnionOpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_OP_RST has no listener");
+    }
+
+    static void OnGCMobileUnionDonateRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_DONATE_RST has no listener");
+    }
+
+    static void OnGCMobileUnionShopInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_SHOP_INFO has no listener");
+    }
+
+    static void OnGCMobileUnionShopBuyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_SHOP_BUY_RST has no listener");
+    }
+
+    static void OnGCMobileUnionBossFastestKillInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FASTEST_KILL_INFO_RST has no listener");
+    }
+
+    static void OnBuyIntervalLimitMeet(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: BUY_INTERVAL_LIMIT_MEET has no listener");
+    }
+
+    static void OnGCMobileGuardianInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_INFO has no listener");
+    }
+
+    static void OnGCMobileUseItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_USE_ITEM_RES has no listener");
+    }
+
+    static void OnGCMobileGetAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_ABYSS_LEVEL_RES has no listener");
+    }
+
+    static void OnGCMobilePassAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_PASS_ABYSS_LEVEL_RES has no listener");
+    }
+
+    static void OnGCMobileRefreshAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_REFRESH_ABYSS_LEVEL_RES has no listener");
+    }
+
+    static void OnGCMobileEnterAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_ENTER_ABYSS_LEVEL_RES has no listener");
+    }
+
+    static void OnGCMobileGetAbyssLevelRewardRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_ABYSS_LEVEL_REWARD_RES has no listener");
+    }
+
+    static void OnGCMobileQualifyingPrayRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_PRAY_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_RANK_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingChallengeRecordRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_CHALLENGE_RECORD_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingMatchChallengeTargetRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_MATCH_CHALLENGE_TARGET_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingChallengeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_CHALLENGE_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingResetChallengeCDRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_RESET_CHALLENGE_CD_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingResetLeftCountRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_RESET_LEFT_COUNT_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingBaseInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_BASE_INFO_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingPickRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_PICK_REWARD_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingNewChallengeRecordNTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_NEW_CHALLENGE_RECORD_NTF has no listener");
+    }
+
+    static void OnGCMobileQualifyingRankListRoleInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_RANK_LIST_ROLE_INFO_RST has no listener");
+    }
+
+    static void OnGCMobileQualifyingWorshipRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_WORSHIP_RST has no listener");
+    }
+
+    static void OnGCMOBILEGetMayaDataRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_GET_MAYA_DATA_RES has no listener");
+    }
+
+    static void OnGCMOBILEUpdateQualityRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UPDATE_QUALITY_RES has no listener");
+    }
+
+    static void OnGCMOBILEUpdateMayaAttRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UPDATE_MAYA_ATT_RES has no listener");
+    }
+
+    static void OnGCMOBILESaveMayaAddAttRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_SAVE_MAYA_ADD_ATT_RES has no listener");
+    }
+
+    static void OnGCMobileUnionBossInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_INFO_RST has no listener");
+    }
+
+    static void OnGCMobileUnionBossFightingRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_RST has no listener");
+    }
+
+    static void OnGCMobileUnionBossFightingBuffBuyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_BUFF_BUY_RST has no listener");
+    }
+
+    static void OnGCMobileUnionBossFightingNewMonster(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_NEW_MONSTER has no listener");
+    }
+
+    static void OnGCMobileUnionBossFightingEnd(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_END has no listener");
+    }
+
+    static void OnCopyObjectDieResult(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: COPY_OBJECT_DIE_RESULT has no listener");
+    }
+
+    static void OnGCMobileUnionBossFightingNewRank(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_NEW_RANK has no listener");
+    }
+
+    static void OnGCMobileKindomBossInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileKindomBossInfoRst msg = new GCMobileKindomBossInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // DungeonBossData has no fields yet, so the boss list stays empty.
+        GUIGlobalEvent.Instance().OpenDungeonUI(msg.isUnionOwner, (int)msg.selfUnionID, (int)msg.kindomBossInfo.ownerUnionID, msg.kindomBossInfo.ownerUnionName,
+            msg.selfBossFightInfo.isInFighting, new List<DungeonBossData>(), false, (int)msg.selfUnionMoney);
+    }
+
+    static void OnGCMobileUseBloodConditionRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_USE_BLOOD_CONDITION_RES has no listener");
+    }
+
+    static void OnGCMobileUseBloodBottleRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_USE_BLOOD_BOTTLE_RES has no listener");
+    }
+
+    static void OnGCMobileBuyMallGoodsRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_BUY_MALL_GOODS_RST has no listener");
+    }
+
+    static void OnGCMobilChat(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_CHAT has no listener");
+    }
+
+    static void OnGCEquipGatherBaseInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileEquipGatherBaseInfoRst msg = new GCMobileEquipGatherBaseInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // One set a page; EquipTempleData has no fields yet, so the set is a blank entry.
+        GUIGlobalEvent.Instance().InitEquipTempleData(new EquipTempleData[] { new EquipTempleData() }, msg.baseInfo.selectSetIndex,
+            (int)msg.baseInfo.selectedSkillId, (int)msg.baseInfo.defaultSkillId);
+    }
+
+    static void OnGCEquipGatherSelectSkillRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileEquipGatherSelectSkillRst msg = new GCMobileEquipGatherSelectSkillRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().EquipGatherSelectSkillRst(msg.setIndex, (int)msg.skillId, msg.rst == (int)EMobileEquipGatherRst.E_MOBILE_EQUIP_GATHER_OK);
+    }
+
+    static void OnGCEquipGatherExerciseRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileEquipGatherExerciseRst msg = new GCMobileEquipGatherExerciseRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().EquipGatherExerciseRst(msg.setIndex, msg.rst == (int)EMobileEquipGatherRst.E_MOBILE_EQUIP_GATHER_OK);
+    }
+
+    static void OnGCEquipGatherDataChangeNTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileEquipGatherDataChangeNtf msg = new GCMobileEquipGatherDataChangeNtf();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // EquipTempleData has no fields yet, so the changed set goes on as a blank entry.
+        GUIGlobalEvent.Instance().RefreshEquipTempleData(new EquipTempleData());
+    }
+
+    static void OnGCEquipGatherEquipInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_EQUIP_GATHER_EQUIP_INFO_RST has no listener");
+    }
+
+    static void OnGCEquipGatherPickRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileEquipGatherPickRewardRst msg = new GCMobileEquipGatherPickRewardRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().EquipGatherPickRewardRst(msg.rst == 0, msg.setIndex, msg.level);
+    }
+
+    static void OnGetWorldBossListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GC_Mobile_GetWorldBossListRst msg = new GC_Mobile_GetWorldBossListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // WorldBossLevelData has no fields yet: one blank entry per boss slot.
+        List<WorldBossLevelData> levels = new List<WorldBossLevelData>();
+        for (int i = 0; i < msg.arrayWorldBoss.Length; i++)
+            levels.Add(new WorldBossLevelData());
+        GUIGlobalEvent.Instance().InitWorldBossData(levels);
+    }
+
+    static void OnJoinWorldBossFightRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: JOIN_WORLD_BOSS_FIGHT_RST has no listener");
+    }
+
+    static void OnBossBuyBuffRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GC_Mobile_BossBuyBuffRst msg = new GC_Mobile_BossBuyBuffRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // WorldBossBuff and WorldBossBuffCost have no fields yet, so they go on blank.
+        GUIGlobalEvent.Instance().RefreshBuffWorldBoss(new WorldBossBuff[] { new WorldBossBuff() }, new WorldBossBuffCost(),
+            msg.responseCode == (int)EWorldBossBuyBuffResponseCode.E_WBBBRC_SUCCESS);
+    }
+
+    static void OnBuffListInWorldBoss(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: WORLD_BOSS_BUFF_LIST has no listener");
+    }
+
+    static void OnAskWorldBossQuestion(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: BOSS_QUESTION_ABOUT has no listener");
+    }
+
+    static void OnWorldBossIssueSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: WORLD_BOSS_ISSUE_SKILL has no listener");
+    }
+
+    static void OnWorldBossWhirl(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: WORLD_BOSS_WHIRL has no listener");
+    }
+
+    static void OnNoticeWorldBossPosInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: WORLD_BOSS_FIGHT_INFO has no listener");
+    }
+
+    static void OnBossFightSelfInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileBossFightSelfInfo msg = new GCMobileBossFightSelfInfo();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshWorldBossCorrectQuestionCount((int)msg.correctAnswerNum);
+    }
+
+    static void OnWorldBossFightingEnd(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: WORLD_BOSS_FIGHT_END has no listener");
+    }
+
+    static void OnClientSpaceRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: CLI_SVR_SPACE_RST has no listener");
+    }
+
+    static void OnNoticeLockLogin(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_NOTICE_LOCK_LOGIN has no listener");
+    }
+
+    static void OnBroadcastWorldBossStatus(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: BROADCAST_WORLD_BOSS_STATUS has no listener");
+    }
+
+    static void OnSendFeedBackRst_CMD(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_SEND_FEEDBACK_RST has no listener");
+    }
+
+    static void OnPlayerKicked(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SC_PLAYER_KICKED has no listener");
+    }
+
+    static void OnGeneralRewardNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileGeneralRewardNtf msg = new GCMobileGeneralRewardNtf();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        List<ItemNotiInfo> items = new List<ItemNotiInfo>();
+        foreach (ItemInMsg_CSharp item in msg.arrItem)
+        {
+            if (item.itemType == 0) // 0: empty slot
+                continue;
+            ItemNotiInfo info = new ItemNotiInfo();
+            info.itemType = item.itemType;
+            info.itemNum = item.itemDurableOrNum;
+            items.Add(info);
+        }
+        GUIGlobalEvent.Instance().GainItemDispNoti(msg.rewardType, (ushort)items.Count, items.ToArray());
+    }
+
+    static void OnGlobalEventNTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobileGlobalEventNtf msg = new GCMobileGlobalEventNtf();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A new server-wide reward to pick; QualifyingGlobalRewardConfig has no fields yet.
+        GUIGlobalEvent.Instance().SetDailyMission(msg.globalEventId, new QualifyingGlobalRewardConfig(), EDailyMissionState.Add);
+    }
+
+    static void OnPickGlobalRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobilePickGlobalRewardRst msg = new GCMobilePickGlobalRewardRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // Every EMobilePickGlobalRewardRst code (picked, already picked, out of date, invalid) ends the reward.
+        GUIGlobalEvent.Instance().SetDailyMission(msg.globalEventId, new QualifyingGlobalRewardConfig(), EDailyMissionState.Delete);
+    }
+
+    static void OnSystemBroadcast(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: SYSTEM_BROADCAST has no listener");
+    }
+
+    static void OnUseGoldenHandRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCUseGoldenHandRes msg = new GCUseGoldenHandRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        List<GoldenHandResStruct> results = new List<GoldenHandResStruct>();
+        for (int i = 0; i < msg.loopNum; i++)
+            results.Add(msg.resultList[i]);
+        GUIGlobalEvent.Instance().SetUseGoldenHand(results);
+    }
+
+    static void OnFightingRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_FIGHTING_RANK_LIST_RST has no listener");
+    }
+
+    static void OnFightingTargetInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_FIGHTING_TARGET_INFO_RST has no listener");
+    }
+
+    static void OnGCMobileLevelRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_LEVEL_RANK_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileUnionRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_UNION_RANK_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileNewRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_NEW_RANK_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileNewRankSelfRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_NEW_RANK_SELF_RANK_LIST_RST has no listener");
+    }
+
+    static void OnGCMobileLevelRankListTargetInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_MOBILE_LEVEL_RANK_LIST_TARGET_INFO_RST has no listener");
+    }
+
+    static void OnFightingSelfRankRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        Logger.Log("HandleMsg: GC_FIGHTING_SELF_RANK_RST has no listener");
+    }
+}

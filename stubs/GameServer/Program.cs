@@ -1,0 +1,121 @@
+// Plain stand-in for the game's server: a console program that listens on 127.0.0.1 at the port
+// given on its command line, reads each message's head and body with the project's own message
+// classes, and answers the login from the accounts it keeps in memory.
+//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...]
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+
+public class GameServer
+{
+    /// <summary>The accounts registered here, by name, with their hashed passwords.</summary>
+    readonly Dictionary<string, string> m_Accounts = new Dictionary<string, string>();
+    readonly Dictionary<string, uint> m_PlayerIDs = new Dictionary<string, uint>();
+    readonly TcpListener m_Listener;
+
+    /// <summary>Every command the server has read, in order.</summary>
+    public readonly List<ushort> Received = new List<ushort>();
+
+    public GameServer(int port)
+    {
+        m_Listener = new TcpListener(IPAddress.Loopback, port);
+        m_Listener.Start();
+    }
+
+    public int Port { get { return ((IPEndPoint)m_Listener.LocalEndpoint).Port; } }
+
+    public void Register(string name, string password)
+    {
+        string hashed = string.Empty;
+        MsgHead.hash_passwd(name, password, ref hashed);
+        lock (m_Accounts)
+        {
+            m_Accounts[name] = hashed;
+            if (!m_PlayerIDs.ContainsKey(name)) m_PlayerIDs[name] = (uint)(m_PlayerIDs.Count + 1000);
+        }
+    }
+
+    public async Task Run(CancellationToken stop)
+    {
+        stop.Register(() => m_Listener.Stop());
+        while (!stop.IsCancellationRequested)
+        {
+            TcpClient client;
+            try { client = await m_Listener.AcceptTcpClientAsync(); }
+            catch (Exception) { break; }
+            _ = Task.Run(() => Serve(client, stop));
+        }
+    }
+
+    async Task Serve(TcpClient client, CancellationToken stop)
+    {
+        using (client)
+        {
+            NetworkStream stream = client.GetStream();
+            byte[] buf = new byte[64 * 1024];
+            int len = 0;
+            while (!stop.IsCancellationRequested)
+            {
+                int n;
+                try { n = await stream.ReadAsync(buf, len, buf.Length - len, stop); }
+                catch (Exception) { return; }
+                if (n == 0) return;
+                len += n;
+                int offset = 0;
+                byte[] msg = new byte[MsgHead.INNER_BUFF_SIZE];
+                ushort msgLen = 0, cmd = 0; uint seq = 0; bool encrypted = false;
+                while (MsgHead.TryGetMsgHead(buf, offset, len - offset, msg, ref msgLen, ref seq, ref cmd, ref encrypted))
+                {
+                    offset += msgLen;
+                    lock (Received) Received.Add(cmd);
+                    MsgBase reply = Answer(cmd, msg, msgLen);
+                    if (reply != null) await stream.WriteAsync(reply.GetBytes(), 0, reply.GetMsgLen(), stop);
+                }
+                Buffer.BlockCopy(buf, offset, buf, 0, len - offset);
+                len -= offset;
+            }
+        }
+    }
+
+    /// <summary>The reply to one request, computed from the request and the accounts kept here.</summary>
+    MsgBase Answer(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        switch (cmd)
+        {
+            case CGMobileLogin.wCmd:
+                CGMobileLogin login = new CGMobileLogin();
+                login.FromByteArray(msg, 0, msgLen);
+                GCMobileLoginRst rst = new GCMobileLoginRst();
+                lock (m_Accounts)
+                {
+                    string hashed;
+                    bool known = m_Accounts.TryGetValue(login.accountName, out hashed) && hashed == login.passWord;
+                    rst.errNO = known ? 0 : 1;
+                    rst.playerID = known ? m_PlayerIDs[login.accountName] : 0;
+                }
+                return rst;
+            default:
+                return null;
+        }
+    }
+
+    static int Main(string[] args)
+    {
+        GameServer server = new GameServer(int.Parse(args[0]));
+        for (int i = 1; i + 1 < args.Length; i += 2)
+        {
+            if (args[i] != "--account") continue;
+            string[] account = args[i + 1].Split(':', 2);
+            server.Register(account[0], account[1]);
+        }
+        Console.WriteLine("game server stand-in listening on 127.0.0.1:" + server.Port);
+        CancellationTokenSource stop = new CancellationTokenSource();
+        Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Cancel(); };
+        server.Run(stop.Token).Wait();
+        return 0;
+    }
+}
