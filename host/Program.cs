@@ -1,7 +1,13 @@
 // The Unity player's part and no more: creates the GameStarter object with its GameStarter
-// component and runs frames until it is stopped (Ctrl-C, or --frames N), then prints the scene.
+// component and runs frames until it is stopped (Ctrl-C, the end of its actions, or --frames N), then prints
+// the scene. Between frames it takes a user's actions, one a line on its input:
+//   set PATH VALUE     the input at PATH (an object path, as GameObject.Find takes it) gets VALUE
+//   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick)
+//   wait N             runs N frames first
+//   print [PATH]       prints the scene, or the object at PATH
 //   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID]
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Threading;
 using UnityEngine;
@@ -25,10 +31,18 @@ static class Program
 
         bool stop = false;
         Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop = true; };
+        BlockingCollection<string> input = new BlockingCollection<string>();
+        new Thread(() => { string line; while ((line = Console.ReadLine()) != null) input.Add(line); input.CompleteAdding(); }) { IsBackground = true }.Start();
+        int wait = 0;
+        bool acted = false;
         for (int n = 0; !stop && n != frames; n++)
         {
             Engine.RunFrame();
             if (frames < 0) Thread.Sleep((int)(Time.deltaTime * 1000));
+            string command;
+            if (wait > 0) wait--;
+            else if (input.TryTake(out command)) { wait = Act(command.Split(' ', 3)); acted = true; }
+            else if (input.IsCompleted && acted) stop = true;
         }
 
         foreach (GameObject root in Engine.Roots()) Print(root.transform, "");
@@ -37,10 +51,33 @@ static class Program
         return 0;
     }
 
+    static int Act(string[] command)
+    {
+        Console.WriteLine("> " + string.Join(" ", command));
+        GameObject go = command.Length > 1 ? GameObject.Find(command[1]) : null;
+        if (command.Length > 1 && command[0] != "wait" && go == null) Console.WriteLine("no object " + command[1]);
+        else if (command[0] == "set") go.GetComponent<UIInput>().value = command.Length > 2 ? command[2] : "";
+        else if (command[0] == "call") go.SendMessage(command[2], go);
+        else if (command[0] == "wait") return int.Parse(command[1]);
+        else if (command[0] == "print" && go != null) Print(go.transform, "");
+        else if (command[0] == "print") foreach (GameObject root in Engine.Roots()) Print(root.transform, "");
+        return 0;
+    }
+
     static void Print(Transform t, string indent)
     {
         Console.WriteLine(indent + t.name + " [" + string.Join(", ", t.gameObject.GetComponents<Component>()
-            .Where(c => !(c is Transform)).Select(c => c.GetType().Name)) + "]" + (t.gameObject.activeSelf ? "" : " (inactive)"));
+            .Where(c => !(c is Transform)).Select(Show)) + "]" + (t.gameObject.activeSelf ? "" : " (inactive)"));
         foreach (Transform child in t) Print(child, indent + "  ");
+    }
+
+    /// <summary>A component's name, with what a user sees of a label, an input or a sprite.</summary>
+    static string Show(Component c)
+    {
+        string name = c.GetType().Name;
+        if (c is UILabel label && !string.IsNullOrEmpty(label.text)) return name + " \"" + label.text + "\"";
+        if (c is UIInput field) return name + " \"" + field.value + "\"";
+        if (c is UISprite sprite && !string.IsNullOrEmpty(sprite.spriteName)) return name + " " + sprite.spriteName + (sprite.enabled ? "" : " (off)");
+        return name;
     }
 }

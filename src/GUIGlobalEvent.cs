@@ -57,6 +57,48 @@ public partial class GUIGlobalEvent
     /// 监听登出成功回调
     /// </summary>
     public event Action OnTencentLoginOutDelegate;
+
+    public void RefreshServerList(string[] serverArray, string[] stateArray, bool[] maintainArray, int selectServerIndex)
+    {
+        if (OnRefreshServerList != null)
+            OnRefreshServerList(serverArray, stateArray, maintainArray, selectServerIndex);
+    }
+
+    public void SelectServer(int severIndex)
+    {
+        if (OnSelectServer != null)
+            OnSelectServer(severIndex);
+    }
+
+    public void ShowRegisterUI(string name, string password)
+    {
+        if (OnShowRegisterUI != null)
+            OnShowRegisterUI(name, password);
+    }
+
+    public void AlterAccountFailure()
+    {
+        if (OnAlterAccountFailure != null)
+            OnAlterAccountFailure();
+    }
+
+    public void SetAcquireActiveCode()
+    {
+        if (OnAcquireActiveCode != null)
+            OnAcquireActiveCode();
+    }
+
+    public void SetVerifyActiveCodeRst(int errorCode)
+    {
+        if (OnVerifyActiveCodeRst != null)
+            OnVerifyActiveCodeRst(errorCode);
+    }
+
+    public void SetInputData(string name, string password, string url)
+    {
+        if (OnSetInputData != null)
+            OnSetInputData(name, password, url);
+    }
     #endregion
 
     /// <summary>

@@ -18,6 +18,11 @@ public static class GUIHelper
 
 	public static void HideTransform(Transform t) { ShowAndHideTransform(t, false); }
 
+	public static void ShowActive(Transform t, bool show) { t.gameObject.SetActive(show); }
+
+	/// <summary>The text of an operation message id, from the string table.</summary>
+	public static string ParseStringTable(int id) { return StringTable.GetString(EStrCategory.OperationFeedback, id); }
+
 	public static void ShowAndHideTransform(Transform t, bool show)
 	{
 		if (t != null && t.gameObject.activeSelf != show)

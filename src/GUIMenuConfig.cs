@@ -25,6 +25,7 @@ public static class GUIMenuConfig
 		MenuLevelUpHint,
 		MenuGetItem,
 		MenuDialog,
+		MenuMsgBox,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

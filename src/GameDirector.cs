@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Holds the program's game state; its Start moves the program into its first state, Login. The
-/// Loading state shows the loading screen.
+/// Login state shows the login screen with the server list, the Loading state the loading screen.
 /// </summary>
 public class GameDirector : MonoBehaviour
 {
@@ -32,6 +32,11 @@ public class GameDirector : MonoBehaviour
 	{
 		m_GameState = state;
 		m_StateParam = param;
+		if (state == EGameState.Login)
+		{
+			ComponentSingleton<LoginUI>.Ins.Show();
+			GUIGlobalEventHandler.Instance().RefreshServerList();
+		}
 		if (state == EGameState.Loading)
 			ComponentSingleton<UILoadingUI>.Ins.Show();
 	}

@@ -93,22 +93,30 @@ public partial class MsgHandlers
 
     static void OnAcquireActiveCode_CMD(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACQUIRE_ACTIVE_CODE_RST has no listener");
+        GUIGlobalEvent.Instance().SetAcquireActiveCode();
     }
 
     static void OnVerifyActiveCodeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_VERIFY_ACTIVE_CODE_RST has no listener");
+        GCMobileVerifyActiveCodeRst msg = new GCMobileVerifyActiveCodeRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().SetVerifyActiveCodeRst(msg.response_code);
+        if (msg.response_code != (int)EVerifyActiveCodeResponseCode.E_VAC_SUCCESS)
+            Helper.showOpMsgWithOK(msg.response_code);
     }
 
     static void OnGCRegisterAccountRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_REGISTER_ACCOUNT_RST");
+        GCMobileRegisterAccountRst msg = new GCMobileRegisterAccountRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnRegisterAccountRst(msg);
     }
 
     static void OnGCAlterAccountRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ALTER_ACCOUNT_RST");
+        GCMobileAlterAccountRst msg = new GCMobileAlterAccountRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnAlterAccountRst(msg.result);
     }
 
     static void OnGCMobilePlayerInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

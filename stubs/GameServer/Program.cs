@@ -1,7 +1,8 @@
 // Plain stand-in for the game's server: a console program that listens on 127.0.0.1 at the port
 // given on its command line, reads each message's head and body with the project's own message
-// classes, and answers the login from the accounts it keeps in memory.
-//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...]
+// classes, and answers registration, login, account change and active code verification from
+// the accounts and codes it keeps in memory.
+//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...] [--code CODE ...]
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,6 +16,8 @@ public class GameServer
     /// <summary>The accounts registered here, by name, with their hashed passwords.</summary>
     readonly Dictionary<string, string> m_Accounts = new Dictionary<string, string>();
     readonly Dictionary<string, uint> m_PlayerIDs = new Dictionary<string, uint>();
+    /// <summary>The active codes not yet used.</summary>
+    readonly HashSet<string> m_ActiveCodes = new HashSet<string>();
     readonly TcpListener m_Listener;
 
     /// <summary>Every command the server has read, in order.</summary>
@@ -37,6 +40,11 @@ public class GameServer
             m_Accounts[name] = hashed;
             if (!m_PlayerIDs.ContainsKey(name)) m_PlayerIDs[name] = (uint)(m_PlayerIDs.Count + 1000);
         }
+    }
+
+    public void AddActiveCode(string code)
+    {
+        lock (m_ActiveCodes) m_ActiveCodes.Add(code);
     }
 
     public async Task Run(CancellationToken stop)
@@ -98,6 +106,51 @@ public class GameServer
                     rst.playerID = known ? m_PlayerIDs[login.accountName] : 0;
                 }
                 return rst;
+            case CGMobileRegisterAccountReq.wCmd:
+                CGMobileRegisterAccountReq reg = new CGMobileRegisterAccountReq();
+                reg.FromByteArray(msg, 0, msgLen);
+                GCMobileRegisterAccountRst regRst = new GCMobileRegisterAccountRst();
+                regRst.reg_type = reg.reg_type;
+                lock (m_Accounts)
+                {
+                    // An account without a name or a password gets one made up here.
+                    regRst.name = reg.name.Length > 0 ? reg.name : (reg.reg_type == (int)AccountRegisterType.EAGT_GUEST ? "guest" : "user") + (m_PlayerIDs.Count + 1000);
+                    regRst.password = reg.password.Length > 0 ? reg.password : Guid.NewGuid().ToString("N").Substring(0, 8);
+                    if (m_Accounts.ContainsKey(regRst.name))
+                        regRst.errNO = (int)AlterAccountRst.AlterAccount_NewAccountDup;
+                    else
+                        Register(regRst.name, regRst.password);
+                }
+                return regRst;
+            case CGMobileAlterAccountReq.wCmd:
+                CGMobileAlterAccountReq alter = new CGMobileAlterAccountReq();
+                alter.FromByteArray(msg, 0, msgLen);
+                GCMobileAlterAccountRst alterRst = new GCMobileAlterAccountRst();
+                lock (m_Accounts)
+                {
+                    string hashed;
+                    if (!m_Accounts.TryGetValue(alter.old_name, out hashed) || hashed != alter.old_password)
+                        alterRst.result = (int)AlterAccountRst.AlterAccount_OldAccountInvalid;
+                    else if (alter.new_name != alter.old_name && m_Accounts.ContainsKey(alter.new_name))
+                        alterRst.result = (int)AlterAccountRst.AlterAccount_NewAccountDup;
+                    else
+                    {
+                        alterRst.result = (int)AlterAccountRst.AlterAccount_Succeed;
+                        uint id = m_PlayerIDs[alter.old_name];
+                        m_Accounts.Remove(alter.old_name);
+                        m_PlayerIDs.Remove(alter.old_name);
+                        m_Accounts[alter.new_name] = alter.new_password;
+                        m_PlayerIDs[alter.new_name] = id;
+                    }
+                }
+                return alterRst;
+            case CGMobileVerifyActiveCodeReq.wCmd:
+                CGMobileVerifyActiveCodeReq verify = new CGMobileVerifyActiveCodeReq();
+                verify.FromByteArray(msg, 0, msgLen);
+                GCMobileVerifyActiveCodeRst verifyRst = new GCMobileVerifyActiveCodeRst();
+                lock (m_ActiveCodes)
+                    verifyRst.response_code = (int)(m_ActiveCodes.Remove(verify.active_code) ? EVerifyActiveCodeResponseCode.E_VAC_SUCCESS : EVerifyActiveCodeResponseCode.E_VAC_InvalidActiveCode);
+                return verifyRst;
             default:
                 return null;
         }
@@ -108,6 +161,7 @@ public class GameServer
         GameServer server = new GameServer(int.Parse(args[0]));
         for (int i = 1; i + 1 < args.Length; i += 2)
         {
+            if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
             if (args[i] != "--account") continue;
             string[] account = args[i + 1].Split(':', 2);
             server.Register(account[0], account[1]);
