@@ -1,9 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// The screens' way to the server: each member builds and sends the request its name says.
+/// The screens' way to the server: each member builds and sends the request its name says. Its
+/// parts beside this file hold the members of each area of the game.
 /// </summary>
-public class GUIGlobalEventHandler
+public partial class GUIGlobalEventHandler
 {
 	private static GUIGlobalEventHandler ms_Instance;
 

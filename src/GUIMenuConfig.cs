@@ -26,6 +26,7 @@ public static class GUIMenuConfig
 		MenuGetItem,
 		MenuDialog,
 		MenuMsgBox,
+		MenuChat,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

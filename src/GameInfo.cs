@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// What the client knows of the game it is in.
 /// </summary>
-public class GameInfo
+public class GameInfo : TSingleton<GameInfo>
 {
 	/// <summary>The moment the game's second counts start from.</summary>
 	public static readonly DateTime TIME_START = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);

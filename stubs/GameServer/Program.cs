@@ -1,21 +1,26 @@
 // Plain stand-in for the game's server: a console program that listens on 127.0.0.1 at the port
 // given on its command line, reads each message's head and body with the project's own message
 // classes, and answers registration, login, account change and active code verification from
-// the accounts and codes it keeps in memory.
+// the accounts and codes it keeps in memory; the files beside this one answer the requests of the
+// game's other areas from their state.
 //   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...] [--code CODE ...]
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 
-public class GameServer
+public partial class GameServer
 {
     /// <summary>The accounts registered here, by name, with their hashed passwords.</summary>
     readonly Dictionary<string, string> m_Accounts = new Dictionary<string, string>();
     readonly Dictionary<string, uint> m_PlayerIDs = new Dictionary<string, uint>();
+    /// <summary>The account that logged in last: the player whose state the areas answer from.</summary>
+    public string Player;
+
     /// <summary>The active codes not yet used.</summary>
     readonly HashSet<string> m_ActiveCodes = new HashSet<string>();
     readonly TcpListener m_Listener;
@@ -80,13 +85,30 @@ public class GameServer
                 {
                     offset += msgLen;
                     lock (Received) Received.Add(cmd);
-                    MsgBase reply = Answer(cmd, msg, msgLen);
-                    if (reply != null) await stream.WriteAsync(reply.GetBytes(), 0, reply.GetMsgLen(), stop);
+                    foreach (MsgBase reply in Replies(cmd, msg, msgLen))
+                        await stream.WriteAsync(reply.GetBytes(), 0, reply.GetMsgLen(), stop);
                 }
                 Buffer.BlockCopy(buf, offset, buf, 0, len - offset);
                 len -= offset;
             }
         }
+    }
+
+    /// <summary>The areas' answers: the methods named Answer* of this class's other parts, each
+    /// giving the replies to a request it takes, or null for one it doesn't.</summary>
+    static readonly MethodInfo[] s_AreaAnswers = typeof(GameServer).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+        .Where(m => m.Name.StartsWith("Answer") && m.ReturnType == typeof(IEnumerable<MsgBase>)).ToArray();
+
+    IEnumerable<MsgBase> Replies(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        MsgBase reply = Answer(cmd, msg, msgLen);
+        if (reply != null) return new[] { reply };
+        foreach (MethodInfo area in s_AreaAnswers)
+        {
+            IEnumerable<MsgBase> replies = (IEnumerable<MsgBase>)area.Invoke(this, new object[] { cmd, msg, msgLen });
+            if (replies != null) return replies;
+        }
+        return new MsgBase[0];
     }
 
     /// <summary>The reply to one request, computed from the request and the accounts kept here.</summary>
@@ -104,6 +126,7 @@ public class GameServer
                     bool known = m_Accounts.TryGetValue(login.accountName, out hashed) && hashed == login.passWord;
                     rst.errNO = known ? 0 : 1;
                     rst.playerID = known ? m_PlayerIDs[login.accountName] : 0;
+                    if (known) Player = login.accountName;
                 }
                 return rst;
             case CGMobileRegisterAccountReq.wCmd:

@@ -7,22 +7,9 @@ using Xunit;
 
 public class LoginTests
 {
-    static LoginUI Start(GameServer server)
-    {
-        MComm.CommIns.Close();
-        Engine.Reset();
-        new GameObject("GameStarter").AddComponent<GameStarter>();
-        Engine.RunFrame();
-        if (server != null) PlayerPrefs.SetInt(E_LOCAL_DATA.server_port.ToString(), server.Port);
-        return ComponentSingleton<LoginUI>.Ins;
-    }
+    static void RunUntil(Func<bool> done) { Play.RunUntil(done); }
 
-    static void RunUntil(Func<bool> done)
-    {
-        for (int i = 0; i < 300 && !done(); i++) { Engine.RunFrame(); Thread.Sleep(5); }
-    }
-
-    static void Click(LoginUI ui, string handler) { ui.gameObject.SendMessage(handler); }
+    static void Click(LoginUI ui, string handler) { Play.Click(ui, handler); }
 
     static string MsgBoxText()
     {
@@ -30,18 +17,14 @@ public class LoginTests
         return box.IsShow ? box.GetWinObj().GetComponent<MSGBoxAccessor>().m_text.text : null;
     }
 
-    static ushort[] Received(GameServer server) { lock (server.Received) return server.Received.ToArray(); }
 
     [Fact]
     public void LoginFromTheAccountFormReachesTheServerAndComesBackToTheScreen()
     {
-        CancellationTokenSource stop = new CancellationTokenSource();
-        GameServer server = new GameServer(0);
-        server.Register("alice@mail.com", "s3cret");
-        server.Run(stop.Token);
-        try
+        using (Play play = new Play())
         {
-            LoginUI ui = Start(server);
+            play.Server.Register("alice@mail.com", "s3cret");
+            LoginUI ui = ComponentSingleton<LoginUI>.Ins;
             LoginUIAccessor acc = ui.m_UIAccessor;
             Assert.False(acc.InputUI.activeSelf);
             Assert.Equal("Local", acc.inputUI_currServer.text);
@@ -52,8 +35,8 @@ public class LoginTests
             acc.inputUI_User.value = "alice@mail.com";
             acc.inputUI_Pwd.value = "wrong";
             Click(ui, "InputUI_LoginOnClick");
-            RunUntil(() => Received(server).Contains(CGMobileLogin.wCmd));
-            for (int i = 0; i < 20; i++) { Engine.RunFrame(); Thread.Sleep(5); }
+            RunUntil(() => play.Received().Contains(CGMobileLogin.wCmd));
+            Play.Frames(20);
             Assert.Equal(EGameState.Login, GameDirector.Instance().GameState);
             Assert.True(acc.InputUI.activeSelf);
 
@@ -63,20 +46,16 @@ public class LoginTests
             Assert.Equal(1000u, GameDirector.Instance().StateParam);
             Assert.Equal("alice@mail.com", PlayerPrefs.GetString(E_LOCAL_DATA.account.ToString()));
         }
-        finally { stop.Cancel(); MComm.CommIns.Close(); }
     }
 
     [Fact]
     public void RegisterChangeTheProposedAccountAndVerifyACode()
     {
-        CancellationTokenSource stop = new CancellationTokenSource();
-        GameServer server = new GameServer(0);
-        server.Register("taken@mail.com", "x");
-        server.AddActiveCode("GOOD");
-        server.Run(stop.Token);
-        try
+        using (Play play = new Play())
         {
-            LoginUI ui = Start(server);
+            play.Server.Register("taken@mail.com", "x");
+            play.Server.AddActiveCode("GOOD");
+            LoginUI ui = ComponentSingleton<LoginUI>.Ins;
             LoginUIAccessor acc = ui.m_UIAccessor;
 
             // The server proposes an account, shown in the register form.
@@ -103,7 +82,7 @@ public class LoginTests
             RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
             Assert.Equal("gou", acc.register_Pwd_Tag.spriteName);
             Assert.Equal("n3w", PlayerPrefs.GetString(E_LOCAL_DATA.password.ToString()));
-            Assert.Equal(new[] { CGMobileRegisterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd }, Received(server));
+            Assert.Equal(new[] { CGMobileRegisterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd }, play.Received());
 
             // An empty code isn't sent; a wrong one is, and the server refuses it.
             List<int> results = new List<int>();
@@ -119,15 +98,15 @@ public class LoginTests
             GUIGlobalEvent.Instance().OnVerifyActiveCodeRst -= results.Add;
             Assert.Equal(new[] { (int)EVerifyActiveCodeResponseCode.E_VAC_InvalidActiveCode, (int)EVerifyActiveCodeResponseCode.E_VAC_SUCCESS }, results);
             Assert.Equal("The active code is not valid.", MsgBoxText());
-            Assert.Equal(2, Received(server).Count(c => c == CGMobileVerifyActiveCodeReq.wCmd));
+            Assert.Equal(2, play.Received().Count(c => c == CGMobileVerifyActiveCodeReq.wCmd));
         }
-        finally { stop.Cancel(); MComm.CommIns.Close(); }
     }
 
     [Fact]
     public void TheRegisterFormMarksEachWrongField()
     {
-        LoginUI ui = Start(null);
+        Play.Start();
+        LoginUI ui = ComponentSingleton<LoginUI>.Ins;
         LoginUIAccessor acc = ui.m_UIAccessor;
         GUIGlobalEvent.Instance().ShowRegisterUI("", "");
 
@@ -164,7 +143,8 @@ public class LoginTests
     [Fact]
     public void TheServerListIsPagedAndTheRecentServerSetOnce()
     {
-        LoginUI ui = Start(null);
+        Play.Start();
+        LoginUI ui = ComponentSingleton<LoginUI>.Ins;
         ui.Hide();
         ui.Show();
         LoginUIAccessor acc = ui.m_UIAccessor;

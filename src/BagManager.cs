@@ -1,0 +1,6 @@
+/// <summary>
+/// The player's bag.
+/// </summary>
+public class BagManager : TSingleton<BagManager>
+{
+}

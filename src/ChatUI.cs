@@ -1,0 +1,10 @@
+/// <summary>
+/// The chat screen.
+/// </summary>
+public class ChatUI : UILogicBase<ChatUI>
+{
+	protected override GUIMenuConfig.E_UINameType MyMenuType
+	{
+		get { return GUIMenuConfig.E_UINameType.MenuChat; }
+	}
+}

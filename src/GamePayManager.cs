@@ -1,0 +1,6 @@
+/// <summary>
+/// The recharge offers and the player's purchases.
+/// </summary>
+public class GamePayManager : TSingleton<GamePayManager>
+{
+}

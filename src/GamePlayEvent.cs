@@ -1,0 +1,6 @@
+/// <summary>
+/// The events of the fight in progress.
+/// </summary>
+public class GamePlayEvent : TSingleton<GamePlayEvent>
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The item table.
+/// </summary>
+public class ItemConfigManager : TSingleton<ItemConfigManager>
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// What the client knows of the player's own role.
+/// </summary>
+public class MyPlayerInfo : TSingleton<MyPlayerInfo>
+{
+}
