@@ -5,7 +5,7 @@
 //   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick)
 //   wait N             runs N frames first
 //   print [PATH]       prints the scene, or the object at PATH
-//   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID]
+//   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID] [--server-port PORT]
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
@@ -19,6 +19,9 @@ static class Program
         int frames = -1;
         for (int i = 0; i + 1 < args.Length; i++)
             if (args[i] == "--frames") frames = int.Parse(args[i + 1]);
+
+        int port = Array.IndexOf(args, "--server-port");
+        if (port >= 0) PlayerPrefs.SetInt(E_LOCAL_DATA.server_port.ToString(), int.Parse(args[port + 1]));
 
         GameObject go = new GameObject("GameStarter");
         GameStarter starter = go.AddComponent<GameStarter>();
