@@ -5,6 +5,7 @@ public partial class MsgHandlers
 {
     // Paged replies: the begin/start message clears, the data pages add, the end message raises.
     static List<AchievementStruct> ms_lstAchievements = new List<AchievementStruct>();
+    static List<AchievementParamStruct> ms_lstAchievementParams = new List<AchievementParamStruct>();
     static List<FriendListItem> ms_lstFriends = new List<FriendListItem>();
     static List<FriendInviteListItem> ms_lstFriendInvites = new List<FriendInviteListItem>();
 
@@ -245,46 +246,56 @@ public partial class MsgHandlers
     {
         GCMobileAchievementListPageEndRst msg = new GCMobileAchievementListPageEndRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // AchievementItem has no members yet: one blank item per achievement received.
-        AchievementItem[] items = new AchievementItem[ms_lstAchievements.Count];
-        for (int i = 0; i < items.Length; i++)
-            items[i] = new AchievementItem();
-        GUIGlobalEvent.Instance().RefreshAchievementList(items);
+        GUIGlobalEvent.Instance().RefreshAchievementList(AchievementManager.Instance().SetAchievements(ms_lstAchievements));
     }
 
     static void OnGCAchievementChangeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
         GCMobileAchievementChangeRst msg = new GCMobileAchievementChangeRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // AchievementItem has no members yet; the index is the achievement's place in the received list.
-        GUIGlobalEvent.Instance().RefreshAchievementitem(new AchievementItem(), ms_lstAchievements.FindIndex(a => a.id == msg.id));
+        // The index is the achievement's place in the received list.
+        AchievementItem item = AchievementManager.Instance().ChangeAchievement(msg.id, msg.isEstablished != 0, msg.isRewarded != 0);
+        if (item != null)
+            GUIGlobalEvent.Instance().RefreshAchievementitem(item, ms_lstAchievements.FindIndex(a => a.id == msg.id));
     }
 
     static void OnGCAchievementGetRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
         GCMobileAchievementGetRewardRst msg = new GCMobileAchievementGetRewardRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        GUIGlobalEvent.Instance().RefreshAchievementitem(new AchievementItem(), ms_lstAchievements.FindIndex(a => a.id == msg.id));
+        AchievementItem item = AchievementManager.Instance().OnGetReward(msg.result, msg.id);
+        if (item != null)
+            GUIGlobalEvent.Instance().RefreshAchievementitem(item, ms_lstAchievements.FindIndex(a => a.id == msg.id));
     }
 
     static void OnGCAchievementParamListPageBeginRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACHIEVEMENT_PARAM_LIST_PAGE_BEGIN_RST has no listener");
+        GCMobileAchievementParamListPageBeginRst msg = new GCMobileAchievementParamListPageBeginRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ms_lstAchievementParams.Clear();
     }
 
     static void OnGCAchievementParamListPageDataRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACHIEVEMENT_PARAM_LIST_PAGE_DATA_RST has no listener");
+        GCMobileAchievementParamListPageDataRst msg = new GCMobileAchievementParamListPageDataRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        for (int i = 0; i < msg.page.itemNum; i++)
+            ms_lstAchievementParams.Add(msg.page.achievementParamListPage[i]);
     }
 
     static void OnGCAchievementParamListPageEndRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACHIEVEMENT_PARAM_LIST_PAGE_END_RST has no listener");
+        GCMobileAchievementParamListPageEndRst msg = new GCMobileAchievementParamListPageEndRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        AchievementManager.Instance().SetParams(ms_lstAchievementParams);
     }
 
     static void OnGCAchievementParamChangeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACHIEVEMENT_PARAM_CHANGE_RST has no listener");
+        GCMobileAchievementParamChangeRst msg = new GCMobileAchievementParamChangeRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        foreach (AchievementItem item in AchievementManager.Instance().ChangeParam(msg.condition, msg.param))
+            GUIGlobalEvent.Instance().RefreshAchievementitem(item, ms_lstAchievements.FindIndex(a => a.id == item.id));
     }
 
     static void OnGCQueryOnlineReward(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -185,6 +185,7 @@ public partial class GameServer
         for (int i = 1; i + 1 < args.Length; i += 2)
         {
             if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
+            if (args[i] == "--achievement") server.SetAchievementParam(int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
             if (args[i] != "--account") continue;
             string[] account = args[i + 1].Split(':', 2);
             server.Register(account[0], account[1]);

@@ -1,0 +1,86 @@
+// The server stand-in's achievements: the progress of each achievement condition (seeded with
+// --achievement CONDITION:VALUE) and the achievements claimed. An achievement of the client's
+// table Config/achievement is finished when its condition's progress reaches its target.
+using System.Collections.Generic;
+
+public partial class GameServer
+{
+    readonly Dictionary<int, int> m_AchievementParams = new Dictionary<int, int>();
+    readonly HashSet<int> m_AchievementsRewarded = new HashSet<int>();
+
+    /// <summary>Sets the progress of an achievement condition.</summary>
+    public void SetAchievementParam(int condition, int value)
+    {
+        lock (m_AchievementParams) m_AchievementParams[condition] = value;
+    }
+
+    /// <summary>Whether the achievement is finished: the first positive of param3, param2, param1 is its target.</summary>
+    bool AchievementEstablished(AchievementConfig cfg)
+    {
+        int target = cfg.param3 > 0 ? cfg.param3 : cfg.param2 > 0 ? cfg.param2 : cfg.param1;
+        int progress;
+        m_AchievementParams.TryGetValue(cfg.condition, out progress);
+        return target > 0 && progress >= target;
+    }
+
+    IEnumerable<MsgBase> AnswerAchievement(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        Dictionary<int, AchievementConfig> configs = AchievementManager.Instance().Configs;
+        List<MsgBase> replies = new List<MsgBase>();
+        lock (m_AchievementParams)
+        {
+            switch (cmd)
+            {
+                case CGMobileAchievementParamListReq.wCmd:
+                    replies.Add(new GCMobileAchievementParamListPageBeginRst());
+                    GCMobileAchievementParamListPageDataRst paramPage = null;
+                    foreach (KeyValuePair<int, int> p in m_AchievementParams)
+                    {
+                        if (paramPage == null || paramPage.page.itemNum == paramPage.page.achievementParamListPage.Length)
+                            replies.Add(paramPage = new GCMobileAchievementParamListPageDataRst());
+                        AchievementParamStruct s = paramPage.page.achievementParamListPage[paramPage.page.itemNum++];
+                        s.condition = p.Key;
+                        s.param = p.Value;
+                    }
+                    replies.Add(new GCMobileAchievementParamListPageEndRst());
+                    return replies;
+                case CGMobileAchievementListReq.wCmd:
+                    replies.Add(new GCMobileAchievementListPageBeginRst());
+                    GCMobileAchievementListPageDataRst page = null;
+                    foreach (AchievementConfig cfg in configs.Values)
+                    {
+                        if (page == null || page.page.itemNum == page.page.achievementListPage.Length)
+                            replies.Add(page = new GCMobileAchievementListPageDataRst());
+                        AchievementStruct s = page.page.achievementListPage[page.page.itemNum++];
+                        s.id = cfg.id;
+                        s.isEstablished = AchievementEstablished(cfg) ? 1 : 0;
+                        s.isRewarded = m_AchievementsRewarded.Contains(cfg.id) ? 1 : 0;
+                    }
+                    replies.Add(new GCMobileAchievementListPageEndRst());
+                    return replies;
+                case CGMobileAchievementGetRewardReq.wCmd:
+                    CGMobileAchievementGetRewardReq req = new CGMobileAchievementGetRewardReq();
+                    req.FromByteArray(msg, 0, msgLen);
+                    GCMobileAchievementGetRewardRst rst = new GCMobileAchievementGetRewardRst();
+                    rst.id = req.id;
+                    AchievementConfig claimed;
+                    if (!configs.TryGetValue(req.id, out claimed))
+                        rst.result = (int)EAchievementReturnCode.Achievement_INVALID_ACHIEVEMENT;
+                    else if (!AchievementEstablished(claimed))
+                        rst.result = (int)EAchievementReturnCode.Achievement_NOT_ESTABLISHED;
+                    else if (!m_AchievementsRewarded.Add(req.id))
+                        rst.result = (int)EAchievementReturnCode.Achievement_ALREADY;
+                    else
+                    {
+                        rst.result = (int)EAchievementReturnCode.Achievement_SUCCESS;
+                        rst.reward = claimed.reward;
+                        rst.rewardNum = claimed.rewardNum;
+                    }
+                    replies.Add(rst);
+                    return replies;
+                default:
+                    return null;
+            }
+        }
+    }
+}
