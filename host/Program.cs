@@ -5,10 +5,12 @@
 //   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick)
 //   wait N             runs N frames first
 //   print [PATH]       prints the scene, or the object at PATH
+//   open TYPE METHOD   a main city menu button: METHOD of the manager or screen TYPE
 //   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID] [--server-port PORT]
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 
@@ -57,6 +59,7 @@ static class Program
     static int Act(string[] command)
     {
         Console.WriteLine("> " + string.Join(" ", command));
+        if (command[0] == "open") { Open(command[1], command[2]); return 0; }
         GameObject go = command.Length > 1 ? GameObject.Find(command[1]) : null;
         if (command.Length > 1 && command[0] != "wait" && go == null) Console.WriteLine("no object " + command[1]);
         else if (command[0] == "set") go.GetComponent<UIInput>().value = command.Length > 2 ? command[2] : "";
@@ -65,6 +68,18 @@ static class Program
         else if (command[0] == "print" && go != null) Print(go.transform, "");
         else if (command[0] == "print") foreach (GameObject root in Engine.Roots()) Print(root.transform, "");
         return 0;
+    }
+
+    /// <summary>What the main city's menu buttons do, which this part of the program doesn't hold:
+    /// runs METHOD of the manager TYPE (its Instance(), or its one component).</summary>
+    static void Open(string typeName, string method)
+    {
+        Type type = typeof(GameStarter).Assembly.GetType(typeName);
+        MethodInfo instance = type.GetMethod("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, Type.EmptyTypes);
+        object target = instance != null ? instance.Invoke(null, null)
+            : typeof(ComponentSingleton<>).MakeGenericType(type).GetProperty("Ins").GetValue(null);
+        MethodInfo m = type.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+        m.Invoke(m.IsStatic ? null : target, m.GetParameters().Select(p => p.HasDefaultValue ? p.DefaultValue : null).ToArray());
     }
 
     static void Print(Transform t, string indent)
