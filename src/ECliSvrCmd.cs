@@ -451,4 +451,5 @@ public enum ECliSvrCmd : ushort
 	GC_MOBILE_CROSS_BATTLE_PLAYER_KILL_INFO_NTF = GCCrossBattlePlayerKillInfoNoti.wCmd,
 	GC_MOL_PAY_NTF = GCMolRechargeRst.wCmd,
 	GC_MOL_RECHARGE_INFO_RST_NTF = GCMolRechargeInfoRst.wCmd,
+	GC_MOBILE_PET_REVENGE_NEW_ITEM_NTF = GCMobilePetRevengeNewItemNtf.wCmd,
 }

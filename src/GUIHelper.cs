@@ -54,4 +54,47 @@ public static class GUIHelper
 			anims[i].gameObject.SetActive(true);
 		}
 	}
+	/// <summary>The button's clicks go to the handler, in place of an earlier one.</summary>
+	public static void RegistButtonEvent(GameObject go, UIEventListener.VoidDelegate handler)
+	{
+		UIEventListener.Get(go).onClick = handler;
+	}
+
+	/// <summary>A disabled button takes no clicks.</summary>
+	public static void SetButtonActive(bool active, UIButton button)
+	{
+		button.isEnabled = active;
+	}
+
+	/// <summary>The square head icon of a job.</summary>
+	public static string GetSquareIconName(E_JOB_TYPE job)
+	{
+		return "square_" + job.ToString().ToLower();
+	}
+
+	/// <summary>The skill icons sit in one atlas.</summary>
+	public static UIAtlas GetSkillAtlas(string icon)
+	{
+		return UIAtlasManager.Ins.GetAtlas("SkillIconsAtlasRef");
+	}
+
+	/// <summary>The skill's text in the text colour, its value ({0} in the text) in the value colour.</summary>
+	public static string GetSkillDesc(ReactSkillConfig skill, string textColor, string valueColor)
+	{
+		string value = string.Format("[{0}]{1}[-]", valueColor, skill.Value);
+		return string.Format("[{0}]{1}[-]", textColor, string.Format(skill.Desc, value));
+	}
+
+	/// <summary>A property's name: its text in the CommonString table, by its number; with bColon a colon follows.</summary>
+	public static string ConvertProperty(E_PROPERTY property, bool bColon)
+	{
+		string name = StringTable.GetString(EStrCategory.CommonString, (int)property);
+		return bColon ? name + ":" : name;
+	}
+
+	/// <summary>The battle queue a pet stands in: its slot's number.</summary>
+	public static string ParsePetBattleQueue(E_PetEquipSlotType slot)
+	{
+		return ((int)slot).ToString();
+	}
 }

@@ -1115,6 +1115,9 @@ public partial class MsgHandlers
                 case (ushort)ECliSvrCmd.GC_MOBILE_PET_REVEGE_RST:	// 宠物复活返回
                     OnGCMobilePetRevegeRst(inMComm, rcvBuf, bufOffset, msgLen);
                     break;
+                case (ushort)ECliSvrCmd.GC_MOBILE_PET_REVENGE_NEW_ITEM_NTF:
+                    OnGCMobilePetRevengeNewItemNtf(inMComm, rcvBuf, bufOffset, msgLen);
+                    break;
                 case (ushort)(ECliSvrCmd.SRV_NOTIFY_CLI_ASK_CLIENT_INFO):
                     // The client-info request from the server is routed to the security info
                     // handler.

@@ -224,7 +224,9 @@ public partial class MsgHandlers
 
     static void OnReceiveBagItemList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: RECEIVE_BAG_ITEM_LIST has no listener");
+        GCReceiveBagItemList msg = new GCReceiveBagItemList();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        BagManager.Instance().AddBagItems(msg.itemList, msg.ListNumber);
     }
 
     static void OnMoveItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -4,12 +4,23 @@ public partial class MsgHandlers
 {
     static void OnGCMobilePetRevegeList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_REVEGE_LIST has no listener");
+        GCMobilePetRevengeListRst msg = new GCMobilePetRevengeListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnPetRevengeListRst(msg);
     }
 
     static void OnGCMobilePetRevegeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_REVEGE_RST has no listener");
+        GCMobilePetRevengeRst msg = new GCMobilePetRevengeRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnPetRevengeRst(msg);
+    }
+
+    static void OnGCMobilePetRevengeNewItemNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
+    {
+        GCMobilePetRevengeNewItemNtf msg = new GCMobilePetRevengeNewItemNtf();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnPetRevengeNewItem(msg.newRevengeItem);
     }
 
     static void OnGCSecurityInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

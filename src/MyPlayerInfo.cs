@@ -3,4 +3,6 @@
 /// </summary>
 public class MyPlayerInfo : TSingleton<MyPlayerInfo>
 {
+	/// <summary>The final values of the role's properties.</summary>
+	public ActorProperty Property = new ActorProperty();
 }

@@ -3,4 +3,13 @@
 /// </summary>
 public class PetManager : TSingleton<PetManager>
 {
+	/// <summary>Where the pet of the coming fight loads its model from.</summary>
+	public string fightingPetUrl;
+
+	/// <summary>The model bundle of the pet of that config id, under the asset root; empty for an id the config doesn't hold.</summary>
+	public string getPetDownloadUrl(ushort petType)
+	{
+		PetConfig cfg = PetConfigManager.Instance().GetPetConfig(petType);
+		return cfg == null ? string.Empty : "Pet/" + cfg.model + ".assetbundle";
+	}
 }

@@ -3,4 +3,14 @@ public class PetUI
 	public enum EButtonType
 	{
 	}
+	/// <summary>The sprite of a soul fragment of that kind.</summary>
+	public static string GetSoulChipSprite(E_DragonSoulType type)
+	{
+		switch (type)
+		{
+			case E_DragonSoulType.Middle: return "soul_chip_middle";
+			case E_DragonSoulType.High: return "soul_chip_high";
+			default: return "soul_chip_low";
+		}
+	}
 }

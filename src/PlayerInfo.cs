@@ -1,3 +1,8 @@
 public class PlayerInfo
 {
+	public uint ID;
+	public RemotePlayerInfo RemoteInfo;
+	public float Scale;
+	public PetData FightPetData;
+	public PetEquipItem[] FightPetEquips;
 }

@@ -151,4 +151,6 @@ public class UISlider : MonoBehaviour
 {
     float m_Value = 1f;
     public float value { get { return m_Value; } set { m_Value = Mathf.Clamp01(value); } }
+    /// <summary>The widget the value fills.</summary>
+    public UIWidget foregroundWidget;
 }

@@ -64,6 +64,8 @@ public abstract class UITweener : MonoBehaviour
     {
         return new Vector3(a.x + (b.x - a.x) * f, a.y + (b.y - a.y) * f, a.z + (b.z - a.z) * f);
     }
+    /// <summary>The easing, kept as set: the tween plays in even steps.</summary>
+    public AnimationCurve animationCurve;
 }
 
 /// <summary>Moves the object's local position.</summary>

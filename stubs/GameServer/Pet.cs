@@ -1,0 +1,77 @@
+// The server stand-in's pet part: the revenge list of each account (the players who plundered its
+// pet souls) and the revenge fights' results, answered from that list.
+using System.Collections.Generic;
+using System.Linq;
+
+public partial class GameServer
+{
+    /// <summary>The revenge entries of each account, in the order they came.</summary>
+    readonly Dictionary<string, List<PetRevengeInfo>> m_Revenges = new Dictionary<string, List<PetRevengeInfo>>();
+
+    /// <summary>A plunder of the account's pet souls: the next seq id, and the plunderer, his pet and the souls he took.</summary>
+    public PetRevengeInfo AddRevenge(string account, string name, ushort petType, byte fragmentId, byte num)
+    {
+        lock (m_Revenges)
+        {
+            if (!m_Revenges.ContainsKey(account)) m_Revenges[account] = new List<PetRevengeInfo>();
+            PetRevengeInfo info = new PetRevengeInfo
+            {
+                seqId = (uint)(m_Revenges.Values.Sum(l => l.Count) + 1),
+                roleName = name,
+                roleLevel = 30,
+                rolePetType = petType,
+                plunderSoulFragmentId = fragmentId,
+                soulFragmentNum = num,
+                isNormalPlunder = true,
+            };
+            m_Revenges[account].Add(info);
+            return info;
+        }
+    }
+
+    /// <summary>The list in pages of five (one empty last page for no entries); a won revenge
+    /// marks its entry avenged and gives its souls back, once.</summary>
+    IEnumerable<MsgBase> AnswerPet(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        switch (cmd)
+        {
+            case CGMobilePetRevengeListReq.wCmd:
+                List<MsgBase> pages = new List<MsgBase>();
+                lock (m_Revenges)
+                {
+                    List<PetRevengeInfo> list;
+                    if (Player == null || !m_Revenges.TryGetValue(Player, out list)) list = new List<PetRevengeInfo>();
+                    for (int page = 0; page == 0 || page * 5 < list.Count; page++)
+                    {
+                        GCMobilePetRevengeListRst rst = new GCMobilePetRevengeListRst();
+                        rst.pageIndex = (byte)page;
+                        rst.isLastPage = (page + 1) * 5 >= list.Count;
+                        for (int i = 0; i < 5; i++)
+                            rst.revengeList[i] = page * 5 + i < list.Count ? list[page * 5 + i] : new PetRevengeInfo { roleName = string.Empty };
+                        pages.Add(rst);
+                    }
+                }
+                return pages;
+            case CGMobilePetRevengeReq.wCmd:
+                CGMobilePetRevengeReq req = new CGMobilePetRevengeReq();
+                req.FromByteArray(msg, 0, msgLen);
+                GCMobilePetRevengeRst revenge = new GCMobilePetRevengeRst();
+                revenge.revengeSeqId = req.revengeSeqId;
+                lock (m_Revenges)
+                {
+                    List<PetRevengeInfo> list;
+                    PetRevengeInfo info = Player != null && m_Revenges.TryGetValue(Player, out list) ? list.Find(x => x.seqId == req.revengeSeqId) : null;
+                    if (req.revengeSucc && info != null && info.isNormalPlunder && !info.revengeFlag)
+                    {
+                        info.revengeFlag = true;
+                        revenge.revengeSucc = true;
+                        revenge.soulFragmentId = info.plunderSoulFragmentId;
+                        revenge.soulFragmentNum = info.soulFragmentNum;
+                    }
+                }
+                return new MsgBase[] { revenge };
+            default:
+                return null;
+        }
+    }
+}
