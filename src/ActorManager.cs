@@ -3,4 +3,6 @@
 /// </summary>
 public class ActorManager : TSingleton<ActorManager>
 {
+	/// <summary>The actor the user plays, while a level holds one.</summary>
+	public LocalPlayer LocalPlayer;
 }

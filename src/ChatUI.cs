@@ -7,4 +7,10 @@ public class ChatUI : UILogicBase<ChatUI>
 	{
 		get { return GUIMenuConfig.E_UINameType.MenuChat; }
 	}
+
+	/// <summary>The chat's close button: hides the chat.</summary>
+	public void CloseChatOnClick()
+	{
+		Hide(true);
+	}
 }

@@ -54,4 +54,28 @@ public static class GUIHelper
 			anims[i].gameObject.SetActive(true);
 		}
 	}
+
+	/// <summary>Where the widget stands in its menu: its local positions summed up to the root.</summary>
+	public static Vector3 GetOffset(Transform t)
+	{
+		Vector3 offset = Vector3.zero;
+		for (; t != null && t.parent != null; t = t.parent)
+			offset = offset + t.localPosition;
+		return offset;
+	}
+
+	/// <summary>The atlas a skill icon lies in.</summary>
+	public static UIAtlas GetSkillAtlas(string icon)
+	{
+		return (Resources.Load("Atlas/SkillAtlas") as GameObject).GetComponent<UIAtlas>();
+	}
+
+	/// <summary>Plays the effect of that name under parent for time seconds.</summary>
+	public static void PlayVFXByName(string name, Transform parent, Vector3 scale, Vector3 pos, float time)
+	{
+		GameObject vfx = NGUITools.AddChild(parent.gameObject, Resources.Load("VFX/" + name) as GameObject);
+		vfx.transform.localScale = scale;
+		vfx.transform.localPosition = pos;
+		Object.Destroy(vfx, time);
+	}
 }

@@ -26,7 +26,7 @@ public class GameDirector : MonoBehaviour
 
 	void Start() { ChangeGameState(EGameState.Login, null); }
 
-	void Update() { Net.Update(); }
+	void Update() { Net.Update(); TSingleton<GuideHandler>.Instance().Updata(); }
 
 	public void ChangeGameState(EGameState state, object param)
 	{

@@ -3,4 +3,32 @@
 /// </summary>
 public class GlobalEvent : TSingleton<GlobalEvent>
 {
+	public delegate void EquipMyAstrologyHandler(int result, uint from_Astrology, uint from_Grid, uint to_Astrology, uint to_Grid);
+	public event EquipMyAstrologyHandler OnEquipMyAstrology;
+	public delegate void ReconnnectedCallbackHandler();
+	public event ReconnnectedCallbackHandler OnReconnnectedCallback;
+	public delegate void PetBaseRstHandler(int operateType, byte petIndex, byte fightingIndex, int rst, byte newEvolutionLevel);
+	public event PetBaseRstHandler OnPetBaseRstHandler;
+	public delegate void ItemStoneOperateRstHandler(ItemInMsg_CSharp item, int rst, int region, byte slot);
+	public event ItemStoneOperateRstHandler OnItemStoneOperateRst;
+	public delegate void UpdateQualityResHandler(uint limbGroup, uint holeIdx, int quality, int result);
+	public event UpdateQualityResHandler OnUpdateQualityRes;
+	public delegate void UpdateMayaAttResHandler(CacheAddMayaAtt cacheAddMayaAtt, int result);
+	public event UpdateMayaAttResHandler OnUpdateMayaAttRes;
+	public delegate void AddAstrologyFloorHandler(int result, uint curGetAstrology, uint fromFloor, uint toFloor, uint curDecNum);
+	public event AddAstrologyFloorHandler OnAddAstrologyFloor;
+	public delegate void GetAstrologyCurFloorHandler(int result, uint astrologyID, int gridNumInCache, uint curFloor);
+	public event GetAstrologyCurFloorHandler OnGetAstrologyCurFloor;
+	public delegate void FromCacheToBagInAstrologyHandler(int result);
+	public event FromCacheToBagInAstrologyHandler OnFromCacheToBagInAstrology;
+	public delegate void WingLevelUpRstHandler(int rst, ushort wingType, uint bless, uint currentLevelCostCount, uint currentLevelFailCount);
+	public event WingLevelUpRstHandler OnWingLevelUpRst;
+	public delegate void EquipSkillHandler(int result, uint equipSkillPos, uint equipSkillID, int skllPage);
+	public event EquipSkillHandler OnEquipSkill;
+
+	public void EquipSkill(int result, uint equipSkillPos, uint equipSkillID, int skllPage)
+	{
+		if (OnEquipSkill != null)
+			OnEquipSkill(result, equipSkillPos, equipSkillID, skllPage);
+	}
 }

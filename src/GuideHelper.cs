@@ -1,8 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using NewbieUI;
-using GameCmd;
+using static NewbieUI;
 
 /// <summary>
 /// Helpers for the newbie guide: placing arrows on guide steps, testing step trigger conditions and
@@ -98,7 +97,7 @@ public static class GuideHelper
 
 		// When the target cannot be found yet, retry through a coroutine rather than dropping the
 		// arrow.
-		if (!ComponentSingleton<NewbieUI.NewbieUI>.Ins.CreateArrowBox(parms))
+		if (!ComponentSingleton<NewbieUI>.Ins.CreateArrowBox(parms))
 		{
 			s_iCount = 0;
 			GameDirector.Instance().StartCoroutine(_DelayShowArrow(step, clickType, callback, equipRegion));
@@ -134,7 +133,7 @@ public static class GuideHelper
 			parms.equipRegion = eEquipRegion;
 			parms.curMenuType = step.UIPage;
 
-			if (!ComponentSingleton<NewbieUI.NewbieUI>.Ins.CreateArrowBox(parms))
+			if (!ComponentSingleton<NewbieUI>.Ins.CreateArrowBox(parms))
 				GameDirector.Instance().StartCoroutine(_DelayShowArrow(step, eClickType, callback, eEquipRegion));
 		}
 	}

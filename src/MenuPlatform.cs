@@ -6,4 +6,76 @@ using UnityEngine;
 public class MenuPlatform : MonoBehaviour
 {
 	public static MenuPlatform Ins { get { return ComponentSingleton<MenuPlatform>.Ins; } }
+
+	private System.Collections.Generic.List<GuideElement> m_GuideElements = new System.Collections.Generic.List<GuideElement>();
+
+	public void AddGuideElement(GuideElement element)
+	{
+		if (!m_GuideElements.Contains(element))
+			m_GuideElements.Add(element);
+	}
+
+	public void RemoveGuideElement(GuideElement element)
+	{
+		m_GuideElements.Remove(element);
+	}
+
+	/// <summary>The enabled guide element of that name on the page's menu (the object named after the page), or null.</summary>
+	public GuideElement FindGuideElement(GUIMenuConfig.E_UINameType page, string name)
+	{
+		GameObject menu = GameObject.Find(page.ToString());
+		if (menu == null)
+			return null;
+		return m_GuideElements.Find(e => e != null && e.m_name == name && e.transform.IsChildOf(menu.transform));
+	}
+
+	/// <summary>Shows or hides the page's guide buttons of those names.</summary>
+	public void ActiveGuideButtons(GUIMenuConfig.E_UINameType page, string[] names, bool active)
+	{
+		GameObject menu = GameObject.Find(page.ToString());
+		if (menu == null || names == null)
+			return;
+		foreach (string name in names)
+		{
+			Transform button = menu.transform.Find(name);
+			if (button != null)
+				button.gameObject.SetActive(active);
+		}
+	}
+
+	/// <summary>
+	/// Shows (or hides) the page's new button of that name with its opening effect of showType
+	/// (the tween of the button's scale from nothing), and calls back when it stands.
+	/// </summary>
+	public void ShowGuideButton(GUIMenuConfig.E_UINameType page, string name, bool show, int showType, EventDelegate.Callback callback)
+	{
+		GameObject menu = GameObject.Find(page.ToString());
+		Transform button = menu != null ? menu.transform.Find(name) : null;
+		if (button == null)
+		{
+			if (callback != null)
+				callback();
+			return;
+		}
+		button.gameObject.SetActive(show);
+		if (!show || showType == 0)
+		{
+			if (callback != null)
+				callback();
+			return;
+		}
+		button.localScale = Vector3.zero;
+		TweenScale tween = TweenScale.Begin(button.gameObject, 0.5f, Vector3.one);
+		if (callback != null)
+			EventDelegate.Add(tween.onFinished, callback);
+	}
+
+	/// <summary>Whether the main screen is the topmost screen: no other full screen shows over it.</summary>
+	public bool JudgeMainUIIsTopest()
+	{
+		foreach (GUIMenuConfig.E_UINameType page in TSingleton<GuideHandler>.Instance().OpeningUI)
+			if (page != GUIMenuConfig.E_UINameType.MenuMainUI && page != GUIMenuConfig.E_UINameType.MenuNewBie)
+				return false;
+		return true;
+	}
 }

@@ -420,7 +420,9 @@ public partial class MsgHandlers
 
     static void OnUnlockSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNLOCK_SKILL_RST has no listener");
+        GCUnlockSkill msg = new GCUnlockSkill();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnSkillUnlocked(msg.result);
     }
 
     static void OnTimeOutPickableItems(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -506,7 +506,10 @@ public partial class MsgHandlers
 
     static void OnClientSpaceRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: CLI_SVR_SPACE_RST has no listener");
+        GCClientSpaceRst msg = new GCClientSpaceRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.qryRst)
+            TSingleton<ClientSpaceInfo>.Instance().Load(msg.cliData);
     }
 
     static void OnNoticeLockLogin(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

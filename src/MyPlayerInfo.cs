@@ -1,6 +1,32 @@
 /// <summary>
 /// What the client knows of the player's own role.
 /// </summary>
-public class MyPlayerInfo : TSingleton<MyPlayerInfo>
+public class MyPlayerInfo : PlayerInfo
 {
+	private static MyPlayerInfo ms_Instance;
+
+	public static MyPlayerInfo Instance()
+	{
+		if (ms_Instance == null)
+			ms_Instance = new MyPlayerInfo();
+		return ms_Instance;
+	}
+
+	public uint RoleID;
+	public E_JOB_TYPE JobType;
+	public uint Exp;
+	public AssetProperty MyAssetProperty = new AssetProperty();
+	/// <summary>The pet that fights beside the player; id 0 is none.</summary>
+	public PetData PetData;
+	public WingData WingDataForActive = new WingData();
+	public WingInfo wingData = new WingInfo();
+	/// <summary>The wing's time left in seconds, and whether it is the player's for good.</summary>
+	public double WingLeftTime;
+	public bool WingPermanent;
+
+	public double GetWingLeftTime(ref bool bIsPermanent)
+	{
+		bIsPermanent = WingPermanent;
+		return WingLeftTime;
+	}
 }

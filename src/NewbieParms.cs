@@ -1,4 +1,3 @@
-using JaldeLio;
 using UnityEngine;
 
 public class NewbieParms

@@ -1,11 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Skill.SkillInfo.Runtime;
-using JaldeLio.Table;
-using Utility;
-using JaldeLio;
-using Skill.ReactSkill.Runtime;
 
 
 /// <summary>

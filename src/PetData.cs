@@ -12,4 +12,7 @@ public class PetData
 		// 2 + 4 + 1 + 4 = 11.
 		return 11;
 	}
+
+	/// <summary>The pet's id as the client knows it; not on the wire.</summary>
+	public uint id;
 }

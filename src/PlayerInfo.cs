@@ -1,3 +1,4 @@
 public class PlayerInfo
 {
+	public int Level;
 }

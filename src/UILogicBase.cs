@@ -36,6 +36,7 @@ public abstract class UILogicBase<T> : MonoBehaviour
 		uiCtrlObj.SetActive(true);
 		m_isShow = true;
 		InitMenuProc();
+		GUIGlobalEventHandler.Instance().RevieceOpenMenuEnum(MyMenuType);
 	}
 
 	public virtual void Hide(bool _destroy = true)
@@ -44,6 +45,7 @@ public abstract class UILogicBase<T> : MonoBehaviour
 			return;
 		m_isShow = false;
 		DestroyMenuProc();
+		GUIGlobalEventHandler.Instance().RevieceCloseMenuEnum(MyMenuType);
 		if (_destroy)
 		{
 			Destroy(uiCtrlObj);

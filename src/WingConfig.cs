@@ -1,3 +1,4 @@
 public class WingConfig
 {
+	public int level;
 }

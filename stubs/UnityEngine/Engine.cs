@@ -36,6 +36,7 @@ namespace UnityEngine
             Time.time = Time.realtimeSinceStartup = 0f;
             Time.frameCount = 0;
             PlayerPrefs.DeleteAll();
+            Resources.ms_Prefabs.Clear();
         }
 
         /// <summary>The scene's objects that have no parent, as the player's hierarchy shows them.</summary>
@@ -123,7 +124,7 @@ namespace UnityEngine
         public static string Root = System.IO.Path.Combine(System.AppContext.BaseDirectory, "Resources");
 
         /// <summary>A shipped text asset (data table, settings) loads from Root; a prefab that isn't
-        /// shipped comes back as a blank placeholder named after the path.</summary>
+        /// shipped comes back as a blank placeholder named after the path, the same for each load.</summary>
         public static Object Load(string path)
         {
             string dir = System.IO.Path.Combine(Root, System.IO.Path.GetDirectoryName(path) ?? "");
@@ -134,9 +135,13 @@ namespace UnityEngine
                 byte[] bytes = System.IO.File.ReadAllBytes(file);
                 return new TextAsset(System.Text.Encoding.UTF8.GetString(bytes), bytes) { name = System.IO.Path.GetFileName(path) };
             }
-            GameObject go = new GameObject(System.IO.Path.GetFileName(path), false) { m_Placeholder = true };
+            // As in Unity, a path loads the same prefab each time.
+            GameObject go;
+            if (!ms_Prefabs.TryGetValue(path, out go))
+                ms_Prefabs[path] = go = new GameObject(System.IO.Path.GetFileName(path), false) { m_Placeholder = true };
             return go;
         }
+        internal static readonly System.Collections.Generic.Dictionary<string, GameObject> ms_Prefabs = new System.Collections.Generic.Dictionary<string, GameObject>();
         public static T Load<T>(string path) where T : Object { return Load(path) as T; }
     }
 
@@ -147,6 +152,7 @@ namespace UnityEngine
         public Vector3(float x, float y) : this(x, y, 0f) { }
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
         public static Vector3 one { get { return new Vector3(1, 1, 1); } }
+        public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
     }
 
     public struct Quaternion
@@ -172,5 +178,6 @@ namespace UnityEngine
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
         public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
+        public static int Max(int a, int b) { return a > b ? a : b; }
     }
 }
