@@ -99,4 +99,22 @@ public static class GUIHelper
 	{
 		return ((int)slot).ToString();
 	}
+
+	/// <summary>Where the widget stands in its menu: its local positions summed up to the root.</summary>
+	public static Vector3 GetOffset(Transform t)
+	{
+		Vector3 offset = Vector3.zero;
+		for (; t != null && t.parent != null; t = t.parent)
+			offset = offset + t.localPosition;
+		return offset;
+	}
+
+	/// <summary>Plays the effect of that name under parent for time seconds.</summary>
+	public static void PlayVFXByName(string name, Transform parent, Vector3 scale, Vector3 pos, float time)
+	{
+		GameObject vfx = NGUITools.AddChild(parent.gameObject, Resources.Load("VFX/" + name) as GameObject);
+		vfx.transform.localScale = scale;
+		vfx.transform.localPosition = pos;
+		Object.Destroy(vfx, time);
+	}
 }

@@ -12,4 +12,12 @@ public class PetManager : TSingleton<PetManager>
 		PetConfig cfg = PetConfigManager.Instance().GetPetConfig(petType);
 		return cfg == null ? string.Empty : "Pet/" + cfg.model + ".assetbundle";
 	}
+	/// <summary>The evolution level the fighting pet's soul stones are enough for; above its own it can evolve.</summary>
+	public byte EvolutionLevelReached;
+
+	public bool CheckPetCanEvolution()
+	{
+		PetData pet = MyPlayerInfo.Instance().PetData;
+		return pet != null && pet.id != 0 && EvolutionLevelReached > pet.evolutionLevel;
+	}
 }

@@ -5,4 +5,5 @@ public class PlayerInfo
 	public float Scale;
 	public PetData FightPetData;
 	public PetEquipItem[] FightPetEquips;
+	public int Level;
 }

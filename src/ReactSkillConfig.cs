@@ -8,4 +8,6 @@ public class ReactSkillConfig
 	public string Icon;
 	public string Desc;
 	public int Value;
+	/// <summary>The combo lesson's steps: the button count, then each later step's time in ms, 3 digits each.</summary>
+	public string SkillTips;
 }

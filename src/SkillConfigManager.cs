@@ -21,6 +21,7 @@ public class SkillConfigManager : TSingleton<SkillConfigManager>
 				cfg.Icon = row["icon"];
 				cfg.Desc = row["desc"];
 				cfg.Value = string.IsNullOrEmpty(row["value"]) ? 0 : int.Parse(row["value"]);
+				cfg.SkillTips = row["skill_tips"];
 				m_Configs[cfg.ID] = cfg;
 			}
 		}
