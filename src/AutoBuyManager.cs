@@ -1,9 +1,5 @@
 using System;
-using pb;
-using Games.GlobalDefine;
-using Games.UseItem;
 using UnityEngine;
-using Games.Item;
 
 // Token: 0x02000A59 RID: 2649
 public sealed class AutoBuyManager

@@ -1,3 +1,4 @@
 public enum E_StoreSubType
 {
+	All = 0,
 }

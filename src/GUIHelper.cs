@@ -54,4 +54,23 @@ public static class GUIHelper
 			anims[i].gameObject.SetActive(true);
 		}
 	}
+
+	/// <summary>The text of an operation message id with its {n} places filled.</summary>
+	public static string ParseStringTable(int id, params object[] args)
+	{
+		string txt = ParseStringTable(id);
+		return args == null || args.Length == 0 ? txt : string.Format(txt, args);
+	}
+
+	/// <summary>A cost as the boxes show it: the total, then its red and blue shares.</summary>
+	public static string ParseCrystalFaceStr(uint totalCost, uint redCost, uint blueCost)
+	{
+		return string.Format("{0} ({1}/{2})", totalCost, redCost, blueCost);
+	}
+
+	/// <summary>Loads a menu part's prefab by its name.</summary>
+	public static GameObject LoadMenuPrefab(string name)
+	{
+		return Resources.Load("GUI/" + name) as GameObject;
+	}
 }

@@ -27,6 +27,9 @@ public static class GUIMenuConfig
 		MenuDialog,
 		MenuMsgBox,
 		MenuChat,
+		MenuItemMall,
+		MenuMaya,
+		MenuHintBoxEx,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ProtoBuf;
-using GameCmd;
 
 /// <summary>
 /// 道具店、珍品堂管理类

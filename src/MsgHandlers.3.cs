@@ -72,7 +72,14 @@ public partial class MsgHandlers
 
     static void OnGCRoleDetailInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_ROLE_DETAIL_INFO has no listener");
+        GCRoleDetailInfo msg = new GCRoleDetailInfo();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        AssetProperty asset = MyPlayerInfo.Instance().MyAssetProperty;
+        asset.red_crystal = msg.detailRoleInfo.redCrystal;
+        asset.blue_crystal = msg.detailRoleInfo.blueCrystal;
+        asset.honor = msg.detailRoleInfo.honorVal;
+        asset.medal = msg.detailRoleInfo.medalNum;
+        asset.sacredSeal = msg.detailRoleInfo.sacredSeal;
     }
 
     static void OnGCTimeAdjust(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -224,12 +231,16 @@ public partial class MsgHandlers
 
     static void OnReceiveBagItemList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: RECEIVE_BAG_ITEM_LIST has no listener");
+        GCReceiveBagItemList msg = new GCReceiveBagItemList();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        BagManager.Instance().SetBagItemList(msg);
     }
 
     static void OnMoveItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: MOVE_ITEM_RES has no listener");
+        GCMoveItemResponse msg = new GCMoveItemResponse();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ItemPredictManager.Instance().OnMoveItemRes(msg);
     }
 
     static void OnBagRemoveItem(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -518,8 +529,33 @@ public partial class MsgHandlers
 
     static void OnGC_MOBILE_GET_SHOP_DETAIL_INFO_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GET_SHOP_DETAIL_INFO_RST has no listener");
+        GCMobileGetShopDetailInfoRst msg = new GCMobileGetShopDetailInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.success)
+        {
+            UIItem item = new UIItem();
+            item.Type = msg.detailInfo.item.itemType;
+            item.Count = (int)msg.detailInfo.item.itemDurableOrNum;
+            item.itemMsgRef = msg.detailInfo.item;
+            item.Cfg = ItemConfigManager.Instance().GetItemConfigFromCSV(item.Type);
+            SaleItemData sale = new SaleItemData(item, msg.nShopId, msg.shopName);
+            sale.itemIndex = (byte)s_shopDetailItems.Count;
+            sale.itemPrice = msg.detailInfo.itemPrice;
+            sale.itemOnTime = msg.detailInfo.itemOnTime;
+            sale.sale_region = SaleItemData.e_SaleRegion.Shop;
+            s_shopDetailItems.Add(sale);
+        }
+        if (msg.isEnd)
+        {
+            SaleShopData shop = new SaleShopData { shopId = msg.nShopId, shopName = msg.shopName, saleItemDatas = s_shopDetailItems.ToArray() };
+            s_shopDetailItems.Clear();
+            if (GUIGlobalEvent.Instance().OnGetShopDetailInfo != null)
+                GUIGlobalEvent.Instance().OnGetShopDetailInfo(shop);
+        }
     }
+
+    /// <summary>The items of the shop whose detail info is still coming, one a message until isEnd.</summary>
+    static System.Collections.Generic.List<SaleItemData> s_shopDetailItems = new System.Collections.Generic.List<SaleItemData>();
 
     static void OnGC_MOBILE_MODIFY_SHOP_NAME_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {

@@ -227,7 +227,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUseItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_USE_ITEM_RES has no listener");
+        GCUseItemResponse msg = new GCUseItemResponse();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ItemPredictManager.Instance().OnUseItemRes(msg);
     }
 
     static void OnGCMobileGetAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -317,12 +319,28 @@ public partial class MsgHandlers
 
     static void OnGCMOBILEGetMayaDataRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GET_MAYA_DATA_RES has no listener");
+        GCGetMayaDataRes msg = new GCGetMayaDataRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        MayaBodyPartData[] parts = MyPlayerInfo.Instance().MayaBodyPartDatas;
+        MayaBodyPartData part = new MayaBodyPartData();
+        for (int i = 0; i < msg.holeList.Length; i++)
+        {
+            HoleInMayaSys hole = msg.holeList[i];
+            MayaEnergyHole energyHole = new MayaEnergyHole { isLock = hole.isLock, quality = (MayaQuality)hole.quality };
+            energyHole.attrItem = new MayaAttributeItem[hole.attribute.Length];
+            for (int j = 0; j < hole.attribute.Length; j++)
+                energyHole.attrItem[j] = new MayaAttributeItem((E_PROPERTY)hole.attribute[j].attribute, hole.attribute[j].attributeVal, 0);
+            part.energyHoles[i] = energyHole;
+        }
+        parts[msg.limbGroup] = part;
+        GUIGlobalEvent.Instance().MayaInitBodyData(parts);
     }
 
     static void OnGCMOBILEUpdateQualityRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UPDATE_QUALITY_RES has no listener");
+        GCUpdateQualityRes msg = new GCUpdateQualityRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().MayaUpdateQualityRst(msg.result == 0, (MayaQuality)msg.quality, (int)msg.limbGroup, (int)msg.holeIdx);
     }
 
     static void OnGCMOBILEUpdateMayaAttRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -391,7 +409,11 @@ public partial class MsgHandlers
 
     static void OnGCMobileBuyMallGoodsRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_BUY_MALL_GOODS_RST has no listener");
+        GCMobileBuyMallGoodsRst msg = new GCMobileBuyMallGoodsRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().BuyMallGoodsRst(msg.autoBuyGoods, msg.responseCode, msg.goodsId, msg.goodsCount);
+        if (msg.autoBuyGoods && msg.responseCode == (int)EBuyMallGoodsResponseCode.E_BMGRC_SUCCESS)
+            AutoBuyManager.Instance().boughtGoods();
     }
 
     static void OnGCMobilChat(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

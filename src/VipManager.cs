@@ -27,4 +27,6 @@ public class VipManager
 		image.ChangeVipLevel(level);
 		return image;
 	}
+
+	public uint VipLevel;
 }
