@@ -5,29 +5,18 @@ using System.Collections.Generic;
 /// </summary>
 public class BagManager : TSingleton<BagManager>
 {
-	/// <summary>The items of the bag by their uid, as the server's bag lists give them.</summary>
-	private Dictionary<ulong, ItemInMsg_CSharp> m_Items = new Dictionary<ulong, ItemInMsg_CSharp>();
-
-	/// <summary>Keeps the first count items of a bag list; an item already kept is replaced.</summary>
-	public void AddBagItems(ItemInMsg_CSharp[] items, uint count)
-	{
-		for (int i = 0; i < count && i < items.Length; i++)
-			m_Items[items[i].itemUID] = items[i];
-	}
-
 	/// <summary>How many of the item the bag holds, over all its stacks.</summary>
 	public int getItemTotalNum(uint itemId)
 	{
 		int total = 0;
-		foreach (ItemInMsg_CSharp item in m_Items.Values)
+		foreach (ItemInMsg_CSharp item in m_BagItems.Values)
 			if (item.itemType == itemId)
 				total += (int)item.itemDurableOrNum;
 		return total;
 	}
 	public const int BAG_SIZE = 11;
 
-	/// <summary>The bag's slots and the equipment slots (by E_UI_ITEMS_EQUIP); null is an empty slot.</summary>
-	public ItemInMsg_CSharp[] BagItems = new ItemInMsg_CSharp[BAG_SIZE];
+	/// <summary>The equipment slots (by E_UI_ITEMS_EQUIP); null is an empty slot.</summary>
 	public ItemInMsg_CSharp[] EquipItems = new ItemInMsg_CSharp[7];
 
 	/// <summary>Whether an equipment is worn in that slot, or in any slot for None.</summary>
@@ -42,8 +31,8 @@ public class BagManager : TSingleton<BagManager>
 	public bool checkHasItem(uint itemType, int num)
 	{
 		long count = 0;
-		foreach (ItemInMsg_CSharp item in BagItems)
-			if (item != null && item.itemType == itemType)
+		foreach (ItemInMsg_CSharp item in m_BagItems.Values)
+			if (item.itemType == itemType)
 				count += item.itemDurableOrNum;
 		return count >= num;
 	}
@@ -51,8 +40,8 @@ public class BagManager : TSingleton<BagManager>
 	/// <summary>Whether the bag holds an item of that quality (the value of its excel info).</summary>
 	public bool checkHasQualityItem(uint quality)
 	{
-		foreach (ItemInMsg_CSharp item in BagItems)
-			if (item != null && item.itemAttach.excelVal == quality)
+		foreach (ItemInMsg_CSharp item in m_BagItems.Values)
+			if (item.itemAttach.excelVal == quality)
 				return true;
 		return false;
 	}
@@ -60,6 +49,48 @@ public class BagManager : TSingleton<BagManager>
 	/// <summary>The first empty bag slot, or -1 when the bag is full.</summary>
 	public int getEmptySlot()
 	{
-		return System.Array.IndexOf(BagItems, null);
+		for (int slot = 0; slot < BAG_SIZE; slot++)
+			if (!m_BagItems.ContainsKey(slot))
+				return slot;
+		return -1;
+	}
+
+	/// <summary>The normal bag's items by slot. GCReceiveBagItemList's list ListNumber holds slots
+	/// ListNumber * 11 to ListNumber * 11 + 10; an item type of 0 is an empty slot.</summary>
+	private Dictionary<int, ItemInMsg_CSharp> m_BagItems = new Dictionary<int, ItemInMsg_CSharp>();
+
+	public void SetBagItemList(GCReceiveBagItemList list)
+	{
+		for (int i = 0; i < list.itemList.Length; i++)
+		{
+			int slot = (int)list.ListNumber * 11 + i;
+			if (list.itemList[i].itemType == 0)
+				m_BagItems.Remove(slot);
+			else
+				m_BagItems[slot] = list.itemList[i];
+		}
+	}
+
+	/// <summary>The item in the slot, or null for an empty slot (or one whose last items are
+	/// being used).</summary>
+	public ItemInMsg_CSharp GetBagItem(int slot)
+	{
+		ItemInMsg_CSharp item;
+		return m_BagItems.TryGetValue(slot, out item) && item.itemDurableOrNum > 0 ? item : null;
+	}
+
+	/// <summary>Puts the item in the slot; null empties it.</summary>
+	public void SetBagItem(int slot, ItemInMsg_CSharp item)
+	{
+		if (item == null)
+			m_BagItems.Remove(slot);
+		else
+			m_BagItems[slot] = item;
+	}
+
+	/// <summary>The item kept in the slot, a used-up stack awaiting the server's answer included.</summary>
+	public bool TryGetSlotItem(int slot, out ItemInMsg_CSharp item)
+	{
+		return m_BagItems.TryGetValue(slot, out item);
 	}
 }

@@ -28,6 +28,9 @@ public static class GUIMenuConfig
 		MenuMsgBox,
 		MenuChat,
 		MenuBag,
+		MenuItemMall,
+		MenuMaya,
+		MenuHintBoxEx,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

@@ -40,4 +40,13 @@ public class GlobalEvent : TSingleton<GlobalEvent>
 		if (OnEquipSkill != null)
 			OnEquipSkill(result, equipSkillPos, equipSkillID, skllPage);
 	}
+
+	public delegate void BuyMallGoodsRstDelegate(bool auto, int result, uint goodId, uint goodCount);
+	public event BuyMallGoodsRstDelegate OnBuyMallGoodsRst;
+
+	public void BuyMallGoodsRst(bool auto, int result, uint goodId, uint goodCount)
+	{
+		if (OnBuyMallGoodsRst != null)
+			OnBuyMallGoodsRst(auto, result, goodId, goodCount);
+	}
 }

@@ -19,6 +19,7 @@ public class MyPlayerInfo : PlayerInfo
 	public uint RoleID;
 	public E_JOB_TYPE JobType;
 	public uint Exp;
+	/// <summary>The player's money, from the role's detail info.</summary>
 	public AssetProperty MyAssetProperty = new AssetProperty();
 	/// <summary>The pet that fights beside the player; id 0 is none.</summary>
 	public PetData PetData;
@@ -33,4 +34,7 @@ public class MyPlayerInfo : PlayerInfo
 		bIsPermanent = WingPermanent;
 		return WingLeftTime;
 	}
+
+	/// <summary>The Maya body parts by limb group, as the server sent them.</summary>
+	public MayaBodyPartData[] MayaBodyPartDatas = new MayaBodyPartData[5];
 }

@@ -179,5 +179,6 @@ namespace UnityEngine
         public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
         public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
         public static int Max(int a, int b) { return a > b ? a : b; }
+        public static float Ceil(float f) { return (float)System.Math.Ceiling(f); }
     }
 }

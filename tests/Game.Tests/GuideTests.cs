@@ -11,7 +11,7 @@ public class GuideTests
         GuideHandler guide = TSingleton<GuideHandler>.Instance();
         guide.Reset();
         guide.OpeningUI.Clear();
-        BagManager.Instance().BagItems = new ItemInMsg_CSharp[BagManager.BAG_SIZE];
+        for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, null);
         MyPlayerInfo.Instance().Level = level;
         return p.LogIn();
     }
@@ -21,7 +21,7 @@ public class GuideTests
         TSingleton<GuideHandler>.Instance().Reset();
         TSingleton<GuideHandler>.Instance().OpeningUI.Clear();
         MyPlayerInfo.Instance().Level = 0;
-        BagManager.Instance().BagItems = new ItemInMsg_CSharp[BagManager.BAG_SIZE];
+        for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, null);
     }
 
     static ItemInMsg_CSharp Item(ushort type, uint num) { return new ItemInMsg_CSharp { itemType = type, itemDurableOrNum = num }; }
@@ -127,18 +127,18 @@ public class GuideTests
     public void StepTriggerConditions()
     {
         BagManager bag = BagManager.Instance();
-        bag.BagItems = new ItemInMsg_CSharp[BagManager.BAG_SIZE];
+        for (int i = 0; i < BagManager.BAG_SIZE; i++) bag.SetBagItem(i, null);
         GuideStep step = new GuideStep { TriggerCond = EGuideTriggerCond.HaveItem, TriggerParam = 1002, TriggerParamNum = 3 };
         Assert.False(GuideHelper.MeetStepTriggerCondition(null));
-        bag.BagItems[0] = Item(1002, 2);
-        bag.BagItems[1] = Item(1001, 5);
+        bag.SetBagItem(0, Item(1002, 2));
+        bag.SetBagItem(1, Item(1001, 5));
         Assert.False(GuideHelper.MeetStepTriggerCondition(step));
-        bag.BagItems[6] = Item(1002, 1);
+        bag.SetBagItem(6, Item(1002, 1));
         Assert.True(GuideHelper.MeetStepTriggerCondition(step));
 
         step = new GuideStep { TriggerCond = EGuideTriggerCond.BagIsFull };
         Assert.False(GuideHelper.MeetStepTriggerCondition(step));
-        for (int i = 0; i < BagManager.BAG_SIZE; i++) bag.BagItems[i] = bag.BagItems[i] ?? Item(1001, 1);
+        for (int i = 0; i < BagManager.BAG_SIZE; i++) if (bag.GetBagItem(i) == null) bag.SetBagItem(i, Item(1001, 1));
         Assert.True(GuideHelper.MeetStepTriggerCondition(step));
 
         // AssetMoreThan takes the amount itself, AssetLessThan doesn't.
@@ -162,7 +162,7 @@ public class GuideTests
         bag.EquipItems[2] = Item(3001, 1);
         Assert.False(GuideHelper.MeetStepTriggerCondition(weapon));
         Assert.True(GuideHelper.MeetStepTriggerCondition(new GuideStep { TriggerCond = EGuideTriggerCond.Equiped }));
-        bag.BagItems = new ItemInMsg_CSharp[BagManager.BAG_SIZE];
+        for (int i = 0; i < BagManager.BAG_SIZE; i++) bag.SetBagItem(i, null);
         bag.EquipItems = new ItemInMsg_CSharp[7];
         MyPlayerInfo.Instance().MyAssetProperty.gold = 0;
     }
@@ -180,7 +180,7 @@ public class GuideTests
             bagUI.Hide();
 
             // With the bag full the branch guide starts and ends when the decompose panel opens.
-            for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().BagItems[i] = Item(1001, 1);
+            for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, Item(1001, 1));
             bagUI.Show();
             Assert.Equal(10001, guide.GuideCfg.ID);
             Play.Frames(3);
@@ -196,8 +196,8 @@ public class GuideTests
 
             // Level 10 is past guide 1; guide 2 wants the pet stone and opens with its dialog,
             // which only its own dialog's end moves on.
-            BagManager.Instance().BagItems = new ItemInMsg_CSharp[BagManager.BAG_SIZE];
-            BagManager.Instance().BagItems[3] = Item(1002, 1);
+            for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, null);
+            BagManager.Instance().SetBagItem(3, Item(1002, 1));
             ComponentSingleton<MainUI>.Ins.Show();
             Assert.Equal(2, guide.GuideCfg.ID);
             Assert.Equal(1, guide.GuideAchievedID);

@@ -34,11 +34,9 @@ public class PetTests
     static void GiveSouls()
     {
         GCReceiveBagItemList bag = new GCReceiveBagItemList();
-        bag.ListNumber = 3;
         bag.itemList[0].itemUID = 1; bag.itemList[0].itemType = 1002; bag.itemList[0].itemDurableOrNum = 3;
         bag.itemList[1].itemUID = 2; bag.itemList[1].itemType = 1002; bag.itemList[1].itemDurableOrNum = 1;
         bag.itemList[2].itemUID = 3; bag.itemList[2].itemType = 1003; bag.itemList[2].itemDurableOrNum = 25;
-        bag.itemList[3].itemUID = 4; bag.itemList[3].itemType = 1002; bag.itemList[3].itemDurableOrNum = 50;
         byte[] bytes = bag.GetBytes();
         MsgHandlers.HandleMsg(MComm.CommIns, GCReceiveBagItemList.wCmd, bag.GetMsgLen(), bytes, 0);
     }
