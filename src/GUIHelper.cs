@@ -54,4 +54,10 @@ public static class GUIHelper
 			anims[i].gameObject.SetActive(true);
 		}
 	}
+
+	/// <summary>Switches the button on or off; a button switched off takes no clicks.</summary>
+	public static void SetButtonActive(bool active, UIButton button)
+	{
+		button.isEnabled = active;
+	}
 }

@@ -27,6 +27,7 @@ public static class GUIMenuConfig
 		MenuDialog,
 		MenuMsgBox,
 		MenuChat,
+		MenuMOLPay,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Games.Vip;
-using Games.RechargeSys;
 
 public class GamePayUI : UILogicBase<GamePayUI>
 {
@@ -114,18 +112,18 @@ public class GamePayUI : UILogicBase<GamePayUI>
     private void setVipInfo(uint value)
     {
 
-        uint mine = Games.Vip.VipManager.Instance().VipLevel;
+        uint mine = VipManager.Instance().VipLevel;
         // The next level is capped at 12. At level 12 the target stays the level-12 experience, so
         // the bar shows as full.
         uint nextvip = (uint)(mine + 1 > 12 ? 12 : (int)mine + 1);
-        int needtotalrecharge = Games.Vip.VipPlusConfigManager.Instance().GetIntData(VipPlusConfig.Type.Experience, (int)nextvip);
-        this.m_accessor.progressLabel.text = string.Format("{0}/{1}", Games.Vip.VipManager.Instance().TotalRecharge, needtotalrecharge);
-        if (Games.Vip.VipManager.Instance().TotalRecharge < needtotalrecharge)
+        int needtotalrecharge = VipPlusConfigManager.Instance().GetIntData(VipPlusConfig.Type.Experience, (int)nextvip);
+        this.m_accessor.progressLabel.text = string.Format("{0}/{1}", VipManager.Instance().TotalRecharge, needtotalrecharge);
+        if (VipManager.Instance().TotalRecharge < needtotalrecharge)
         {
             // For example, a total recharge of 300 against a need of 1000 sets the slider to 0.3,
             // and the text says 700 more are needed.
-            this.m_accessor.vipSlider.value = (float)Games.Vip.VipManager.Instance().TotalRecharge / needtotalrecharge;
-            this.m_accessor.UpgradeDesLabel.text = string.Format(GUIHelper.ParseStringTable(1050147), mine, needtotalrecharge - Games.Vip.VipManager.Instance().TotalRecharge, nextvip);
+            this.m_accessor.vipSlider.value = (float)VipManager.Instance().TotalRecharge / needtotalrecharge;
+            this.m_accessor.UpgradeDesLabel.text = string.Format(GUIHelper.ParseStringTable(1050147), mine, needtotalrecharge - VipManager.Instance().TotalRecharge, nextvip);
         }
         else
         {

@@ -306,6 +306,7 @@ public partial class MsgHandlers
         GCMobileVipInfo msg = new GCMobileVipInfo();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         VipData vip = msg.vipData;
+        VipManager.Instance().SetVipData(vip);
         GUIGlobalEvent.Instance().SetRefreshDetailVip(vip.vipLevel, vip.getRewards, vip.getDailyRewards, vip.startVipLevelOfDailyRewards);
     }
 

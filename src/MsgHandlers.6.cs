@@ -24,12 +24,16 @@ public partial class MsgHandlers
 
     static void OnGCGetRechargeListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_GET_RECHARGE_LIST_RST has no listener");
+        GCGetRechargeListRst msg = new GCGetRechargeListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().SetRechargeList(msg);
     }
 
     static void OnGCGetRechargeSysInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_GET_RECHARGE_SYS_INFO_RST has no listener");
+        GCGetRechargeSysInfoRst msg = new GCGetRechargeSysInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().SetRechargeSysInfo(msg.rechargeInfo);
     }
 
     static void OnPickMonthCardRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -50,17 +54,24 @@ public partial class MsgHandlers
 
     static void OnGC_RefreshBalanceRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_REFRESH_BALANCE_RST has no listener");
+        GCRefreshBalanceRst msg = new GCRefreshBalanceRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.errorCode != 0)
+            Helper.showOpMsgWithOK(GamePayManager.PAY_NOT_MADE);
     }
 
     static void OnGC_RechargeProductInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_RECHARGE_PRODUCT_INFO_RST has no listener");
+        GCRechargeProductInfoRst msg = new GCRechargeProductInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().SetProductInfo(msg.productInfoList);
     }
 
     static void OnGC_RechargeSuccessInfoNoti(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_RECHARGE_SUCCESS_INFO_NOTI has no listener");
+        GCRechargeSuccessInfoNoti msg = new GCRechargeSuccessInfoNoti();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ComponentSingleton<MSGBoxUI>.Ins.CreateMsgBox(MSGBoxUI.MSGTYPE.ONLY_OK, string.Format(GUIHelper.ParseStringTable(GamePayManager.PAY_CREDITED), msg.getCrystal));
     }
 
     static void OnGetOperationActionTaskInfoRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -95,12 +106,17 @@ public partial class MsgHandlers
 
     static void OnGetRechargePointExchangeInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GET_RECHARGE_POINT_EXCHANGE_INFO_RST has no listener");
+        GCGetRechargePointExchangeInfoRst msg = new GCGetRechargePointExchangeInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().m_RechargePointActivity = msg.activityInfo;
+        GamePayManager.Instance().m_RechargePointPlayer = msg.playerInfo;
     }
 
     static void OnGetRechargePointExchangeItemRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GET_RECHARGE_POINT_EXCHANGE_ITEM_RST has no listener");
+        GCRechargePointExchangeItemRst msg = new GCRechargePointExchangeItemRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().OnRechargePointExchangeItem(msg);
     }
 
     static void OnDepositFundRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -551,7 +567,9 @@ public partial class MsgHandlers
 
     static void OnGCRechargeOrderRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_RECHARGE_ORDER_RST has no listener");
+        GCRechargeOrderRst msg = new GCRechargeOrderRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePayManager.Instance().OnRechargeOrder(msg);
     }
 
     static void OnGCMobileShopTotalSaleNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -593,17 +611,25 @@ public partial class MsgHandlers
 
     static void OnGCHG365QueryEvtTokenRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_QUERY_EVT_TOKEN_GAME_RST has no listener");
+        GCHG365QueryEvtTokenRst msg = new GCHG365QueryEvtTokenRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().QueryEvtTokenRst(msg.errorCode, msg.evtToken);
     }
 
     static void OnGCHG365SaveEvtTokenRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_SAVE_EVT_TOKEN_GAME_RST has no listener");
+        GCHG365SaveEvtTokenRst msg = new GCHG365SaveEvtTokenRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A kept token is asked for again, so the screen shows what the server keeps.
+        if (msg.errorCode == (int)EHG365EvtTokenErrorCode.EHG365EvtTokenErrorCode_Success_CurRole)
+            GUIGlobalEventHandler.Instance().QueryEvtToken(string.Empty);
+        else
+            Logger.Log("SaveEvtTokenRst: " + (EHG365EvtTokenErrorCode)msg.errorCode);
     }
 
     static void OnGCHG365NeedQueryEvtTokenReq(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_NEED_QUERY_EVT_TOKEN_REQ_GAME has no listener");
+        GUIGlobalEventHandler.Instance().QueryEvtToken(string.Empty);
     }
 
     static void OnGCCrossBattlePlayerInfoNoti(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -3,4 +3,6 @@
 /// </summary>
 public class MyPlayerInfo : TSingleton<MyPlayerInfo>
 {
+	/// <summary>The role's level.</summary>
+	public int Level;
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -6,4 +7,19 @@ using UnityEngine;
 public class UIAtlasManager : MonoBehaviour
 {
 	public static UIAtlasManager Ins { get { return ComponentSingleton<UIAtlasManager>.Ins; } }
+
+	private readonly Dictionary<string, UIAtlas> m_Atlases = new Dictionary<string, UIAtlas>();
+
+	/// <summary>The atlas of that name, loaded from GUI/Atlas/ the first time it is asked for.</summary>
+	public UIAtlas GetAtlas(string name)
+	{
+		UIAtlas atlas;
+		if (!m_Atlases.TryGetValue(name, out atlas) || atlas == null)
+		{
+			GameObject go = Resources.Load("GUI/Atlas/" + name) as GameObject;
+			atlas = go != null ? go.GetComponent<UIAtlas>() : null;
+			m_Atlases[name] = atlas;
+		}
+		return atlas;
+	}
 }

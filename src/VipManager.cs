@@ -27,4 +27,24 @@ public class VipManager
 		image.ChangeVipLevel(level);
 		return image;
 	}
+
+	/// <summary>The player's VIP level and all he has recharged, as the server last sent them.</summary>
+	public uint VipLevel;
+	public uint TotalRecharge;
+
+	/// <summary>Keeps the server's VIP data and tells the screens of the new total.</summary>
+	public void SetVipData(VipData data)
+	{
+		VipLevel = data.vipLevel;
+		TotalRecharge = data.totalRecharge;
+		GlobalEvent.Instance().VipTotalChargeChange(TotalRecharge);
+	}
+
+	/// <summary>Enters the VIP view: hands it the level, the recharge and what the next level needs.</summary>
+	public void OnEnter()
+	{
+		uint next = VipLevel + 1 > 12 ? 12 : VipLevel + 1;
+		uint need = (uint)VipPlusConfigManager.Instance().GetIntData(VipPlusConfig.Type.Experience, (int)next);
+		GUIGlobalEvent.Instance().SetRefreshVipBasicInfo(TotalRecharge, need, string.Empty, VipLevel >= 12, VipLevel, next);
+	}
 }

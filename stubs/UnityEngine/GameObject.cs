@@ -117,6 +117,13 @@ namespace UnityEngine
                 if (f.FieldType == typeof(GameObject)) f.SetValue(c, Placeholder(f.Name, this));
                 else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
                     f.SetValue(c, Placeholder(f.Name, this).GetComponent(f.FieldType));
+                else if (f.FieldType.IsArray && IsWidget(f.FieldType.GetElementType()))
+                {
+                    // A row's widgets (a visitor's labels, sprites, buttons): eight blank ones, named field0..field7.
+                    Array widgets = Array.CreateInstance(f.FieldType.GetElementType(), 8);
+                    for (int i = 0; i < widgets.Length; i++) widgets.SetValue(Placeholder(f.Name + i, this).GetComponent(f.FieldType.GetElementType()), i);
+                    f.SetValue(c, widgets);
+                }
                 else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
                 else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
                     f.SetValue(c, Activator.CreateInstance(f.FieldType));
@@ -131,6 +138,12 @@ namespace UnityEngine
             }
             if (m_Awake) Wake(c);
             return c;
+        }
+
+        // The widget types of the NGUI stand-in.
+        static bool IsWidget(Type type)
+        {
+            return typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && type.Assembly.GetName().Name == "NGUI";
         }
 
         internal static GameObject Placeholder(string name, GameObject parent)
