@@ -31,6 +31,7 @@ public static class GUIMenuConfig
 		MenuItemMall,
 		MenuMaya,
 		MenuHintBoxEx,
+		MenuMOLPay,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>
