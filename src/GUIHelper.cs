@@ -54,4 +54,30 @@ public static class GUIHelper
 			anims[i].gameObject.SetActive(true);
 		}
 	}
+
+	/// <summary>Opens the chat screen for a region of the game.</summary>
+	public static void OpenChatUI(E_Chat_Region region) { ComponentSingleton<ChatUI>.Ins.Show(); }
+
+	/// <summary>The square head icon of a job.</summary>
+	public static string GetSquareIconName(E_JOB_TYPE job) { return "head_" + job.ToString().ToLower(); }
+
+	/// <summary>Seconds as "hh:mm:ss".</summary>
+	public static string ConvertTimeToString(uint seconds) { return string.Format("{0:D2}:{1:D2}:{2:D2}", seconds / 3600, seconds / 60 % 60, seconds % 60); }
+
+	public static System.TimeSpan ConvertTimeToTS(uint seconds) { return System.TimeSpan.FromSeconds(seconds); }
+
+	/// <summary>A time span as minutes and seconds, "mm:ss".</summary>
+	public static string FormatTimeSpanMS(System.TimeSpan ts) { return string.Format("{0:D2}:{1:D2}", (int)ts.TotalMinutes, ts.Seconds); }
+
+	/// <summary>Greys a button out (enable false) or gives it back.</summary>
+	public static void SetButtonBlack(bool enable, UIButton btn) { btn.isEnabled = enable; }
+
+	public static void RegistButtonEvent(GameObject go, UIEventListener.VoidDelegate onClick) { UIEventListener.Get(go).onClick = onClick; }
+
+	/// <summary>Loads an effect prefab and puts a copy of it into the scene.</summary>
+	public static VFX LoadGUIPrefab(string path)
+	{
+		GameObject go = Object.Instantiate(Resources.Load(path) as GameObject) as GameObject;
+		return go.GetComponent<VFX>() ?? go.AddComponent<VFX>();
+	}
 }

@@ -158,6 +158,7 @@ public partial class MsgHandlers
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         // The union's money and the player's contribution are the only fields a raise method takes.
         GUIGlobalEvent.Instance().RefreshUnionBotRes((int)msg.selfUnionInfo.unionMoney, (int)msg.selfMemberInfo.roleContribution);
+        UnionManager.Instance().SelfUnion = msg.selfUnionInfo.simpleInfo;
     }
 
     static void OnGCMobileUnionMemberList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -568,7 +568,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionGetManorInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_GET_MANOR_INFO_RST has no listener");
+        GCMobileUnionGetManorInfoRst msg = new GCMobileUnionGetManorInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnManorInfoRst(msg);
     }
 
     static void OnGCMobileUnionBidRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -594,6 +596,7 @@ public partial class MsgHandlers
         GCMobileUnionFightEndNtf msg = new GCMobileUnionFightEndNtf();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         GUIGlobalEvent.Instance().RefreshCurrentManorFightInfo(msg.scones[0].unionName, (int)msg.scones[0].totalScore, msg.scones[1].unionName, (int)msg.scones[1].totalScore);
+        GUIGlobalEventHandler.Instance().OnManorFightEnd(msg);
     }
 
     static void OnGCMobileUnionJoinFightRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -607,6 +610,7 @@ public partial class MsgHandlers
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         // MainUI.E_QUICK_ENTER_TYPE has no members yet, so its default goes out.
         GUIGlobalEvent.Instance().UnionManorFightCountDownTimer(msg.fightStartCountdown, default(MainUI.E_QUICK_ENTER_TYPE));
+        GUIGlobalEventHandler.Instance().OnManorFightJoinedInfo(msg);
     }
 
     static void OnGCMobileUnionFightPickRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

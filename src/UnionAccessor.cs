@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameCmd;
 
 /// <summary>
 /// Field holder for the guild window; it only carries inspector-wired references and has no logic

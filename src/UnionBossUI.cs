@@ -1,3 +1,17 @@
+/// <summary>
+/// One union boss as the boss page shows it: locked until the one before it is beaten.
+/// </summary>
 public class UnionBossUI
 {
+	public int id;
+	public string name;
+	public bool m_lock;
+	/// <summary>The union money opening the boss costs.</summary>
+	public int needCost;
+	public int bossLevel;
+
+	public int GetBossLevel()
+	{
+		return bossLevel;
+	}
 }

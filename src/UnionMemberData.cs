@@ -2,5 +2,7 @@ public class UnionMemberData
 {
 	public enum Union_Job
 	{
+		CHAIRMAN,
+		VICE,
 	}
 }

@@ -105,6 +105,9 @@ namespace UnityEngine
             m_Components.Add(c);
         }
 
+        /// <summary>How many blank widgets a blank component's array of widgets holds.</summary>
+        internal const int BlankListLength = 6;
+
         // A component of a placeholder is blank: its public engine-typed fields get placeholders of
         // their own, and it is woken like any other.
         Component AddBlank(Type type)
@@ -117,6 +120,14 @@ namespace UnityEngine
                 if (f.FieldType == typeof(GameObject)) f.SetValue(c, Placeholder(f.Name, this));
                 else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
                     f.SetValue(c, Placeholder(f.Name, this).GetComponent(f.FieldType));
+                else if (f.FieldType.IsArray && typeof(Component).IsAssignableFrom(f.FieldType.GetElementType()) && !f.FieldType.GetElementType().IsAbstract)
+                {
+                    // The widgets a prefab's list holds (a row's labels and sprites): a few blank ones.
+                    Array widgets = Array.CreateInstance(f.FieldType.GetElementType(), BlankListLength);
+                    for (int i = 0; i < widgets.Length; i++)
+                        widgets.SetValue(Placeholder(f.Name + i, this).GetComponent(f.FieldType.GetElementType()), i);
+                    f.SetValue(c, widgets);
+                }
                 else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
                 else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
                     f.SetValue(c, Activator.CreateInstance(f.FieldType));
