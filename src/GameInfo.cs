@@ -12,4 +12,6 @@ public class GameInfo : TSingleton<GameInfo>
 	public ELevelType LevelType;
 	/// <summary>The frame rate measured in the last level; 0 when none was measured.</summary>
 	public float LastLevelFPS;
+	/// <summary>Whether the server runs the level (a team copy) rather than the client alone.</summary>
+	public bool IsServerControl;
 }

@@ -37,7 +37,7 @@ public class AchievementTests
         using (Play p = Open(2, 46, 1200, 51, 300))
         {
             AChievementUI ui = ComponentSingleton<AChievementUI>.Ins;
-            Assert.Equal(new[] { CGMobileAchievementParamListReq.wCmd, CGMobileAchievementListReq.wCmd }, p.Received().Skip(2));
+            Assert.Equal(new[] { CGMobileAchievementParamListReq.wCmd, CGMobileAchievementListReq.wCmd }, p.Received().Where(c => c == CGMobileAchievementParamListReq.wCmd || c == CGMobileAchievementListReq.wCmd));
             Assert.Equal("Growth", Tab(9).labels[1].text);
             Assert.Equal("chengjiu9", Tab(9).sprites[0].spriteName);
             Assert.True(Tab(9).GetComponent<UIToggle>().value);

@@ -101,6 +101,7 @@ public class MallTests
             p.Server.Mall.Red = 0;
             p.Server.Mall.Blue = 100;
             EnterGame(p);
+            VipManager.Instance().VipLevel = 0;
             // Below the VIP level the blue mall's entry is taken, paid in blue alone: 150 > 100.
             AutoBuyManager.Instance().autoBuyOne(0, 1, 1002, () => { });
             Assert.Equal("Not enough blue crystal. Recharge now?", MsgBoxText());
