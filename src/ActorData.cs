@@ -1,4 +1,3 @@
-using DataBind;
 using UnityEngine;
 
 /// <summary>

@@ -1,4 +1,4 @@
-public class BattleHUDUI
+public class BattleHUDUI : UILogicBase<BattleHUDUI>
 {
 	public enum E_HPWarningSpeed
 	{
@@ -8,5 +8,10 @@ public class BattleHUDUI
 	}
 	public enum E_HUDFrame_Type
 	{
+	}
+
+	protected override GUIMenuConfig.E_UINameType MyMenuType
+	{
+		get { return GUIMenuConfig.E_UINameType.MenuBattleHUD; }
 	}
 }

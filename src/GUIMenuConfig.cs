@@ -27,6 +27,12 @@ public static class GUIMenuConfig
 		MenuDialog,
 		MenuMsgBox,
 		MenuChat,
+		MenuMainBattle,
+		MenuBattleHUD,
+		MenuAbyss,
+		MenuAbyssVector,
+		MenuLevelClearing,
+		MenuLevelFailure,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

@@ -26,7 +26,37 @@ public class GameDirector : MonoBehaviour
 
 	void Start() { ChangeGameState(EGameState.Login, null); }
 
-	void Update() { Net.Update(); }
+	void Update()
+	{
+		Net.Update();
+		if (m_GameState == EGameState.Loading)
+			LoadLevel(System.Convert.ToInt32(m_StateParam));
+	}
+
+	/// <summary>The level of the Loading state's id: a city is the City state, any other level is
+	/// played (the Play state) by the policy of its type.</summary>
+	void LoadLevel(int levelID)
+	{
+		_Level.Leave();
+		LevelConfig cfg = LevelConfigManager.Instance().GetLevelConfig(levelID);
+		if (cfg == null)
+		{
+			Logger.LogError("No level " + levelID);
+			ChangeGameState(EGameState.City, GameInfo.Instance().DefaultCityID);
+		}
+		else if (cfg.Type == ELevelType.City)
+		{
+			ChangeGameState(EGameState.City, levelID);
+		}
+		else
+		{
+			ChangeGameState(EGameState.Play, cfg);
+			_Level.Enter(cfg);
+			return;
+		}
+		ComponentSingleton<UILoadingUI>.Ins.ClearEndTime();
+		GUIGlobalEventHandler.Instance().ShowBeforeBattlePage();
+	}
 
 	public void ChangeGameState(EGameState state, object param)
 	{

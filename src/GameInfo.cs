@@ -7,4 +7,14 @@ public class GameInfo : TSingleton<GameInfo>
 {
 	/// <summary>The moment the game's second counts start from.</summary>
 	public static readonly DateTime TIME_START = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);
+
+	/// <summary>How the player's actor fights by itself in a battle.</summary>
+	public E_AutoBattle_Type AutoFightType;
+	public ELevelType LevelType = ELevelType.Unknow;
+	/// <summary>Seconds left in a timed fight; zero for an untimed one.</summary>
+	public float LevelTimeLimit;
+	/// <summary>The screen to come back to after the battle.</summary>
+	public GUIMenuConfig.E_UINameType BeforeBattlePage;
+	/// <summary>The level the player goes back to when a battle ends.</summary>
+	public int DefaultCityID = 1;
 }

@@ -3,4 +3,14 @@
 /// </summary>
 public class GamePlayEvent : TSingleton<GamePlayEvent>
 {
+
+	public delegate void CopyFightTimeOutHandler();
+	/// <summary>The server says the copy's fight time is out.</summary>
+	public event CopyFightTimeOutHandler OnCopyFightTimeOut;
+
+	public void CopyFightTimeOut()
+	{
+		if (OnCopyFightTimeOut != null)
+			OnCopyFightTimeOut();
+	}
 }

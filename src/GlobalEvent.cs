@@ -3,4 +3,13 @@
 /// </summary>
 public class GlobalEvent : TSingleton<GlobalEvent>
 {
+
+	public delegate void PassAbyssLevelResHandler(uint uiLevel, bool bSuccess);
+	public event PassAbyssLevelResHandler OnPassAbyssLevelRes;
+
+	public void PassAbyssLevelRes(uint uiLevel, bool bSuccess)
+	{
+		if (OnPassAbyssLevelRes != null)
+			OnPassAbyssLevelRes(uiLevel, bSuccess);
+	}
 }

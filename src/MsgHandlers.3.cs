@@ -86,7 +86,10 @@ public partial class MsgHandlers
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         // A logged-in player goes on to choose a role; a refused login stays on the login screen.
         if (msg.errNO == 0)
+        {
+            MyPlayerInfo.Instance().ID = msg.playerID;
             GameDirector.Instance().ChangeGameState(EGameState.SelectRole, msg.playerID);
+        }
         else
             Logger.LogWarning("Login refused: " + msg.errNO);
     }
@@ -131,7 +134,9 @@ public partial class MsgHandlers
 
     static void OnGCUpdatePlayerFightNum(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_UPDATE_PLAYER_FIGHT_NUM has no listener");
+        GCUpdatePlayerFightNum msg = new GCUpdatePlayerFightNum();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        MyPlayerInfo.Instance().ServerPower = msg.curFightNum;
     }
 
     static void OnGCMobileGetActionPointUpdateTime(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -159,7 +164,7 @@ public partial class MsgHandlers
 
     static void OnCopyFightTimeOut(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: COPY_FIGHT_NOT_FINISH_TIME_OUT has no listener");
+        GamePlayEvent.Instance().CopyFightTimeOut();
     }
 
     static void OnPlayerAppear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -269,7 +274,11 @@ public partial class MsgHandlers
 
     static void OnSwitchMap(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: SWITCH_MAP has no listener");
+        GCMobileSwitchMap msg = new GCMobileSwitchMap();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A switch that went through loads the map the server moved the player to.
+        if (msg.switchRst == 0)
+            GameDirector.Instance().ChangeGameState(EGameState.Loading, (int)msg.tgtMapID);
     }
 
     static void OnCopyTimeAndStarNotify(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -232,27 +232,37 @@ public partial class MsgHandlers
 
     static void OnGCMobileGetAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GET_ABYSS_LEVEL_RES has no listener");
+        GCGetAbyssLevelRes msg = new GCGetAbyssLevelRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnGetAbyssLevelRes(msg);
     }
 
     static void OnGCMobilePassAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PASS_ABYSS_LEVEL_RES has no listener");
+        GCPassAbyssLevelRes msg = new GCPassAbyssLevelRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnPassAbyssLevelRes(msg);
     }
 
     static void OnGCMobileRefreshAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_REFRESH_ABYSS_LEVEL_RES has no listener");
+        GCRefreshAbyssLevelRes msg = new GCRefreshAbyssLevelRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnRefreshAbyssLevelRes(msg.result);
     }
 
     static void OnGCMobileEnterAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_ENTER_ABYSS_LEVEL_RES has no listener");
+        GCEnterAbyssLevelRes msg = new GCEnterAbyssLevelRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnEnterAbyssLevelRes(msg.result);
     }
 
     static void OnGCMobileGetAbyssLevelRewardRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GET_ABYSS_LEVEL_REWARD_RES has no listener");
+        GCGetAbyssLevelRewardRes msg = new GCGetAbyssLevelRewardRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnGetAbyssLevelRewardRes(msg.result);
     }
 
     static void OnGCMobileQualifyingPrayRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

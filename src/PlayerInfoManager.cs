@@ -1,6 +1,28 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// The other players the client knows of, by id.
 /// </summary>
 public class PlayerInfoManager : TSingleton<PlayerInfoManager>
 {
+	public Dictionary<uint, PlayerInfo> Dict = new Dictionary<uint, PlayerInfo>();
+
+	public PlayerInfo GetPlayerInfo(uint id)
+	{
+		PlayerInfo info;
+		return Dict.TryGetValue(id, out info) ? info : null;
+	}
+
+	/// <summary>Keeps the player the server told of, replacing what was known of it.</summary>
+	public PlayerInfo AddRemotePlayerInfo(RemotePlayerInfo info, float scale, PetData petData, object param = null)
+	{
+		PlayerInfo player = new PlayerInfo();
+		player.ID = info.playerID;
+		player.Name = info.playerRoleName;
+		player.Level = info.playerRoleLevel;
+		player.JobType = info.playerRoleJob;
+		player.Fighting = (int)info.playerFightNum;
+		Dict[player.ID] = player;
+		return player;
+	}
 }

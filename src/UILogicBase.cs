@@ -35,6 +35,8 @@ public abstract class UILogicBase<T> : MonoBehaviour
 			uiCtrlObj = GUIHelper.LoadGUIPrefab(MyMenuType);
 		uiCtrlObj.SetActive(true);
 		m_isShow = true;
+		if (NeedInUIList)
+			MenuPlatform.Ins.AddMenu(this);
 		InitMenuProc();
 	}
 
@@ -43,6 +45,7 @@ public abstract class UILogicBase<T> : MonoBehaviour
 		if (!m_isShow)
 			return;
 		m_isShow = false;
+		MenuPlatform.Ins.RemoveMenu(this);
 		DestroyMenuProc();
 		if (_destroy)
 		{

@@ -27,4 +27,7 @@ public class VipManager
 		image.ChangeVipLevel(level);
 		return image;
 	}
+
+	/// <summary>The player's VIP level.</summary>
+	public uint VipLevel;
 }

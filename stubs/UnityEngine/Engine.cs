@@ -147,12 +147,19 @@ namespace UnityEngine
         public Vector3(float x, float y) : this(x, y, 0f) { }
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
         public static Vector3 one { get { return new Vector3(1, 1, 1); } }
+        public static Vector3 up { get { return new Vector3(0, 1, 0); } }
     }
 
     public struct Quaternion
     {
         public float x, y, z, w;
         public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
+        /// <summary>The rotation of angle degrees about the axis.</summary>
+        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        {
+            double half = angle * System.Math.PI / 360.0, s = System.Math.Sin(half);
+            return new Quaternion { x = (float)(axis.x * s), y = (float)(axis.y * s), z = (float)(axis.z * s), w = (float)System.Math.Cos(half) };
+        }
     }
 
     public struct Vector2

@@ -1,0 +1,43 @@
+using UnityEngine;
+
+/// <summary>
+/// Makes the level's actors and tells the level's policy of each one made.
+/// </summary>
+public static class ActorHelper
+{
+	/// <summary>The player's role, with the HP and MP of MyPlayerInfo.</summary>
+	public static LocalPlayer CreateLocalPlayer(uint id, Vector3 pos, Quaternion rot, string name, string strSpawnAnim)
+	{
+		LocalPlayer actor = Create<LocalPlayer>(name, id, pos, rot);
+		actor.PlayerType = EPlayerType.Local;
+		actor.ActorType = EActorType.Player;
+		actor.RoleID = MyPlayerInfo.Instance().RoleID;
+		actor.ActorData.Level = MyPlayerInfo.Instance().Level;
+		actor.ActorData.MaxHP = actor.ActorData.HP = MyPlayerInfo.Instance().MaxHP;
+		actor.ActorData.MaxMP = actor.ActorData.MP = MyPlayerInfo.Instance().MaxMP;
+		ActorManager.Instance().Add(actor);
+		_Level.Instance().Policy.OnLocalPlayerCreated(actor);
+		return actor;
+	}
+
+	/// <summary>A monster of the level, its HP 100.</summary>
+	public static Actor CreateMonster(uint id, Vector3 pos, Quaternion rot)
+	{
+		Actor actor = Create<Actor>("Monster_" + id, id, pos, rot);
+		actor.ActorType = EActorType.Monster;
+		actor.ActorData.TeamID = (int)TeamID.E_Team_Enemy;
+		actor.ActorData.MaxHP = actor.ActorData.HP = 100;
+		ActorManager.Instance().Add(actor);
+		return actor;
+	}
+
+	static T Create<T>(string name, uint id, Vector3 pos, Quaternion rot) where T : Actor
+	{
+		GameObject go = new GameObject(name);
+		go.transform.position = pos;
+		go.transform.rotation = rot;
+		T actor = go.AddComponent<T>();
+		actor.ID = id;
+		return actor;
+	}
+}

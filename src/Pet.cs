@@ -1,0 +1,6 @@
+/// <summary>
+/// A pet fighting in the level.
+/// </summary>
+public class Pet : Actor
+{
+}

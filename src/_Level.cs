@@ -1,0 +1,84 @@
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// The level being played: made when GameDirector enters the Play state with the level's config,
+/// it runs the policy of the level's type, hears of the actors' deaths and ends the level when
+/// its monsters are all dead.
+/// </summary>
+public class _Level : MonoBehaviour
+{
+	static _Level ms_Instance;
+
+	public GamePolicyBase Policy;
+	public bool IsLevelDone;
+	public bool IsPVPWin;
+	public uint DeadPlayerID;
+
+	private bool m_bReactorStopped;
+	private bool m_bLoaded;
+
+	public static _Level Instance() { return ms_Instance; }
+
+	/// <summary>Starts the level: its policy enters, shows its screens and spawns the actors.</summary>
+	public static _Level Enter(LevelConfig cfg)
+	{
+		Leave();
+		ms_Instance = new GameObject("_Level").AddComponent<_Level>();
+		ms_Instance.Policy = GamePolicyBase.Create(cfg);
+		ms_Instance.Policy.OnEnter();
+		ms_Instance.Policy.ShowMainUI();
+		ms_Instance.Policy.SpawnLoalPlayer();
+		ms_Instance.Policy.SpawnRemotePlayers();
+		ms_Instance.Policy.SpawnMonsters();
+		return ms_Instance;
+	}
+
+	/// <summary>Ends the level being played, if any: its policy exits and its actors go.</summary>
+	public static void Leave()
+	{
+		if (ms_Instance == null)
+			return;
+		ms_Instance.Policy.OnExit();
+		foreach (Actor actor in ActorManager.Instance().Actors)
+		{
+			if (actor != null)
+				Destroy(actor.gameObject);
+		}
+		ActorManager.Instance().Clear();
+		Destroy(ms_Instance.gameObject);
+		ms_Instance = null;
+	}
+
+	void Update()
+	{
+		// The first frame has seen every actor's start: the level is loaded.
+		if (!m_bLoaded)
+		{
+			m_bLoaded = true;
+			ComponentSingleton<UILoadingUI>.Ins.ClearEndTime();
+		}
+		Policy.Update();
+	}
+
+	/// <summary>The policy hears of the death; the last monster's ends the level.</summary>
+	public void OnActorDead(Actor actor)
+	{
+		Policy.OnActorDead(actor);
+		if (actor.ActorType != EActorType.Monster || IsLevelDone || m_bReactorStopped)
+			return;
+		foreach (Actor other in ActorManager.Instance().Actors)
+		{
+			if (other != null && other.ActorType == EActorType.Monster && other.IsAlive)
+				return;
+		}
+		IsLevelDone = true;
+		Policy.OnLevelDone();
+	}
+
+	/// <summary>The level no longer reacts to what happens in it: no death ends it any more.</summary>
+	public void StopReactor()
+	{
+		m_bReactorStopped = true;
+	}
+}

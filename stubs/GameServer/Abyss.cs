@@ -1,0 +1,107 @@
+// The server stand-in's abyss: the player's ten levels (the first open, each pass opening the
+// next and keeping the fight number it was passed with, its chest to open once), the refreshes
+// left, the fight number it tells the client, and leaving a copy for the city.
+using System.Collections.Generic;
+
+public partial class GameServer
+{
+    readonly AbyssSys m_Abyss = NewAbyss();
+    /// <summary>The fight number the server counts for the player.</summary>
+    public int FightNum = 5000;
+
+    static AbyssSys NewAbyss()
+    {
+        AbyssSys sys = new AbyssSys();
+        for (int i = 0; i < sys.abyssLevel.Length; i++)
+        {
+            sys.abyssLevel[i].abyssLevelID = (ushort)(i + 1);
+            sys.abyssLevel[i].isLock = i > 0;
+        }
+        sys.refreshLevelNum = 3;
+        return sys;
+    }
+
+    IEnumerable<MsgBase> AnswerAbyss(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        lock (m_Abyss)
+        {
+            switch (cmd)
+            {
+                case CGGetAbyssLevelReq.wCmd:
+                    GCUpdatePlayerFightNum fight = new GCUpdatePlayerFightNum();
+                    fight.curFightNum = fight.curDisplayFightNum = FightNum;
+                    GCGetAbyssLevelRes levels = new GCGetAbyssLevelRes();
+                    levels.abyssSys = m_Abyss;
+                    levels.alreadyOpen = true;
+                    levels.result = (int)AbyssReturnCode.Abyss_TYPE_SUCCESS;
+                    return new MsgBase[] { fight, levels };
+                case CGRefreshAbyssLevelReq.wCmd:
+                    CGRefreshAbyssLevelReq refresh = new CGRefreshAbyssLevelReq();
+                    refresh.FromByteArray(msg, 0, msgLen);
+                    GCRefreshAbyssLevelRes refreshRes = new GCRefreshAbyssLevelRes();
+                    if (m_Abyss.refreshLevelNum <= 0)
+                    {
+                        refreshRes.result = (int)AbyssReturnCode.Abyss_TYPE_REFRESH_TICKET_NOTENOUGH;
+                        return new[] { refreshRes };
+                    }
+                    m_Abyss.refreshLevelNum--;
+                    AbyssSys fresh = NewAbyss();
+                    for (int i = 0; i < fresh.abyssLevel.Length; i++)
+                        m_Abyss.abyssLevel[i] = fresh.abyssLevel[i];
+                    for (int i = 0; i < m_Abyss.abyssLevel.Length; i++)
+                        m_Abyss.abyssLevel[i].abyssLevelID = (ushort)refresh.newLevelID[i];
+                    refreshRes.result = (int)AbyssReturnCode.Abyss_TYPE_SUCCESS;
+                    return new[] { refreshRes };
+                case CGEnterAbyssLevelReq.wCmd:
+                    CGEnterAbyssLevelReq enter = new CGEnterAbyssLevelReq();
+                    enter.FromByteArray(msg, 0, msgLen);
+                    GCEnterAbyssLevelRes enterRes = new GCEnterAbyssLevelRes();
+                    AbyssLevel level = Level(enter.levelIndex);
+                    enterRes.result = (int)(level == null || level.isLock ? AbyssReturnCode.Abyss_TYPE_SYSTEM_ERROR
+                        : level.passLevelFightNum > 0 ? AbyssReturnCode.Abyss_TYPE_ALREADYPASS : AbyssReturnCode.Abyss_TYPE_SUCCESS);
+                    return new[] { enterRes };
+                case CGPassAbyssLevelReq.wCmd:
+                    CGPassAbyssLevelReq pass = new CGPassAbyssLevelReq();
+                    pass.FromByteArray(msg, 0, msgLen);
+                    GCPassAbyssLevelRes passRes = new GCPassAbyssLevelRes();
+                    passRes.levelIndex = pass.levelIndex;
+                    passRes.isSuccess = pass.isSuccess;
+                    AbyssLevel passed = Level(pass.levelIndex);
+                    passRes.result = (int)(passed == null || passed.isLock ? AbyssReturnCode.Abyss_TYPE_SYSTEM_ERROR : AbyssReturnCode.Abyss_TYPE_SUCCESS);
+                    if (passed != null && !passed.isLock && pass.isSuccess)
+                    {
+                        passed.passLevelFightNum = pass.fightNum;
+                        passed.canGetAward = true;
+                        AbyssLevel next = Level(pass.levelIndex + 1);
+                        if (next != null) next.isLock = false;
+                    }
+                    return new[] { passRes };
+                case CGGetAbyssLevelRewardReq.wCmd:
+                    CGGetAbyssLevelRewardReq reward = new CGGetAbyssLevelRewardReq();
+                    reward.FromByteArray(msg, 0, msgLen);
+                    GCGetAbyssLevelRewardRes rewardRes = new GCGetAbyssLevelRewardRes();
+                    AbyssLevel chest = Level(reward.levelIndex);
+                    rewardRes.result = (int)(chest != null && chest.canGetAward ? AbyssReturnCode.Abyss_TYPE_SUCCESS : AbyssReturnCode.Abyss_TYPE_SYSTEM_ERROR);
+                    if (chest != null) chest.canGetAward = false;
+                    return new[] { rewardRes };
+                case CGMobileLeaveCopyReq.wCmd:
+                    GCMobileSwitchMap city = new GCMobileSwitchMap();
+                    city.tgtMapID = 1;
+                    return new[] { city };
+                default:
+                    return null;
+            }
+        }
+    }
+
+    AbyssLevel Level(uint index)
+    {
+        return index < m_Abyss.abyssLevel.Length ? m_Abyss.abyssLevel[index] : null;
+    }
+
+    /// <summary>The abyss level of that index as the server keeps it.</summary>
+    public AbyssLevel AbyssLevelAt(int index)
+    {
+        lock (m_Abyss) return Level((uint)index);
+    }
+}
