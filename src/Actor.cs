@@ -16,6 +16,7 @@ public class Actor : MonoBehaviour
 	public bool isBeFromTrans;
 	public ActorData ActorData = new ActorData();
 	public E_AutoBattle_Type AutoFightType;
+	public BuffHandler BuffHandler = new BuffHandler();
 
 	private bool m_bInputPaused;
 	private bool m_bDead;

@@ -40,4 +40,35 @@ public static class ActorHelper
 		actor.ID = id;
 		return actor;
 	}
+
+	/// <summary>Another player's role, with the HP of what is known of it.</summary>
+	public static RemotePlayer CreateRemotePlayer(uint id, Vector3 pos, Quaternion rot, string name, string strSpawnAnim)
+	{
+		RemotePlayer actor = Create<RemotePlayer>(name, id, pos, rot);
+		PlayerInfo info = PlayerInfoManager.Instance().GetPlayerInfo(id);
+		actor.PlayerType = GameInfo.Instance().IsSolo ? EPlayerType.AIRemote : EPlayerType.Remote;
+		actor.ActorType = EActorType.Player;
+		actor.ActorData.Level = info.Level;
+		actor.ActorData.MaxHP = actor.ActorData.HP = info.MaxHP;
+		actor.ActorData.MaxMP = actor.ActorData.MP = info.MaxMP;
+		ActorManager.Instance().Add(actor);
+		_Level.Instance().Policy.OnRemotePlayerCreated(actor);
+		return actor;
+	}
+
+	public static LocalPet CreateLocalPet(int actorCfgId, Vector3 pos, Quaternion rot, int evoLevel, uint groupId)
+	{
+		LocalPet pet = Create<LocalPet>("LocalPet", 0, pos, rot);
+		pet.PlayerType = EPlayerType.Local;
+		pet.ActorType = EActorType.Pet;
+		return pet;
+	}
+
+	public static Pet CreatePet(int actorCfgId, Vector3 pos, Quaternion rot, int evoLevel, uint groupId)
+	{
+		Pet pet = Create<Pet>("Pet", 0, pos, rot);
+		pet.PlayerType = EPlayerType.Remote;
+		pet.ActorType = EActorType.Pet;
+		return pet;
+	}
 }

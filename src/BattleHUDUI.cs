@@ -5,9 +5,11 @@ public class BattleHUDUI : UILogicBase<BattleHUDUI>
 	}
 	public enum E_HUDColor_Type
 	{
+		Enemy,
 	}
 	public enum E_HUDFrame_Type
 	{
+		AutoPVPOtherPlayer,
 	}
 
 	protected override GUIMenuConfig.E_UINameType MyMenuType

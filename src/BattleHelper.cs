@@ -15,4 +15,21 @@ public static class BattleHelper
 			go.transform.parent = _Level.Instance().transform;
 		return go;
 	}
+
+	/// <summary>Plays the effect of the path at the place for the time given.</summary>
+	public static VFX PlayVFX(string path, float time, Vector3 pos, Quaternion rot, bool bLoop = false)
+	{
+		GameObject go = Object.Instantiate(Resources.Load(path)) as GameObject;
+		go.transform.position = pos;
+		go.transform.rotation = rot;
+		VFX vfx = new VFX();
+		vfx.Object = go;
+		return vfx;
+	}
+
+	/// <summary>Plays the sound of Sound/name (the engine stand-in has no audio: nothing is heard).</summary>
+	public static void PlayVoice(string name)
+	{
+		Resources.Load("Sound/" + name);
+	}
 }

@@ -10,6 +10,8 @@ public class GameDirector : MonoBehaviour
 
 	EGameState m_GameState = EGameState.Unknow;
 	object m_StateParam;
+	/// <summary>The Loading state's level is loaded in the next frame.</summary>
+	bool m_bLoadLevel;
 
 	public static GameDirector Instance() { return ms_Instance; }
 
@@ -29,12 +31,16 @@ public class GameDirector : MonoBehaviour
 	void Update()
 	{
 		Net.Update();
-		if (m_GameState == EGameState.Loading)
+		if (m_bLoadLevel)
+		{
+			m_bLoadLevel = false;
 			LoadLevel(System.Convert.ToInt32(m_StateParam));
+		}
 	}
 
 	/// <summary>The level of the Loading state's id: a city is the City state, any other level is
-	/// played (the Play state) by the policy of its type.</summary>
+	/// played (the Play state) by the policy of its type; for an id the level table doesn't hold
+	/// the loading screen stays.</summary>
 	void LoadLevel(int levelID)
 	{
 		_Level.Leave();
@@ -42,18 +48,15 @@ public class GameDirector : MonoBehaviour
 		if (cfg == null)
 		{
 			Logger.LogError("No level " + levelID);
-			ChangeGameState(EGameState.City, GameInfo.Instance().DefaultCityID);
+			return;
 		}
-		else if (cfg.Type == ELevelType.City)
-		{
-			ChangeGameState(EGameState.City, levelID);
-		}
-		else
+		if (cfg.Type != ELevelType.City)
 		{
 			ChangeGameState(EGameState.Play, cfg);
 			_Level.Enter(cfg);
 			return;
 		}
+		ChangeGameState(EGameState.City, levelID);
 		ComponentSingleton<UILoadingUI>.Ins.ClearEndTime();
 		GUIGlobalEventHandler.Instance().ShowBeforeBattlePage();
 	}
@@ -68,7 +71,10 @@ public class GameDirector : MonoBehaviour
 			GUIGlobalEventHandler.Instance().RefreshServerList();
 		}
 		if (state == EGameState.Loading)
+		{
 			ComponentSingleton<UILoadingUI>.Ins.Show();
+			m_bLoadLevel = true;
+		}
 	}
 
 	/// <summary>Back to the first state, as after the start.</summary>

@@ -17,4 +17,12 @@ public class GameInfo : TSingleton<GameInfo>
 	public GUIMenuConfig.E_UINameType BeforeBattlePage;
 	/// <summary>The level the player goes back to when a battle ends.</summary>
 	public int DefaultCityID = 1;
+
+	/// <summary>The fight is played by the client alone (against a copy of the opponent).</summary>
+	public bool IsSolo;
+	/// <summary>The server decides the fight's events.</summary>
+	public bool IsServerControl = true;
+	public uint PVPOpponentID;
+	/// <summary>The reward the server told of last.</summary>
+	public GCMobileGeneralRewardNtf m_RecentReward;
 }

@@ -13,4 +13,23 @@ public class GamePlayEvent : TSingleton<GamePlayEvent>
 		if (OnCopyFightTimeOut != null)
 			OnCopyFightTimeOut();
 	}
+
+	public delegate void PvpFightEndHandler(GCMobilePvpFightEnd msg);
+	/// <summary>The server ends a PVP fight.</summary>
+	public event PvpFightEndHandler OnPvpFightEnd;
+
+	public void PvpFightEnd(GCMobilePvpFightEnd msg)
+	{
+		if (OnPvpFightEnd != null)
+			OnPvpFightEnd(msg);
+	}
+
+	public delegate void GeneralRewardNtfHandler(GCMobileGeneralRewardNtf msg);
+	public event GeneralRewardNtfHandler OnGeneralRewardNtf;
+
+	public void GeneralRewardNtf(GCMobileGeneralRewardNtf msg)
+	{
+		if (OnGeneralRewardNtf != null)
+			OnGeneralRewardNtf(msg);
+	}
 }

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System;
-using Protocol;
-using Module.Log;
 
 /// <summary>
 /// One-on-one arena policy: the local player is team 1 and the opponent team 2, all actors stay

@@ -21,6 +21,10 @@ public class GamePolicyBase
 		switch (cfg.Type)
 		{
 			case ELevelType.Abyss: return new GamePolicyAbyss(cfg);
+			case ELevelType.PVP:
+			case ELevelType.LocalPvp: return new GamePolicyPVP(cfg);
+			case ELevelType.AutoPVP: return new GamePolicyAutoPVP(cfg);
+			case ELevelType.PetSoul: return new GamePolicyPetSoul(cfg);
 			default: return new GamePolicyBase(cfg);
 		}
 	}
@@ -28,6 +32,7 @@ public class GamePolicyBase
 	public virtual void OnEnter()
 	{
 		GameInfo.Instance().LevelType = m_LevelConfig.Type;
+		GameInfo.Instance().LevelTimeLimit = m_LevelConfig.Time;
 	}
 
 	public virtual void OnExit() { }
@@ -86,11 +91,16 @@ public class GamePolicyBase
 	/// <summary>The level's monsters are all dead.</summary>
 	public virtual void OnLevelDone() { }
 
-	/// <summary>Keeps the player who appeared; the modes that fight other players spawn it.</summary>
+	/// <summary>Keeps the player who appeared and spawns it at the level's second entry, and the
+	/// local player at the first if it isn't there yet: both enter the fight then.</summary>
 	public virtual PlayerInfo HandleOnPlayerAppear(RemotePlayerInfo info, PetData petData, uint uiPetInstID)
 	{
 		PlayerInfo playerInfo = PlayerInfoManager.Instance().AddRemotePlayerInfo(info, 1, petData);
 		playerInfo.PetInstID = uiPetInstID;
+		int entry = m_LevelConfig.Entry.Length - 1;
+		ActorHelper.CreateRemotePlayer(info.playerID, m_LevelConfig.Entry[entry], Quaternion.AngleAxis(m_LevelConfig.EntryYaw[entry], Vector3.up), "RemotePlayer", null);
+		if (ActorManager.Instance().LocalPlayer == null)
+			ActorHelper.CreateLocalPlayer(MyPlayerInfo.Instance().ID, m_LevelConfig.Entry[0], Quaternion.AngleAxis(m_LevelConfig.EntryYaw[0], Vector3.up), "LocalPlayer", null);
 		return playerInfo;
 	}
 
@@ -107,5 +117,11 @@ public class GamePolicyBase
 	protected void _UseNoSkillAutoFightAI(Actor actor)
 	{
 		actor.AutoFightType = E_AutoBattle_Type.AutoMoveNotSkill;
+	}
+
+	/// <summary>The cooldown a skill starts the fight with: none, it is ready at once.</summary>
+	protected float _GetSkillCD(uint skillID)
+	{
+		return 0f;
 	}
 }

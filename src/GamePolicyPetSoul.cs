@@ -301,7 +301,7 @@ public class GamePolicyPetSoul : GamePolicyBase
 
     private void CloseLoadingUI()
     {
-        if (ComponentSingleton<LoadingUI>.Ins.IsShow)
+        if (ComponentSingleton<UILoadingUI>.Ins.IsShow)
         {
             GameDirector.Instance().StartCoroutine(DelayCloseLoadingUI());
         }
@@ -311,7 +311,7 @@ public class GamePolicyPetSoul : GamePolicyBase
     {
         yield return new WaitForSeconds(0.5f);
 
-        ComponentSingleton<LoadingUI>.Ins.Hide(true);
+        ComponentSingleton<UILoadingUI>.Ins.Hide(true);
         if (!ComponentSingleton<MainBattleUI>.Ins.IsShow)
         {
             GameDirector.Instance().ChangeGameState(EGameState.Loading, (object)GameInfo.Instance().DefaultCityID);

@@ -12,4 +12,13 @@ public class GlobalEvent : TSingleton<GlobalEvent>
 		if (OnPassAbyssLevelRes != null)
 			OnPassAbyssLevelRes(uiLevel, bSuccess);
 	}
+
+	public delegate void PetRevengeRstHandler(bool result, int seqId, int fragmentId, int num);
+	public event PetRevengeRstHandler OnPetRevengeRst;
+
+	public void PetRevengeRst(bool result, int seqId, int fragmentId, int num)
+	{
+		if (OnPetRevengeRst != null)
+			OnPetRevengeRst(result, seqId, fragmentId, num);
+	}
 }

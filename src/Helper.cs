@@ -19,4 +19,30 @@ public static class Helper
 	{
 		return VipPlusConfigManager.Instance().GetMinVipLevel(type);
 	}
+
+	public enum E_PET_FIGHT_TYPE
+	{
+		PLUNDER,
+		REVENGE,
+	}
+
+	/// <summary>Whether the pet fight being started plunders or takes revenge.</summary>
+	public static E_PET_FIGHT_TYPE m_sPetFightType;
+
+	public static void showOpMsg(uint id)
+	{
+		showOpMsgWithOK((int)id);
+	}
+
+	/// <summary>The operation message in a box the user can't close.</summary>
+	public static void ShowOpMsgNoButton(int id)
+	{
+		ComponentSingleton<MSGBoxUI>.Ins.CreateMsgBox(MSGBoxUI.MSGTYPE.NO_BUTTON, GUIHelper.ParseStringTable(id));
+	}
+
+	/// <summary>Enters the pet soul level, against the player last added to PlayerInfoManager.</summary>
+	public static void PetSoulFight()
+	{
+		GameDirector.Instance().ChangeGameState(EGameState.Loading, GamePlayConfig.PET_SOUL_LEVEL);
+	}
 }

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 /// <summary>
 /// The message box: a text, and the OK button that closes it.
 /// </summary>
@@ -6,6 +8,7 @@ public class MSGBoxUI : UILogicBase<MSGBoxUI>
 	public enum MSGTYPE
 	{
 		ONLY_OK,
+		NO_BUTTON,
 	}
 
 	private MSGBoxAccessor m_accessor;
@@ -20,6 +23,20 @@ public class MSGBoxUI : UILogicBase<MSGBoxUI>
 		Show();
 		m_accessor = uiCtrlObj.GetComponent<MSGBoxAccessor>();
 		m_accessor.m_text.text = txt;
-		UIEventListener.Get(m_accessor.m_okBtn).onClick = go => Hide(true);
+		m_accessor.m_okBtn.SetActive(type != MSGTYPE.NO_BUTTON);
+		UIEventListener.Get(m_accessor.m_okBtn).onClick = OnOK;
+	}
+
+	public delegate void OnOKDelegate();
+	/// <summary>Called once when the OK button closes the box.</summary>
+	public OnOKDelegate delegateOnOK;
+
+	void OnOK(GameObject go)
+	{
+		Hide(true);
+		OnOKDelegate onOK = delegateOnOK;
+		delegateOnOK = null;
+		if (onOK != null)
+			onOK();
 	}
 }

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 public class MainBattleUI : UILogicBase<MainBattleUI>
 {
 	public enum E_MinMapPointType
@@ -5,6 +7,10 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 	}
 	public enum E_SkillSlotID
 	{
+		Attack,
+		Skill_1,
+		Skill_2,
+		Skill_3,
 	}
 
 	/// <summary>The battle screen's layouts, one a game mode.</summary>
@@ -19,6 +25,9 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 
 	private E_MainUIType m_MainUIType;
 
+	/// <summary>Seconds the one-on-one countdown lasts.</summary>
+	public const float FIGHT_COUNT_DOWN = 3f;
+
 	public E_MainUIType MainUIType { get { return m_MainUIType; } }
 
 	protected override GUIMenuConfig.E_UINameType MyMenuType
@@ -29,5 +38,32 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 	public void SetCityOrBattle(E_MainUIType type)
 	{
 		m_MainUIType = type;
+	}
+
+	/// <summary>The one-on-one panel; its countdown begins the fight.</summary>
+	public void CreateOneVOneUI()
+	{
+		AddPanel("OneVOne");
+		StartCoroutine(FightCountDown());
+	}
+
+	/// <summary>The pet soul battle's panel.</summary>
+	public void SetPetSoulBattle()
+	{
+		AddPanel("PetSoulBattle");
+	}
+
+	void AddPanel(string name)
+	{
+		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + name)) as GameObject;
+		panel.name = name;
+		panel.transform.parent = uiCtrlObj.transform;
+	}
+
+	System.Collections.IEnumerator FightCountDown()
+	{
+		yield return new WaitForSeconds(FIGHT_COUNT_DOWN);
+		if (_Level.Instance() != null)
+			_Level.Instance().BeginFight();
 	}
 }

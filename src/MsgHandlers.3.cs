@@ -169,7 +169,10 @@ public partial class MsgHandlers
 
     static void OnPlayerAppear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: SC_PLAYER_APPEAR has no listener");
+        GCPlayerAppear msg = new GCPlayerAppear();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (_Level.Instance() != null)
+            _Level.Instance().Policy.HandleOnPlayerAppear(msg.playerInfo, msg.playerPetInfo[0], msg.playerPetId);
     }
 
     static void OnPlayerDisappear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

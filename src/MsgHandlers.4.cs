@@ -99,7 +99,17 @@ public partial class MsgHandlers
 
     static void OnGCMobilePetSoulPlunderRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_PLUNDER_RST has no listener");
+        GCMobilePetSoulPlunderRst msg = new GCMobilePetSoulPlunderRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A negative result is a refusal; else the pet of the player found is fought.
+        if (msg.rst < 0)
+        {
+            Helper.showOpMsgWithOK(msg.rst);
+            return;
+        }
+        PlayerInfoManager.Instance().Dict.Clear();
+        PlayerInfoManager.Instance().AddRemotePlayerInfo(msg.remotePlayerInfo, 1f, msg.fightingPet, null);
+        Helper.PetSoulFight();
     }
 
     static void OnGCMobilePetSoulStartRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -287,7 +297,11 @@ public partial class MsgHandlers
 
     static void OnGCMobileQualifyingChallengeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_CHALLENGE_RST has no listener");
+        GCMobileQualifyingChallengeRst msg = new GCMobileQualifyingChallengeRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // A refused challenge is told; an accepted one goes on with the server's switch to its map.
+        if (msg.rst != 0)
+            Helper.showOpMsgWithOK(msg.rst);
     }
 
     static void OnGCMobileQualifyingResetChallengeCDRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -554,6 +568,8 @@ public partial class MsgHandlers
             items.Add(info);
         }
         GUIGlobalEvent.Instance().GainItemDispNoti(msg.rewardType, (ushort)items.Count, items.ToArray());
+        GameInfo.Instance().m_RecentReward = msg;
+        GamePlayEvent.Instance().GeneralRewardNtf(msg);
     }
 
     static void OnGlobalEventNTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

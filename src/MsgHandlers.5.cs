@@ -191,7 +191,9 @@ public partial class MsgHandlers
 
     static void OnPvpFightEnd(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_PVP_FIGHT_END has no listener");
+        GCMobilePvpFightEnd msg = new GCMobilePvpFightEnd();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GamePlayEvent.Instance().PvpFightEnd(msg);
     }
 
     static void OnPvpInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

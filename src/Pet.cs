@@ -1,6 +1,19 @@
 /// <summary>
-/// A pet fighting in the level.
+/// A pet fighting in the level: its HP is its data's; OnInitEnd runs once it is ready.
 /// </summary>
 public class Pet : Actor
 {
+	public PetOneData PetOneData;
+	public System.Action OnInitEnd;
+
+	public PetConfig PetCfg { get { return PetOneData == null ? null : PetOneData.cfg; } }
+
+	protected override void Start()
+	{
+		if (PetOneData != null)
+			ActorData.MaxHP = ActorData.HP = (int)(PetOneData.maxHp != 0 ? PetOneData.maxHp : PetOneData.cfg.hp);
+		base.Start();
+		if (OnInitEnd != null)
+			OnInitEnd();
+	}
 }

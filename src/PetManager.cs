@@ -3,4 +3,9 @@
 /// </summary>
 public class PetManager : TSingleton<PetManager>
 {
+
+	/// <summary>The player's fighting pet.</summary>
+	public PetOneData ActivePet;
+	/// <summary>The pets of the opponent in a PVP fight.</summary>
+	public PetOneData[] RemotePlayerPetList = new PetOneData[0];
 }

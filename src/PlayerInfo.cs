@@ -16,4 +16,10 @@ public class PlayerInfo
 	public bool IsRobot;
 	public uint RoleArtifactId;
 	public uint RoleArtifactRank;
+
+	/// <summary>The player's fighting pet.</summary>
+	public PetOneData PetData;
+
+	public int MaxHP = 1000;
+	public int MaxMP = 100;
 }

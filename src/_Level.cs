@@ -13,17 +13,30 @@ public class _Level : MonoBehaviour
 	public GamePolicyBase Policy;
 	public bool IsLevelDone;
 	public bool IsPVPWin;
-	public uint DeadPlayerID;
+	private uint m_DeadPlayerID;
 
 	private bool m_bReactorStopped;
 	private bool m_bLoaded;
 
 	public static _Level Instance() { return ms_Instance; }
 
+	/// <summary>The player whose death ended the PVP fight: the fight's result goes to the server,
+	/// won unless it is the player's own.</summary>
+	public uint DeadPlayerID
+	{
+		get { return m_DeadPlayerID; }
+		set
+		{
+			m_DeadPlayerID = value;
+			NetworkProxy.SendPvpSoloFightRst(value != MyPlayerInfo.Instance().ID);
+		}
+	}
+
 	/// <summary>Starts the level: its policy enters, shows its screens and spawns the actors.</summary>
 	public static _Level Enter(LevelConfig cfg)
 	{
 		Leave();
+		ActorManager.Instance().Clear();
 		ms_Instance = new GameObject("_Level").AddComponent<_Level>();
 		ms_Instance.Policy = GamePolicyBase.Create(cfg);
 		ms_Instance.Policy.OnEnter();
@@ -57,6 +70,9 @@ public class _Level : MonoBehaviour
 		{
 			m_bLoaded = true;
 			ComponentSingleton<UILoadingUI>.Ins.ClearEndTime();
+			CGMobileCopyLoadingComplete msg = new CGMobileCopyLoadingComplete();
+			msg.tgtMapID = (uint)Policy.Config.ID;
+			NetworkProxy.SendMsg(msg, false);
 		}
 		Policy.Update();
 	}
@@ -80,5 +96,28 @@ public class _Level : MonoBehaviour
 	public void StopReactor()
 	{
 		m_bReactorStopped = true;
+	}
+
+	/// <summary>The fight of a PVP mode begins: its actors may act.</summary>
+	public void BeginFight()
+	{
+		if (Policy is GamePolicyPVP)
+			((GamePolicyPVP)Policy).FightBegin = true;
+		else if (Policy is GamePolicyAutoPVP)
+			((GamePolicyAutoPVP)Policy).FightBegin = true;
+		foreach (Actor actor in ActorManager.Instance().Actors)
+		{
+			if (actor != null)
+				actor.SetInputPaused(false);
+		}
+	}
+
+	/// <summary>After the delay the main camera looks at the local player.</summary>
+	public IEnumerator CameraFocusToLocalPlayer(float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		LocalPlayer player = ActorManager.Instance().LocalPlayer;
+		if (Camera.main != null && player != null)
+			Camera.main.transform.position = player.Position;
 	}
 }

@@ -56,6 +56,7 @@ namespace UnityEngine
         public static float realtimeSinceStartup;
         public static int frameCount;
         public static float timeScale = 1f;
+        public static float unscaledDeltaTime { get { return deltaTime; } }
     }
 
     public enum ThreadPriority { Low, BelowNormal, Normal, High }

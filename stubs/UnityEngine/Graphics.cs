@@ -56,5 +56,9 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
     }
 
-    public class Camera : Behaviour { }
+    public class Camera : Behaviour
+    {
+        /// <summary>The scene's main camera; none here unless one is set.</summary>
+        public static Camera main;
+    }
 }

@@ -1,0 +1,6 @@
+/// <summary>
+/// The player's own pet in the level.
+/// </summary>
+public class LocalPet : Pet
+{
+}
