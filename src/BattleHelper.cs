@@ -1,13 +1,33 @@
 using UnityEngine;
 
 /// <summary>
-/// The fight's helpers.
+/// The fight's helpers: its effects, its end animation and its voices.
 /// </summary>
 public static class BattleHelper
 {
-	/// <summary>Plays a voice clip by its name.</summary>
-	public static void PlayVoice(string voice)
+	/// <summary>Plays the victory or defeat animation of the fight's end (the PVP one for bPVP).</summary>
+	public static GameObject ShowFightEndAnim(bool bWin, bool bPVP = false)
 	{
-		Debug.Log("Voice: " + voice);
+		string name = (bPVP ? "PvpFightEnd" : "FightEnd") + (bWin ? "Win" : "Lose");
+		GameObject go = Object.Instantiate(Resources.Load("Prefabs/UI/" + name)) as GameObject;
+		go.name = name;
+		if (_Level.Instance() != null)
+			go.transform.parent = _Level.Instance().transform;
+		return go;
+	}
+
+	/// <summary>Plays the effect of the path at the place for the time given.</summary>
+	public static VFX PlayVFX(string path, float time, Vector3 pos, Quaternion rot, bool bLoop = false)
+	{
+		GameObject go = Object.Instantiate(Resources.Load(path)) as GameObject;
+		go.transform.position = pos;
+		go.transform.rotation = rot;
+		return go.AddComponent<VFX>();
+	}
+
+	/// <summary>Plays the sound of Sound/name (the engine stand-in has no audio: nothing is heard).</summary>
+	public static void PlayVoice(string name)
+	{
+		Resources.Load("Sound/" + name);
 	}
 }

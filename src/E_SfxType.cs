@@ -1,7 +1,9 @@
 /// <summary>
-/// The screens' sound effects, by name.
+/// The sound effects of the screens.
 /// </summary>
 public enum E_SfxType
 {
 	qianchongta_lingjiang,
+	jiesuan_huanhu,
+	jiesuan_shibai,
 }

@@ -45,6 +45,6 @@ public partial class GUIGlobalEventHandler
 			return;
 		player.isSkillNewbie = true;
 		ComponentSingleton<NewbieSkillAnimUI>.Ins.Show();
-		GUIGlobalEvent.Instance().SkillNewbieUIinit(MyPlayerInfo.Instance().JobType);
+		GUIGlobalEvent.Instance().SkillNewbieUIinit((E_JOB_TYPE)MyPlayerInfo.Instance().JobType);
 	}
 }

@@ -145,7 +145,7 @@ public partial class GUIGlobalEventHandler
 		for (int i = 0; i < players.Length; i++)
 		{
 			MobileUnionFightJoinedMember m = side.partiList[i];
-			players[i] = new PlayerInfo { ID = (uint)m.roleUID, Name = m.roleName, JobType = m.roleJob, Level = m.roleLevel, Fighting = m.roleFighting };
+			players[i] = new PlayerInfo { ID = (uint)m.roleUID, Name = m.roleName, JobType = m.roleJob, Level = m.roleLevel, Fighting = (int)m.roleFighting };
 		}
 		return players;
 	}

@@ -32,6 +32,12 @@ public static class GUIMenuConfig
 		MenuMaya,
 		MenuHintBoxEx,
 		MenuMOLPay,
+		MenuMainBattle,
+		MenuBattleHUD,
+		MenuAbyss,
+		MenuAbyssVector,
+		MenuLevelClearing,
+		MenuLevelFailure,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

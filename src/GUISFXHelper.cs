@@ -1,11 +1,12 @@
+using UnityEngine;
+
 /// <summary>
-/// The screens' sound effects.
+/// Plays the screens' sound effects, from Sound/.
 /// </summary>
 public static class GUISFXHelper
 {
-	/// <summary>Plays the sound effect of that type; the engine stand-in has no sound, so it is logged.</summary>
 	public static void PlaySFX(E_SfxType type)
 	{
-		Logger.Log("SFX " + type);
+		BattleHelper.PlayVoice(type.ToString());
 	}
 }

@@ -71,4 +71,13 @@ public class GlobalEvent : TSingleton<GlobalEvent>
 		if (OnVipTotalChargeChangeDelegate != null)
 			OnVipTotalChargeChangeDelegate(total);
 	}
+
+	public delegate void PassAbyssLevelResHandler(uint uiLevel, bool bSuccess);
+	public event PassAbyssLevelResHandler OnPassAbyssLevelRes;
+
+	public void PassAbyssLevelRes(uint uiLevel, bool bSuccess)
+	{
+		if (OnPassAbyssLevelRes != null)
+			OnPassAbyssLevelRes(uiLevel, bSuccess);
+	}
 }

@@ -16,15 +16,6 @@ public static class Helper
 
 	public static E_PET_FIGHT_TYPE m_sPetFightType = E_PET_FIGHT_TYPE.PLUNDER;
 
-	/// <summary>The level of the pet soul fights.</summary>
-	public const int PET_SOUL_LEVEL_ID = 9001;
-
-	/// <summary>Starts the pet soul fight: the program loads its level.</summary>
-	public static void PetSoulFight()
-	{
-		GameDirector.Instance().ChangeGameState(EGameState.Loading, PET_SOUL_LEVEL_ID);
-	}
-
 	/// <summary>The text of an operation result id in the message box.</summary>
 	public static void ShowOpFeedback(int id)
 	{
@@ -56,5 +47,34 @@ public static class Helper
 	public static double EndTimeToTimeSpanSeconds(uint endTime)
 	{
 		return endTime - (System.DateTime.UtcNow - new System.DateTime(1970, 1, 1)).TotalSeconds;
+	}
+
+	/// <summary>The value of the VIP privilege at the player's VIP level.</summary>
+	public static int GetMyVipValue(VipPlusConfig.Type type)
+	{
+		return VipPlusConfigManager.Instance().GetIntData(type, (int)VipManager.Instance().VipLevel);
+	}
+
+	/// <summary>The lowest VIP level that has the privilege.</summary>
+	public static int GetVipCondition(VipPlusConfig.Type type)
+	{
+		return VipPlusConfigManager.Instance().GetMinVipLevel(type);
+	}
+
+	public static void showOpMsg(uint id)
+	{
+		showOpMsgWithOK((int)id);
+	}
+
+	/// <summary>The operation message in a box the user can't close.</summary>
+	public static void ShowOpMsgNoButton(int id)
+	{
+		ComponentSingleton<MSGBoxUI>.Ins.CreateMsgBox(MSGBoxUI.MSGTYPE.NO_BUTTON, GUIHelper.ParseStringTable(id));
+	}
+
+	/// <summary>Enters the pet soul level, against the player last added to PlayerInfoManager.</summary>
+	public static void PetSoulFight()
+	{
+		GameDirector.Instance().ChangeGameState(EGameState.Loading, GamePlayConfig.PET_SOUL_LEVEL);
 	}
 }

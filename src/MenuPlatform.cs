@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -77,5 +78,31 @@ public class MenuPlatform : MonoBehaviour
 			if (page != GUIMenuConfig.E_UINameType.MenuMainUI && page != GUIMenuConfig.E_UINameType.MenuNewBie)
 				return false;
 		return true;
+	}
+
+	private readonly List<MonoBehaviour> m_OpenMenus = new List<MonoBehaviour>();
+
+	/// <summary>A screen of the menu list was shown.</summary>
+	public void AddMenu(MonoBehaviour menu)
+	{
+		if (!m_OpenMenus.Contains(menu))
+			m_OpenMenus.Add(menu);
+	}
+
+	public void RemoveMenu(MonoBehaviour menu)
+	{
+		m_OpenMenus.Remove(menu);
+	}
+
+	/// <summary>Closes every open screen of the menu list, keeping their objects for the next show
+	/// unless bDestroy is set.</summary>
+	public void CloseAndCacheMenus(bool bDestroy = false)
+	{
+		foreach (MonoBehaviour menu in m_OpenMenus.ToArray())
+		{
+			if (menu != null)
+				menu.gameObject.SendMessage("Hide", bDestroy);
+		}
+		m_OpenMenus.Clear();
 	}
 }

@@ -16,13 +16,9 @@ public class MyPlayerInfo : PlayerInfo
 		return ms_Instance;
 	}
 
-	public uint RoleID;
-	public E_JOB_TYPE JobType;
 	public uint Exp;
 	/// <summary>The player's money, from the role's detail info.</summary>
 	public AssetProperty MyAssetProperty = new AssetProperty();
-	/// <summary>The pet that fights beside the player; id 0 is none.</summary>
-	public PetData PetData;
 	public WingData WingDataForActive = new WingData();
 	public WingInfo wingData = new WingInfo();
 	/// <summary>The wing's time left in seconds, and whether it is the player's for good.</summary>
@@ -37,4 +33,11 @@ public class MyPlayerInfo : PlayerInfo
 
 	/// <summary>The Maya body parts by limb group, as the server sent them.</summary>
 	public MayaBodyPartData[] MayaBodyPartDatas = new MayaBodyPartData[5];
+
+	public ulong RoleID;
+	/// <summary>The fight number the server counts for the player.</summary>
+	public int ServerPower;
+
+	/// <summary>The rage the player kept from the last map.</summary>
+	public int m_Rage;
 }

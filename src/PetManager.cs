@@ -17,7 +17,12 @@ public class PetManager : TSingleton<PetManager>
 
 	public bool CheckPetCanEvolution()
 	{
-		PetData pet = MyPlayerInfo.Instance().PetData;
-		return pet != null && pet.id != 0 && EvolutionLevelReached > pet.evolutionLevel;
+		PetOneData pet = MyPlayerInfo.Instance().PetData;
+		return pet != null && pet.id != 0 && EvolutionLevelReached > pet.evoLevel;
 	}
+
+	/// <summary>The player's fighting pet.</summary>
+	public PetOneData ActivePet;
+	/// <summary>The pets of the opponent in a PVP fight.</summary>
+	public PetOneData[] RemotePlayerPetList = new PetOneData[0];
 }

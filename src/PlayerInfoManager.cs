@@ -8,7 +8,13 @@ public class PlayerInfoManager : TSingleton<PlayerInfoManager>
 	/// <summary>The other players by their id.</summary>
 	public Dictionary<uint, PlayerInfo> Dict = new Dictionary<uint, PlayerInfo>();
 
-	/// <summary>Keeps the player of the coming fight with his pet, in place of one of the same id.</summary>
+	public PlayerInfo GetPlayerInfo(uint id)
+	{
+		PlayerInfo info;
+		return Dict.TryGetValue(id, out info) ? info : null;
+	}
+
+	/// <summary>Keeps the player the server told of with his pet, replacing what was known of it.</summary>
 	public PlayerInfo AddRemotePlayerInfo(RemotePlayerInfo info, float scale, PetData petData, PetEquipItem[] petEquips = null)
 	{
 		PlayerInfo player = new PlayerInfo();
@@ -17,7 +23,21 @@ public class PlayerInfoManager : TSingleton<PlayerInfoManager>
 		player.Scale = scale;
 		player.FightPetData = petData;
 		player.FightPetEquips = petEquips;
-		Dict[info.playerID] = player;
+		player.Name = info.playerRoleName;
+		player.Level = info.playerRoleLevel;
+		player.JobType = info.playerRoleJob;
+		player.Fighting = (int)info.playerFightNum;
+		player.MaxHP = (int)info.playerMaxHp;
+		player.MaxMP = (int)info.playerMaxMp;
+		if (petData != null && petData.petType != 0)
+		{
+			player.PetData = new PetOneData();
+			player.PetData.id = petData.petType;
+			player.PetData.cfg = PetConfigManager.Instance().GetPetConfig(petData.petType);
+			player.PetData.evoLevel = petData.evolutionLevel;
+			player.PetData.maxHp = petData.petMaxHp;
+		}
+		Dict[player.ID] = player;
 		return player;
 	}
 }

@@ -1,22 +1,39 @@
-using System.Collections.Generic;
-
 /// <summary>
 /// The VIP table, Config/vipplus: one row a VIP level, one column a VipPlusConfig.Type.
 /// </summary>
 public class VipPlusConfigManager : TSingleton<VipPlusConfigManager>
 {
-	private Dictionary<int, SingleContent> m_Rows;
+	private SingleContent[] m_Rows;
 
-	/// <summary>The value of the type at the VIP level; 0 for a level the table doesn't hold.</summary>
-	public int GetIntData(VipPlusConfig.Type type, int level)
+	private SingleContent[] Rows
 	{
-		if (m_Rows == null)
+		get
 		{
-			m_Rows = new Dictionary<int, SingleContent>();
-			foreach (SingleContent row in CSVHelper.ReadConfigFromCSV("vipplus", true))
-				m_Rows[int.Parse(row["level"])] = row;
+			if (m_Rows == null)
+				m_Rows = CSVHelper.ReadConfigFromCSV("vipplus", true);
+			return m_Rows;
 		}
-		SingleContent found;
-		return m_Rows.TryGetValue(level, out found) ? int.Parse(found[type.ToString()]) : 0;
+	}
+
+	/// <summary>The privilege's value at the VIP level; 0 for a level the table doesn't hold.</summary>
+	public int GetIntData(VipPlusConfig.Type type, int vipLevel)
+	{
+		foreach (SingleContent row in Rows)
+		{
+			if (int.Parse(row["vip"]) == vipLevel)
+				return int.Parse(row[type.ToString()]);
+		}
+		return 0;
+	}
+
+	/// <summary>The lowest VIP level whose value of the privilege is above 0, or 0 if none.</summary>
+	public int GetMinVipLevel(VipPlusConfig.Type type)
+	{
+		foreach (SingleContent row in Rows)
+		{
+			if (int.Parse(row[type.ToString()]) > 0)
+				return int.Parse(row["vip"]);
+		}
+		return 0;
 	}
 }

@@ -57,6 +57,7 @@ namespace UnityEngine
         public static float realtimeSinceStartup;
         public static int frameCount;
         public static float timeScale = 1f;
+        public static float unscaledDeltaTime { get { return deltaTime; } }
     }
 
     public enum ThreadPriority { Low, BelowNormal, Normal, High }
@@ -153,12 +154,19 @@ namespace UnityEngine
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
         public static Vector3 one { get { return new Vector3(1, 1, 1); } }
         public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
+        public static Vector3 up { get { return new Vector3(0, 1, 0); } }
     }
 
     public struct Quaternion
     {
         public float x, y, z, w;
         public static Quaternion identity { get { return new Quaternion { w = 1 }; } }
+        /// <summary>The rotation of angle degrees about the axis.</summary>
+        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        {
+            double half = angle * System.Math.PI / 360.0, s = System.Math.Sin(half);
+            return new Quaternion { x = (float)(axis.x * s), y = (float)(axis.y * s), z = (float)(axis.z * s), w = (float)System.Math.Cos(half) };
+        }
     }
 
     public struct Vector2

@@ -92,8 +92,8 @@ public class GuideTests
             acc.m_Ponts = Enumerable.Range(0, 5).Select(i => acc.transform.Find("Point" + i)).ToArray();
             UIVisitor visitor = acc.m_attBtn.GetComponent<UIVisitor>();
             visitor.sprites = new[] { acc.m_attBtn.transform.Find("Icon").GetComponent<UISprite>(), acc.m_attBtn.transform.Find("Frame").GetComponent<UISprite>() };
-            LocalPlayer player = ActorManager.Instance().LocalPlayer = new LocalPlayer();
-            MyPlayerInfo.Instance().JobType = E_JOB_TYPE.WARRIOR;
+            LocalPlayer player = ActorManager.Instance().LocalPlayer = new GameObject("LocalPlayer").AddComponent<LocalPlayer>();
+            MyPlayerInfo.Instance().JobType = (int)E_JOB_TYPE.WARRIOR;
 
             NetworkProxy.SendMsg(new CGUnlockSkill { skillID = 10001 }, false);
             NewbieSkillAnimUI ui = ComponentSingleton<NewbieSkillAnimUI>.Ins;

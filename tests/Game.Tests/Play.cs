@@ -22,6 +22,7 @@ public sealed class Play : IDisposable
     public static void Start()
     {
         MComm.CommIns.Close();
+        _Level.Leave();
         Engine.Reset();
         new GameObject("GameStarter").AddComponent<GameStarter>();
         Engine.RunFrame();
