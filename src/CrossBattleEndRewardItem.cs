@@ -4,7 +4,7 @@ using System;
 public class CrossBattleEndRewardItem
 {
 	public UInt16 itemID;	//道具ID
-	public uint itemNum;	//道具数量
+	public int itemNum;	//道具数量
 
 	/// <summary>
 	/// 返回本消息结构的字节长度

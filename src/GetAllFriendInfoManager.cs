@@ -14,7 +14,7 @@ using WorldSpace;
 public class GetAllFriendInfoManager
 {
     //原始http://msdk.qq.com
-    private readonly string MDSK_Url_Root= "http://msdk.qq.com";
+    private readonly string MDSK_Url_Root= CSVHelper.ReadConfigFromCSV("msdk", true)[0]["url_root"];
     //编码方式，1表示utf-8,2表示gbk,该值如果没有传或者传错，都按照utf-8编码返回
     private readonly int msdk_encode = 1;
 	//分享/邀请目标连接方式，0表示wifi(默认，若未获取到userState都按wifi处理),1表示cellular

@@ -141,7 +141,12 @@ public partial class MsgHandlers
 
     static void OnGCMobileCopyTeamRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_COPY_TEAM_RST has no listener");
+        GCMobileCopyTeamRst msg = new GCMobileCopyTeamRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.copyTypeID == (uint)ELevelType.SacredRuins)
+            GUIGlobalEventHandler.Instance().OnSacredRuinsTeamRst(msg);
+        else
+            Logger.Log("HandleMsg: GC_MOBILE_COPY_TEAM_RST has no listener");
     }
 
     static void OnCopyTeamInfoChg(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -164,12 +169,17 @@ public partial class MsgHandlers
 
     static void OnPlayerAppear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: SC_PLAYER_APPEAR has no listener");
+        GCPlayerAppear msg = new GCPlayerAppear();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().ShowRemotePlayer(msg.playerInfo);
     }
 
     static void OnPlayerDisappear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: SC_PLAYER_DISAPPEAR has no listener");
+        GCPlayerDisappear msg = new GCPlayerDisappear();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The player's plate goes with the player's object (NPCBillboardUI drops it).
+        ActorManager.Instance().RemoveRemotePlayer(msg.playerID);
     }
 
     static void OnGCMobileMoveInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

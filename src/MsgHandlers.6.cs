@@ -608,7 +608,15 @@ public partial class MsgHandlers
 
     static void OnGCCrossBattlePlayerInfoNoti(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_CROSS_BATTLE_PLAYER_INFO_NTF has no listener");
+        GCCrossBattlePlayerInfoNoti msg = new GCCrossBattlePlayerInfoNoti();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // Another player of the battle is in the scene and gets the side's tag on the plate; the
+        // one who isn't is the player.
+        UnityEngine.Transform t = ActorManager.Instance().GetRemotePlayer(msg.playerInfo.playerID);
+        if (t == null)
+            MyPlayerInfo.Instance().SacredRuinsGroupType = (E_SacredRuinsGroupType)msg.playerInfo.groupType;
+        else if (GUIGlobalEvent.Instance().AddSacredRuinsPlayerTagDelegate != null)
+            GUIGlobalEvent.Instance().AddSacredRuinsPlayerTagDelegate(t, (ECrossBattleGroupType)msg.playerInfo.groupType);
     }
 
     static void OnGCCrossBattleHalidomNoti(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -625,6 +633,7 @@ public partial class MsgHandlers
     {
         GCCrossBattleEndNoti msg = new GCCrossBattleEndNoti();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ComponentSingleton<SacredRuinsBattleStatisticUI>.Ins.Show();
         GUIGlobalEvent.Instance().HandleOnSacredRuinsBattleStatistic(msg.selfGroupResult, msg.winRewards, msg.loseRewards);
     }
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using JaldeLio;
 
 /// <summary>
 /// NPC 头顶信息面板

@@ -5,4 +5,7 @@ using UnityEngine;
 /// </summary>
 public class TimeCoolDown : MonoBehaviour
 {
+	/// <summary>Hears the seconds left as the countdown runs, and its end.</summary>
+	public System.Action<float> OnUpdateTime;
+	public System.Action OnFinish;
 }

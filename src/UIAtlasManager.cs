@@ -6,4 +6,11 @@ using UnityEngine;
 public class UIAtlasManager : MonoBehaviour
 {
 	public static UIAtlasManager Ins { get { return ComponentSingleton<UIAtlasManager>.Ins; } }
+
+	/// <summary>The atlas of that name (a blank one here, its art not being had).</summary>
+	public UIAtlas GetAtlas(string name)
+	{
+		GameObject go = Resources.Load(name) as GameObject;
+		return go == null ? null : go.GetComponent<UIAtlas>();
+	}
 }

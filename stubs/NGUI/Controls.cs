@@ -11,6 +11,8 @@ public class EventDelegate
     public delegate void Callback();
 
     readonly Callback m_Callback;
+    /// <summary>A one-shot callback leaves its list once it has run.</summary>
+    public bool oneShot;
 
     public EventDelegate(Callback call) { m_Callback = call; }
 
@@ -26,6 +28,13 @@ public class EventDelegate
         return del;
     }
 
+    public static EventDelegate Add(List<EventDelegate> list, Callback callback, bool oneShot)
+    {
+        EventDelegate del = Add(list, callback);
+        del.oneShot = oneShot;
+        return del;
+    }
+
     /// <summary>Makes the callback the list's only one.</summary>
     public static EventDelegate Set(List<EventDelegate> list, Callback callback)
     {
@@ -36,7 +45,11 @@ public class EventDelegate
     public static void Execute(List<EventDelegate> list)
     {
         if (list == null) return;
-        foreach (EventDelegate d in list.ToArray()) d.Execute();
+        foreach (EventDelegate d in list.ToArray())
+        {
+            d.Execute();
+            if (d.oneShot) list.Remove(d);
+        }
     }
 }
 
@@ -51,6 +64,9 @@ public class UICamera : MonoBehaviour
 
     /// <summary>The pointer being handled; here there is one, always current.</summary>
     public static MouseOrTouch currentTouch = new MouseOrTouch();
+
+    /// <summary>Where the last touch or click was, in screen pixels.</summary>
+    public static Vector2 lastTouchPosition;
 
     // NGUI's camera sends no click to an object whose collider or button is switched off.
     internal static bool Clickable(GameObject go)

@@ -64,6 +64,17 @@ public class UIScrollView : MonoBehaviour
 
 public static class NGUITools
 {
+    /// <summary>A new sprite of the atlas as a child of go.</summary>
+    public static UISprite AddSprite(GameObject go, UIAtlas atlas, string spriteName)
+    {
+        GameObject child = new GameObject("Sprite");
+        child.transform.parent = go.transform;
+        UISprite sprite = child.AddComponent<UISprite>();
+        sprite.atlas = atlas;
+        sprite.spriteName = spriteName;
+        return sprite;
+    }
+
     /// <summary>A copy of the prefab as a child of parent, at the parent's origin with no rotation and unit scale.</summary>
     public static GameObject AddChild(GameObject parent, GameObject prefab)
     {

@@ -8,9 +8,12 @@ using UnityEngine;
 public abstract class UITweener : MonoBehaviour
 {
     public float duration = 1f;
+    /// <summary>Seconds of frame time the tween waits before it starts moving.</summary>
+    public float delay;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     float m_Factor;
+    float m_Waited;
     bool m_Forward = true;
 
     public void PlayForward() { Play(true); }
@@ -23,8 +26,11 @@ public abstract class UITweener : MonoBehaviour
         Sample(m_Factor);
     }
 
-    protected void Play(bool forward)
+    public void Play() { Play(true); }
+
+    public void Play(bool forward)
     {
+        m_Waited = 0f;
         m_Forward = forward;
         enabled = true;
         if (duration <= 0f) Finish();
@@ -44,6 +50,7 @@ public abstract class UITweener : MonoBehaviour
     void Update()
     {
         if (duration <= 0f) { Finish(); return; }
+        if (m_Waited < delay) { m_Waited += Time.deltaTime; return; }
         m_Factor = Mathf.Clamp01(m_Factor + (m_Forward ? 1f : -1f) * Time.deltaTime / duration);
         if (m_Factor == (m_Forward ? 1f : 0f)) Finish();
         else Sample(m_Factor);
