@@ -248,6 +248,8 @@ namespace UnityEngine
                     go.RemoveComponent(c);
                 }
                 go.m_Destroyed = true;
+                // As in Unity, the transform of a destroyed object compares equal to null.
+                go.transform.m_Destroyed = true;
                 ms_Scene.Remove(go);
             }
             transform.parent = null;

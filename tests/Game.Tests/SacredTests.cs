@@ -8,7 +8,7 @@ using Xunit;
 public class SacredTests
 {
     /// <summary>Gives a blank row the widgets its prefab would hold.</summary>
-    public static void Equip(UIVisitor v, int labels, int sprites)
+    internal static void Equip(UIVisitor v, int labels, int sprites)
     {
         v.labels = Enumerable.Range(0, labels).Select(i => Child<UILabel>(v.transform, "label" + i)).ToArray();
         v.sprites = Enumerable.Range(0, sprites).Select(i => Child<UISprite>(v.transform, "sprite" + i)).ToArray();
@@ -22,7 +22,7 @@ public class SacredTests
     }
 
     /// <summary>The results screen as the server's battle end opens it, its rows given their widgets.</summary>
-    public static SacredRuinsBattleStatisticAccessor StatisticScreen()
+    internal static SacredRuinsBattleStatisticAccessor StatisticScreen()
     {
         SacredRuinsBattleStatisticUI ui = ComponentSingleton<SacredRuinsBattleStatisticUI>.Ins;
         Play.RunUntil(() => ui.IsShow);
