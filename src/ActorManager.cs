@@ -24,14 +24,21 @@ public class ActorManager : TSingleton<ActorManager>
 		Add(pet);
 	}
 
+	/// <summary>The other player leaves: his actor and his object in the scene go.</summary>
 	public void RemoveRemotePlayer(uint id)
 	{
 		RemotePlayer player;
-		if (!RemotePlayers.TryGetValue(id, out player))
-			return;
-		RemotePlayers.Remove(id);
-		Actors.Remove(player);
-		UnityEngine.Object.Destroy(player.gameObject);
+		if (RemotePlayers.TryGetValue(id, out player))
+		{
+			RemotePlayers.Remove(id);
+			Actors.Remove(player);
+			UnityEngine.Object.Destroy(player.gameObject);
+		}
+		UnityEngine.GameObject go;
+		if (m_RemotePlayers.TryGetValue(id, out go))
+			UnityEngine.GameObject.Destroy(go);
+		m_RemotePlayers.Remove(id);
+		m_RemotePlayerInfos.Remove(id);
 	}
 
 	/// <summary>Forgets every actor, as the level ends.</summary>
@@ -40,5 +47,30 @@ public class ActorManager : TSingleton<ActorManager>
 		Actors.Clear();
 		LocalPlayer = null;
 		RemotePlayers.Clear();
+	}
+
+	private readonly System.Collections.Generic.Dictionary<uint, RemotePlayerInfo> m_RemotePlayerInfos = new System.Collections.Generic.Dictionary<uint, RemotePlayerInfo>();
+	private readonly System.Collections.Generic.Dictionary<uint, UnityEngine.GameObject> m_RemotePlayers = new System.Collections.Generic.Dictionary<uint, UnityEngine.GameObject>();
+
+	public System.Collections.Generic.IEnumerable<RemotePlayerInfo> RemotePlayerInfos { get { return m_RemotePlayerInfos.Values; } }
+
+	/// <summary>The other player of that id in the scene, or null.</summary>
+	public UnityEngine.Transform GetRemotePlayer(uint playerID)
+	{
+		UnityEngine.GameObject go;
+		return m_RemotePlayers.TryGetValue(playerID, out go) && go != null ? go.transform : null;
+	}
+
+	/// <summary>Puts another player into the scene, or updates the one there.</summary>
+	public UnityEngine.Transform AddRemotePlayer(RemotePlayerInfo info)
+	{
+		m_RemotePlayerInfos[info.playerID] = info;
+		UnityEngine.Transform t = GetRemotePlayer(info.playerID);
+		if (t == null)
+		{
+			t = new UnityEngine.GameObject("Player_" + info.playerID).transform;
+			m_RemotePlayers[info.playerID] = t.gameObject;
+		}
+		return t;
 	}
 }

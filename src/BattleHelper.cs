@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The fight's helpers: its effects, its end animation and its voices.
+/// The fight's helpers: its effects, its end animation, its background music and its voices.
 /// </summary>
 public static class BattleHelper
 {
@@ -25,9 +25,16 @@ public static class BattleHelper
 		return go.AddComponent<VFX>();
 	}
 
-	/// <summary>Plays the sound of Sound/name (the engine stand-in has no audio: nothing is heard).</summary>
-	public static void PlayVoice(string name)
-	{
-		Resources.Load("Sound/" + name);
-	}
+	/// <summary>The level's own background music, and the one playing now.</summary>
+	public static string LevelBGMusic;
+	public static string BGMusic;
+	/// <summary>The voice said last (the engine stand-in has no audio: nothing is heard).</summary>
+	public static string Voice;
+
+	public static void PlayBGMusic(string name) { BGMusic = name; }
+
+	/// <summary>Back to the level's own music after a screen's.</summary>
+	public static void ResetLevelBGMusic() { BGMusic = LevelBGMusic; }
+
+	public static void PlayVoice(string name) { Voice = name; }
 }

@@ -153,7 +153,12 @@ public partial class MsgHandlers
 
     static void OnGCMobileCopyTeamRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_COPY_TEAM_RST has no listener");
+        GCMobileCopyTeamRst msg = new GCMobileCopyTeamRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.copyTypeID == (uint)ELevelType.SacredRuins)
+            GUIGlobalEventHandler.Instance().OnSacredRuinsTeamRst(msg);
+        else
+            Logger.Log("HandleMsg: GC_MOBILE_COPY_TEAM_RST has no listener");
     }
 
     static void OnCopyTeamInfoChg(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -180,11 +185,15 @@ public partial class MsgHandlers
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         if (_Level.Instance() != null)
             _Level.Instance().Policy.HandleOnPlayerAppear(msg.playerInfo, msg.playerPetInfo[0], msg.playerPetId);
+        GUIGlobalEventHandler.Instance().ShowRemotePlayer(msg.playerInfo);
     }
 
     static void OnPlayerDisappear(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: SC_PLAYER_DISAPPEAR has no listener");
+        GCPlayerDisappear msg = new GCPlayerDisappear();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The player's plate goes with the player's object (NPCBillboardUI drops it).
+        ActorManager.Instance().RemoveRemotePlayer(msg.playerID);
     }
 
     static void OnGCMobileMoveInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -103,12 +103,14 @@ public partial class GameServer
     {
         MsgBase reply = Answer(cmd, msg, msgLen);
         if (reply != null) return new[] { reply };
+        // A request several areas take (leaving a copy, say) gets the replies of each.
+        List<MsgBase> all = new List<MsgBase>();
         foreach (MethodInfo area in s_AreaAnswers)
         {
             IEnumerable<MsgBase> replies = (IEnumerable<MsgBase>)area.Invoke(this, new object[] { cmd, msg, msgLen });
-            if (replies != null) return replies;
+            if (replies != null) all.AddRange(replies);
         }
-        return new MsgBase[0];
+        return all;
     }
 
     /// <summary>The reply to one request, computed from the request and the accounts kept here.</summary>
