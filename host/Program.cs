@@ -5,7 +5,7 @@
 //   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick)
 //   wait N             runs N frames first
 //   print [PATH]       prints the scene, or the object at PATH
-//   open TYPE METHOD   a main city menu button: METHOD of the manager or screen TYPE
+//   open TYPE METHOD [ARG...]   a main city menu button: METHOD of the manager or screen TYPE
 //   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID] [--server-port PORT]
 using System;
 using System.Collections.Concurrent;
@@ -59,7 +59,7 @@ static class Program
     static int Act(string[] command)
     {
         Console.WriteLine("> " + string.Join(" ", command));
-        if (command[0] == "open") { Open(command[1], command[2]); return 0; }
+        if (command[0] == "open") { Open(command[1], command[2].Split(' ')); return 0; }
         GameObject go = command.Length > 1 ? GameObject.Find(command[1]) : null;
         if (command.Length > 1 && command[0] != "wait" && go == null) Console.WriteLine("no object " + command[1]);
         else if (command[0] == "set") go.GetComponent<UIInput>().value = command.Length > 2 ? command[2] : "";
@@ -72,14 +72,17 @@ static class Program
 
     /// <summary>What the main city's menu buttons do, which this part of the program doesn't hold:
     /// runs METHOD of the manager TYPE (its Instance(), or its one component).</summary>
-    static void Open(string typeName, string method)
+    static void Open(string typeName, string[] call)
     {
+        string method = call[0];
         Type type = typeof(GameStarter).Assembly.GetType(typeName);
         MethodInfo instance = type.GetMethod("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, Type.EmptyTypes);
         object target = instance != null ? instance.Invoke(null, null)
             : typeof(ComponentSingleton<>).MakeGenericType(type).GetProperty("Ins").GetValue(null);
         MethodInfo m = type.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
-        m.Invoke(m.IsStatic ? null : target, m.GetParameters().Select(p => p.HasDefaultValue ? p.DefaultValue : null).ToArray());
+        m.Invoke(m.IsStatic ? null : target, m.GetParameters().Select((p, i) => i + 1 < call.Length
+            ? (p.ParameterType.IsEnum ? Enum.Parse(p.ParameterType, call[i + 1]) : Convert.ChangeType(call[i + 1], p.ParameterType))
+            : p.HasDefaultValue ? p.DefaultValue : null).ToArray());
     }
 
     static void Print(Transform t, string indent)
