@@ -61,4 +61,110 @@ public partial class GUIGlobalEvent
         }
     }
     #endregion
+
+    #region union
+    public void SetUnionType(bool hasUnion)
+    {
+        if (null != OnSetUnionType)
+        {
+            OnSetUnionType(hasUnion);
+        }
+    }
+
+    public void RefreshMyUnionInfos(UnionInfoData data)
+    {
+        if (null != OnRefreshMyUnionInfos)
+        {
+            OnRefreshMyUnionInfos(data);
+        }
+    }
+
+    public void RefreshUnionFindData(UnionInfoData data)
+    {
+        if (null != OnRefreshUnionFindData)
+        {
+            OnRefreshUnionFindData(data);
+        }
+    }
+
+    public void AddMyUnionMember(UnionMemberData[] datas, UnionMemberData.Union_Job myJob, int memberCount, int maxCount)
+    {
+        if (null != OnAddMyUnionMember)
+        {
+            OnAddMyUnionMember(datas, myJob, memberCount, maxCount);
+        }
+    }
+
+    public void AddUnionApplyMember(UnionMemberData[] datas, bool refresh)
+    {
+        if (null != OnAddUnionApplyMember)
+        {
+            OnAddUnionApplyMember(datas, refresh);
+        }
+    }
+
+    public void RemoveUnionApplyMember(ulong uid)
+    {
+        if (null != OnRemoveUnionApplyMember)
+        {
+            OnRemoveUnionApplyMember(uid);
+        }
+    }
+
+    public void RefreshUnionSetting(int index)
+    {
+        if (null != OnRefreshUnionSetting)
+        {
+            OnRefreshUnionSetting(index);
+        }
+    }
+
+    public void RefreshUnionDonateResInfo(int unionMoney, int curCount, int maxCount, int myContribution)
+    {
+        if (null != OnRefreshUnionDonateResInfo)
+        {
+            OnRefreshUnionDonateResInfo(unionMoney, curCount, maxCount, myContribution);
+        }
+    }
+
+    public void RefreshUnionShopInfo(int myContribution, uint updateTime)
+    {
+        if (null != OnRefreshUnionShopInfo)
+        {
+            OnRefreshUnionShopInfo(myContribution, updateTime);
+        }
+    }
+
+    public void RefreshUnionShopItem(UnionItem item)
+    {
+        if (null != OnRefreshUnionShopItem)
+        {
+            OnRefreshUnionShopItem(item);
+        }
+    }
+
+    public void SetUnionBossList(UnionBossUI[] bosses, UnionMemberData.Union_Job myunionjob, bool isUnionBossOpen)
+    {
+        if (null != OnSetUnionBossList)
+        {
+            OnSetUnionBossList(bosses, myunionjob, isUnionBossOpen);
+        }
+    }
+
+    public void RefreshUnionBossMenuInfo(string unionName, int curkill, int maxkill, int unionMoney)
+    {
+        if (null != OnRefreshUnionBossMenuInfo)
+        {
+            OnRefreshUnionBossMenuInfo(unionName, curkill, maxkill, unionMoney);
+        }
+    }
+
+    public void SetUnionBuffEffect(EBuffTypeInUnion type, float dur)
+    {
+        if (null != OnSetUnionBuffEffect)
+        {
+            OnSetUnionBuffEffect(type, dur);
+        }
+    }
+    #endregion
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 /// <summary>
@@ -182,5 +183,286 @@ public partial class GUIGlobalEventHandler
 	{
 		ComponentSingleton<UnionManorWaitingUI>.Ins.Hide(true);
 		m_WaitingPlayers = null;
+	}
+
+	// The union window (UnionUI): the player's union and its members, finding, creating and
+	// joining a union, applications, settings, donations, the union shop, bosses and blessings.
+
+	/// <summary>Asks for the player's union; the answer (and its member list) fills the window.</summary>
+	public void RequestUnionInfo()
+	{
+		NetworkProxy.SendMsg(new CGMobileSelfUnionInfoReq(), false, false);
+	}
+
+	/// <summary>The player's union: whether he has one, the union, his place in it, his
+	/// contribution and donations.</summary>
+	public void OnSelfUnionInfo(GCMobileSelfUnionInfoRst msg)
+	{
+		UnionManager um = UnionManager.Instance();
+		bool has = msg.selfUnionQryRst == (int)EMobileUnionRst.EMobileUnionQrySucceed;
+		MobileUnionMemberSimpleInfo me = msg.selfMemberInfo.simpleInfo;
+		um.MyJob = msg.selfUnionInfo.ownerRoleUID == me.roleUID ? UnionMemberData.Union_Job.CHAIRMAN
+			: (me.infoFlag & (1 << (int)EUnionMemberInfoFlag.EUnionMemberIsViceOwner)) != 0 ? UnionMemberData.Union_Job.VICE : UnionMemberData.Union_Job.MEMBER;
+		um.OwnerUID = msg.selfUnionInfo.ownerRoleUID;
+		um.UnionMoney = (int)msg.selfUnionInfo.unionMoney;
+		um.MyContribution = (int)msg.selfMemberInfo.roleContribution;
+		um.MyDonateTimes = (int)msg.selfMemberInfo.donateTimeOfToday;
+		um.MemberCount = (int)msg.selfUnionInfo.simpleInfo.displayMemberNum;
+		GUIGlobalEvent.Instance().SetUnionType(has);
+		if (!has)
+			return;
+		GUIGlobalEvent.Instance().RefreshMyUnionInfos(ToInfoData(msg.selfUnionInfo.simpleInfo, msg.selfUnionInfo.applyCond, um.UnionMoney, string.Empty));
+		GUIGlobalEvent.Instance().RefreshUnionSetting(msg.selfUnionInfo.applyCond);
+		GUIGlobalEvent.Instance().RefreshUnionDonateResInfo(um.UnionMoney, um.MyDonateTimes, UnionManager.DONATE_TIMES_A_DAY, um.MyContribution);
+	}
+
+	private static UnionInfoData ToInfoData(MobileUnionSimpleInfo u, int applyCond, int money, string owner)
+	{
+		return new UnionInfoData { unionID = u.unionID, name = u.unionName, desc = u.unionDesc, memberCount = (int)u.displayMemberNum, applyCond = applyCond, unionMoney = money, ownerName = owner };
+	}
+
+	private static UnionMemberData ToMemberData(MobileUnionMemberSimpleInfo m, ulong ownerUID)
+	{
+		UnionMemberData d = new UnionMemberData { uid = m.roleUID, name = m.roleName, level = m.roleLevel, fighting = (int)m.roleFightCapacity };
+		d.job = m.roleUID == ownerUID ? UnionMemberData.Union_Job.CHAIRMAN
+			: (m.infoFlag & (1 << (int)EUnionMemberInfoFlag.EUnionMemberIsViceOwner)) != 0 ? UnionMemberData.Union_Job.VICE : UnionMemberData.Union_Job.MEMBER;
+		return d;
+	}
+
+	/// <summary>A page of the union's members.</summary>
+	public void OnUnionMemberList(GCMobileUnionMemberList msg)
+	{
+		if (msg.memberQryRst != (int)EMobileUnionRst.EMobileUnionQrySucceed)
+			return;
+		List<UnionMemberData> list = new List<UnionMemberData>();
+		for (int i = 0; i < msg.validEleNum && i < msg.unionMemberList.Length; i++)
+			list.Add(ToMemberData(msg.unionMemberList[i], UnionManager.Instance().OwnerUID));
+		UnionManager um = UnionManager.Instance();
+		GUIGlobalEvent.Instance().AddMyUnionMember(list.ToArray(), um.MyJob, um.MemberCount, UnionManager.MAX_MEMBERS);
+	}
+
+	/// <summary>Creates a union of that name.</summary>
+	public void CreateUnion(string name)
+	{
+		CGMobileCreateUnionReq req = new CGMobileCreateUnionReq();
+		req.unionCreateInfo.unionName = name;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>The union is made: the window shows it; else why it was refused.</summary>
+	public void OnCreateUnionRst(GCMobileCreateUnionRst msg)
+	{
+		if (msg.unionCreateRst == (int)EMobileUnionRst.EMobileUnionCreateSucceed)
+			RequestUnionInfo();
+		else
+			Helper.showOpMsgWithOK(msg.unionCreateRst);
+	}
+
+	/// <summary>Looks a union up by its id.</summary>
+	public void SearchUnion(uint unionID)
+	{
+		CGMobileUnionSearchReq req = new CGMobileUnionSearchReq();
+		req.unionID = unionID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	public void OnUnionSearchRst(GCMobileUnionSearchRst msg)
+	{
+		if (msg.unionSearchRst != (int)EMobileUnionRst.EMobileUnionSearchSucceed)
+		{
+			UnionManager.Instance().FoundUnion = null;
+			Helper.showOpMsgWithOK(msg.unionSearchRst);
+			return;
+		}
+		UnionManager.Instance().FoundUnion = msg.unionSearched;
+		UnionInfoData data = ToInfoData(msg.unionSearched, 0, 0, msg.unionOwnerName);
+		data.memberCount = (int)msg.memberNum;
+		GUIGlobalEvent.Instance().RefreshUnionFindData(data);
+	}
+
+	/// <summary>Applies to join the union last found.</summary>
+	public void ApplyUnion()
+	{
+		MobileUnionSimpleInfo found = UnionManager.Instance().FoundUnion;
+		if (found == null)
+			return;
+		CGMobileUnionApplyReq req = new CGMobileUnionApplyReq();
+		req.unionToApply = found;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>Joined at once: the window shows the union; else the answer's message (waiting
+	/// for the owner's agreement, or why it was refused).</summary>
+	public void OnUnionApplyRst(GCMobileUnionApplyRst msg)
+	{
+		if (msg.unionApplyRst == (int)EMobileUnionRst.EMobileUnionEnterSucceed)
+			RequestUnionInfo();
+		else
+			Helper.showOpMsgWithOK(msg.unionApplyRst);
+	}
+
+	/// <summary>Asks for the applications to the player's union.</summary>
+	public void RequestUnionApplyList()
+	{
+		NetworkProxy.SendMsg(new CGMobileUnionApplyListReq(), true, false);
+	}
+
+	public void OnUnionApplyListRst(GCMobileUnionApplyListRst msg)
+	{
+		List<UnionMemberData> list = new List<UnionMemberData>();
+		if (msg.applyListGetRst == (int)EMobileUnionRst.EMobileUnionGetApplyListSucceed)
+		{
+			for (int i = 0; i < msg.validEleNum && i < msg.applyList.Length; i++)
+			{
+				UnionMemberData d = ToMemberData(msg.applyList[i].applyerInfo, 0);
+				d.applyID = msg.applyList[i].applyRequestID;
+				list.Add(d);
+			}
+		}
+		else if (msg.applyListGetRst != (int)EMobileUnionRst.EMobileUnionGetApplyListNoProperApply)
+		{
+			Helper.showOpMsgWithOK(msg.applyListGetRst);
+		}
+		GUIGlobalEvent.Instance().AddUnionApplyMember(list.ToArray(), msg.startIndex == 0);
+	}
+
+	/// <summary>An operation of the owner on his union (approving an application, changing who
+	/// may join).</summary>
+	public void UnionOperate(EMobileUnionOpType type, uint applyID, int applyCond)
+	{
+		CGMobileUnionOpReq req = new CGMobileUnionOpReq();
+		req.unionOpType = (int)type;
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.applyRequestID = applyID;
+		req.unionApplyCond = applyCond;
+		req.unionDesc = string.Empty;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	public void OnUnionOpRst(GCMobileUnionOpRst msg)
+	{
+		if (msg.unionOpRst != (int)EMobileUnionRst.EMobileUnionOpSucceed)
+		{
+			Helper.showOpMsgWithOK(msg.unionOpRst);
+			return;
+		}
+		switch ((EMobileUnionOpType)msg.unionOpType)
+		{
+			case EMobileUnionOpType.EUnionOpApproveApply:
+			case EMobileUnionOpType.EUnionOpDenyApply:
+				GUIGlobalEvent.Instance().RemoveUnionApplyMember(msg.tgtRoleInfo.roleUID);
+				RequestUnionInfo();
+				break;
+			case EMobileUnionOpType.EUnionOpModifyApplyCond:
+				GUIGlobalEvent.Instance().RefreshUnionSetting(msg.unionApplyCond);
+				break;
+		}
+	}
+
+	/// <summary>Donates at that tier, paying its crystals.</summary>
+	public void UnionDonate(EUnionDonateType type)
+	{
+		CGMobileUnionDonateReq req = new CGMobileUnionDonateReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.unionDonateType = (int)type;
+		req.donateDiamondNum = (uint)UnionManager.Instance().GetDonateConfigs()[(int)type].Cost;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	public void OnUnionDonateRst(GCMobileUnionDonateRst msg)
+	{
+		if (msg.unionOpRst == (int)EMobileUnionRst.EMobileUnionDonateSucceed)
+			RequestUnionInfo();
+		else
+			Helper.showOpMsgWithOK(msg.unionOpRst);
+	}
+
+	/// <summary>Asks for the union shop's goods.</summary>
+	public void RequestUnionShop()
+	{
+		CGMobileUnionShopInfoReq req = new CGMobileUnionShopInfoReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	public void OnUnionShopInfo(GCMobileUnionShopInfoRst msg)
+	{
+		if (msg.shopQryRst != (int)EMobileUnionRst.EMobileUnionShopQrySucceed)
+		{
+			Helper.showOpMsgWithOK(msg.shopQryRst);
+			return;
+		}
+		GUIGlobalEvent.Instance().RefreshUnionShopInfo(UnionManager.Instance().MyContribution, msg.unionShopInfo.lastUpdateTime);
+		MobileUnionShopItemInfo[] items = msg.unionShopInfo.unionShopItems;
+		for (int i = 0; i < items.Length; i++)
+		{
+			if (items[i].itemTypeID == 0)
+				continue;
+			ItemConfig cfg = ItemConfigManager.Instance().GetItemConfigFromCSV(items[i].itemTypeID);
+			GUIGlobalEvent.Instance().RefreshUnionShopItem(new UnionItem { index = i, itemID = items[i].itemTypeID, name = cfg != null ? cfg.name : items[i].itemTypeID.ToString(), count = (int)items[i].itemNum, cost = (int)items[i].needContribution });
+		}
+	}
+
+	/// <summary>Buys one of the shop's goods for contribution.</summary>
+	public void BuyUnionShopItem(UnionItem item)
+	{
+		CGMobileUnionShopBuyReq req = new CGMobileUnionShopBuyReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.unionBuyItemInfo.itemTypeID = item.itemID;
+		req.unionBuyItemInfo.itemNum = 1;
+		req.unionBuyItemInfo.needContribution = (uint)item.cost;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>Bought: the contribution and the shop are asked for again.</summary>
+	public void OnUnionShopBuyRst(GCMobileUnionShopBuyRst msg)
+	{
+		if (msg.unionBuyRst != (int)EMobileUnionRst.EMobileUnionShopBuySucceed)
+		{
+			Helper.showOpMsgWithOK(msg.unionBuyRst);
+			return;
+		}
+		RequestUnionInfo();
+		RequestUnionShop();
+	}
+
+	/// <summary>Asks for the union's bosses and the blessings active for the player.</summary>
+	public void RequestUnionBoss()
+	{
+		CGMobileUnionBossInfoReq req = new CGMobileUnionBossInfoReq();
+		req.selfUnionID = UnionManager.Instance().SelfUnion.unionID;
+		NetworkProxy.SendMsg(req, true, false);
+		NetworkProxy.SendMsg(new CGBuffInfoOfUnionInPlayerReq(), false, false);
+	}
+
+	/// <summary>The bosses: those beaten and the next one open, the rest locked; the page's head
+	/// shows the kills of all bosses and the union's money.</summary>
+	public void OnUnionBossInfo(GCMobileUnionBossInfoRst msg)
+	{
+		if (msg.bossInfoRst != (int)EMobileUnionBossRst.EUnionBossInfoReqSucceed)
+		{
+			Helper.showOpMsgWithOK(msg.bossInfoRst);
+			return;
+		}
+		UnionManager um = UnionManager.Instance();
+		UnionBossUI[] bosses = um.GetBossConfigs();
+		int passed = (int)msg.unionBossInfo.passedBossIndex;
+		for (int i = 0; i < bosses.Length; i++)
+			bosses[i].m_lock = i > passed;
+		GUIGlobalEvent.Instance().RefreshUnionBossMenuInfo(um.SelfUnion.unionName, Math.Min(passed, bosses.Length), bosses.Length, um.UnionMoney);
+		GUIGlobalEvent.Instance().SetUnionBossList(bosses, um.MyJob, msg.unionBossInfo.leftFightTimes > 0);
+	}
+
+	/// <summary>The blessings active for the player: the union manager keeps them, each one's
+	/// badge is shown with the time it has left.</summary>
+	public void OnUnionBuffInPlayer(GCBuffInfoOfUnionInPlayerRes msg)
+	{
+		UnionManager.Instance().SetActiveBlessings(msg.buffListInfo);
+		foreach (BuffInfoOfUnionInPlayer b in msg.buffListInfo)
+		{
+			UnionBlessingConfig cfg = b.buffID == 0 ? null : UnionManager.Instance().GetBlessingConfig(b.buffID);
+			if (cfg != null)
+				GUIGlobalEvent.Instance().SetUnionBuffEffect(cfg.Type, b.leftTime);
+		}
 	}
 }

@@ -38,6 +38,7 @@ public static class GUIMenuConfig
 		MenuAbyssVector,
 		MenuLevelClearing,
 		MenuLevelFailure,
+		MenuUnion,
 	}
 
 	/// <summary>The render queue each layer of screens starts at; later layers draw above.</summary>

@@ -159,7 +159,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileCreateUnionRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_CREATE_UNION_RST has no listener");
+        GCMobileCreateUnionRst msg = new GCMobileCreateUnionRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnCreateUnionRst(msg);
     }
 
     static void OnGCMobileSelfUnionInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -169,11 +171,14 @@ public partial class MsgHandlers
         // The union's money and the player's contribution are the only fields a raise method takes.
         GUIGlobalEvent.Instance().RefreshUnionBotRes((int)msg.selfUnionInfo.unionMoney, (int)msg.selfMemberInfo.roleContribution);
         UnionManager.Instance().SelfUnion = msg.selfUnionInfo.simpleInfo;
+        GUIGlobalEventHandler.Instance().OnSelfUnionInfo(msg);
     }
 
     static void OnGCMobileUnionMemberList(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_MEMBER_LIST has no listener");
+        GCMobileUnionMemberList msg = new GCMobileUnionMemberList();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionMemberList(msg);
     }
 
     static void OnGCMobielUnionMemberListExtinfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -183,17 +188,23 @@ public partial class MsgHandlers
 
     static void OnMobileUnionApplyListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_APPLY_LIST_RST has no listener");
+        GCMobileUnionApplyListRst msg = new GCMobileUnionApplyListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionApplyListRst(msg);
     }
 
     static void OnGCMobileUnionApplyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_APPLY_RST has no listener");
+        GCMobileUnionApplyRst msg = new GCMobileUnionApplyRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionApplyRst(msg);
     }
 
     static void OnGCMobileUnionSearchRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_SEARCH_RST has no listener");
+        GCMobileUnionSearchRst msg = new GCMobileUnionSearchRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionSearchRst(msg);
     }
 
     static void OnGCMobileUnionGetUnionListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -203,22 +214,30 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionOpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_OP_RST has no listener");
+        GCMobileUnionOpRst msg = new GCMobileUnionOpRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionOpRst(msg);
     }
 
     static void OnGCMobileUnionDonateRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_DONATE_RST has no listener");
+        GCMobileUnionDonateRst msg = new GCMobileUnionDonateRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionDonateRst(msg);
     }
 
     static void OnGCMobileUnionShopInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_SHOP_INFO has no listener");
+        GCMobileUnionShopInfoRst msg = new GCMobileUnionShopInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionShopInfo(msg);
     }
 
     static void OnGCMobileUnionShopBuyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_SHOP_BUY_RST has no listener");
+        GCMobileUnionShopBuyRst msg = new GCMobileUnionShopBuyRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionShopBuyRst(msg);
     }
 
     static void OnGCMobileUnionBossFastestKillInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -380,7 +399,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionBossInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_INFO_RST has no listener");
+        GCMobileUnionBossInfoRst msg = new GCMobileUnionBossInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBossInfo(msg);
     }
 
     static void OnGCMobileUnionBossFightingRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

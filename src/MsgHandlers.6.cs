@@ -531,7 +531,9 @@ public partial class MsgHandlers
 
     static void OnGCBuffInfoOfUnionInPlayerRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_BUFF_INFO_IN_PLAYER_RES has no listener");
+        GCBuffInfoOfUnionInPlayerRes msg = new GCBuffInfoOfUnionInPlayerRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBuffInPlayer(msg);
     }
 
     static void OnGCActivityBuffOfUnionRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

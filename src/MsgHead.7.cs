@@ -1539,10 +1539,14 @@ public partial class MsgHead
     }
     public bool Read(byte[] inByteArray, int inLen, ref BuffInfoOfUnionInPlayer outVal)
     {
+        Read(inByteArray, inLen, ref outVal.buffID);
+        Read(inByteArray, inLen, ref outVal.leftTime);
         return true;
     }
     public bool Write(BuffInfoOfUnionInPlayer inVal)
     {
+        if (!Write(inVal.buffID)) return false;
+        if (!Write(inVal.leftTime)) return false;
         return true;
     }
     public bool Read(byte[] inByteArray, int inLen, ref BuffInfoOfUnionInPlayer[] outVal)

@@ -9,6 +9,8 @@ public class UnionBossUI
 	/// <summary>The union money opening the boss costs.</summary>
 	public int needCost;
 	public int bossLevel;
+	/// <summary>The boss's picture (sprite name).</summary>
+	public string model;
 
 	public int GetBossLevel()
 	{

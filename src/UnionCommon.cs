@@ -5,4 +5,9 @@ using UnityEngine;
 /// </summary>
 public class UnionCommon : MonoBehaviour
 {
+	public UILabel m_name;
+	public UILabel m_id;
+	public UILabel m_memberCount;
+	public UILabel m_owner;
+	public UILabel m_desc;
 }
