@@ -454,7 +454,7 @@ public partial class GUIGlobalEventHandler
 	}
 
 	/// <summary>The blessings active for the player: the union manager keeps them, each one's
-	/// badge is shown with the time it has left.</summary>
+	/// badge is shown.</summary>
 	public void OnUnionBuffInPlayer(GCBuffInfoOfUnionInPlayerRes msg)
 	{
 		UnionManager.Instance().SetActiveBlessings(msg.buffListInfo);

@@ -168,7 +168,7 @@ public partial class MsgHandlers
     {
         GCMobileSelfUnionInfoRst msg = new GCMobileSelfUnionInfoRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // The union's money and the player's contribution are the only fields a raise method takes.
+        // The bottom resources take the union's money and the player's contribution; the handler the rest.
         GUIGlobalEvent.Instance().RefreshUnionBotRes((int)msg.selfUnionInfo.unionMoney, (int)msg.selfMemberInfo.roleContribution);
         UnionManager.Instance().SelfUnion = msg.selfUnionInfo.simpleInfo;
         GUIGlobalEventHandler.Instance().OnSelfUnionInfo(msg);

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// 公会界面: the union window that reads UnionAccessor and its panels. Without a union it finds,
+/// The union window that reads UnionAccessor and its panels. Without a union it finds,
 /// creates and applies to one (UnionFindCom); with one it shows the union and its members, the
 /// applications and settings, donations and the shop (the second menu), and the bosses.
 /// </summary>

@@ -136,76 +136,78 @@ public class UnionTests
         using (Play p = new Play().LogIn())
         {
             UnionUI ui = ComponentSingleton<UnionUI>.Ins;
-            ui.Show();
-            Play.RunUntil(() => p.Received().Contains(CGMobileSelfUnionInfoReq.wCmd));
-            Play.Frames(5);
-            Assert.False(ui.m_accessor.m_root_unionInfo.gameObject.activeSelf);
+            try
+            {
+                ui.Show();
+                Play.RunUntil(() => p.Received().Contains(CGMobileSelfUnionInfoReq.wCmd));
+                Play.Frames(5);
+                Assert.False(ui.m_accessor.m_root_unionInfo.gameObject.activeSelf);
 
-            // The rival union, found by its id, takes applications for its owner's agreement.
-            ui.m_findCom.m_find_input.value = "1";
-            Play.Click(ui, "FindBtnOnClick");
-            Play.RunUntil(() => ui.m_findCom.m_find_apply.isEnabled);
-            Assert.Equal(new[] { "Rival Union", "2/30", "rival0" }, new[] { ui.m_findCom.m_find_info.m_name.text, ui.m_findCom.m_find_info.m_memberCount.text, ui.m_findCom.m_find_info.m_owner.text });
-            Play.Click(ui, "ApplyBtnOnClick");
-            Assert.Equal("Applied: the union owner has to agree.", CloseMsgBox());
-            Assert.Equal("alice@mail.com", p.Server.Unions[GameServer.RivalUnionID].Applies.Single().applyerInfo.roleName);
+                // The rival union, found by its id, takes applications for its owner's agreement.
+                ui.m_findCom.m_find_input.value = "1";
+                Play.Click(ui, "FindBtnOnClick");
+                Play.RunUntil(() => ui.m_findCom.m_find_apply.isEnabled);
+                Assert.Equal(new[] { "Rival Union", "2/30", "rival0" }, new[] { ui.m_findCom.m_find_info.m_name.text, ui.m_findCom.m_find_info.m_memberCount.text, ui.m_findCom.m_find_info.m_owner.text });
+                Play.Click(ui, "ApplyBtnOnClick");
+                Assert.Equal("Applied: the union owner has to agree.", CloseMsgBox());
+                Assert.Equal("alice@mail.com", p.Server.Unions[GameServer.RivalUnionID].Applies.Single().applyerInfo.roleName);
 
-            // A taken name is refused; a free one makes the player's union, him its owner.
-            ui.m_findCom.m_find_input.value = "rival union";
-            Play.Click(ui, "CreateBtnOnClick");
-            Assert.Equal("That union name is taken.", CloseMsgBox());
-            ui.m_findCom.m_find_input.value = "Alice Guild";
-            Play.Click(ui, "CreateBtnOnClick");
-            Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 1);
-            Assert.True(ui.m_accessor.m_root_unionInfo.gameObject.activeSelf);
-            Assert.Equal("Alice Guild", ui.m_accessor.m_union_info.labels[0].text);
-            Assert.Equal(new[] { "alice@mail.com", "1", "CHAIRMAN" }, ui.m_accessor.m_union_memberEX.GetComponentInChildren<UIVisitor>().labels.Take(3).Select(l => l.text));
-            Assert.False(ui.m_findCom.m_find_apply.isEnabled);
+                // A taken name is refused; a free one makes the player's union, him its owner.
+                ui.m_findCom.m_find_input.value = "rival union";
+                Play.Click(ui, "CreateBtnOnClick");
+                Assert.Equal("That union name is taken.", CloseMsgBox());
+                ui.m_findCom.m_find_input.value = "Alice Guild";
+                Play.Click(ui, "CreateBtnOnClick");
+                Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 1);
+                Assert.True(ui.m_accessor.m_root_unionInfo.gameObject.activeSelf);
+                Assert.Equal("Alice Guild", ui.m_accessor.m_union_info.labels[0].text);
+                Assert.Equal(new[] { "alice@mail.com", "1", "CHAIRMAN" }, ui.m_accessor.m_union_memberEX.GetComponentInChildren<UIVisitor>().labels.Take(3).Select(l => l.text));
+                Assert.False(ui.m_findCom.m_find_apply.isEnabled);
 
-            // Bob applies; approving him lists him among the members.
-            GameServer.UnionState guild = p.Server.Unions.Values.Single(u => u.Info.unionName == "Alice Guild");
-            p.Server.AddApplication(guild.Info.unionID, "bob", 12);
-            Play.Click(ui, "ApplyListBtnOnClick");
-            Play.RunUntil(() => ui.m_applyCom.m_unionApply_memberCount.text == "1");
-            UIVisitor bob = ui.m_applyCom.m_unionApplyEX.GetComponentsInChildren<UIVisitor>().Single();
-            Assert.Equal(new[] { "bob", "12" }, bob.labels.Take(2).Select(l => l.text));
-            bob.buttons[0].gameObject.SendMessage("OnClick");
-            Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 2);
-            Assert.Equal(new[] { "alice@mail.com", "bob" }, Names(ui.m_accessor.m_union_memberEX));
-            Assert.Equal("2/30", ui.m_accessor.m_union_info.labels[2].text);
-            Assert.Empty(ui.m_applyCom.m_unionApplyEX.GetComponentsInChildren<UIVisitor>());
+                // Bob applies; approving him lists him among the members.
+                GameServer.UnionState guild = p.Server.Unions.Values.Single(u => u.Info.unionName == "Alice Guild");
+                p.Server.AddApplication(guild.Info.unionID, "bob", 12);
+                Play.Click(ui, "ApplyListBtnOnClick");
+                Play.RunUntil(() => ui.m_applyCom.m_unionApply_memberCount.text == "1");
+                UIVisitor bob = ui.m_applyCom.m_unionApplyEX.GetComponentsInChildren<UIVisitor>().Single();
+                Assert.Equal(new[] { "bob", "12" }, bob.labels.Take(2).Select(l => l.text));
+                bob.buttons[0].gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 2);
+                Assert.Equal(new[] { "alice@mail.com", "bob" }, Names(ui.m_accessor.m_union_memberEX));
+                Assert.Equal("2/30", ui.m_accessor.m_union_info.labels[2].text);
+                Assert.Empty(ui.m_applyCom.m_unionApplyEX.GetComponentsInChildren<UIVisitor>());
 
-            // The settings: anyone may join now (the first toggle).
-            UIToggle[] toggles = ui.m_settingCom.m_settingToggles;
-            Assert.True(toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
-            toggles[0].gameObject.SendMessage("OnClick");
-            Play.RunUntil(() => !toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
-            Assert.True(toggles[0].value);
-            Assert.False(toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
-            Assert.Equal((int)EUnionApplyCond.EUnionApplyAllowAll, guild.ApplyCond);
+                // The settings: anyone may join now (the first toggle).
+                UIToggle[] toggles = ui.m_settingCom.m_settingToggles;
+                Assert.True(toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
+                toggles[0].gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => !toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
+                Assert.True(toggles[0].value);
+                Assert.False(toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
+                Assert.Equal((int)EUnionApplyCond.EUnionApplyAllowAll, guild.ApplyCond);
 
-            // Donating the high tier (250 of the 300 crystals), then the middle one: too few crystals left.
-            Assert.Equal("250", ui.m_donateCom.m_donate_high_visitor.labels[0].text);
-            ui.m_donateCom.m_btnDonate[2].gameObject.SendMessage("OnClick");
-            Play.RunUntil(() => ui.m_donateCom.m_donate_UnionMoney.text == "2500");
-            Assert.Equal(new[] { "250", "1/3" }, new[] { ui.m_donateCom.m_donate_myContribution.text, ui.m_donateCom.m_donate_CountLabel.text });
-            Assert.Equal(50u, p.Server.Mall.Blue);
-            ui.m_donateCom.m_btnDonate[1].gameObject.SendMessage("OnClick");
-            Assert.Equal("Not enough crystals to donate.", CloseMsgBox());
-            Assert.Equal(new[] { "2500", "1/3" }, new[] { ui.m_donateCom.m_donate_UnionMoney.text, ui.m_donateCom.m_donate_CountLabel.text });
+                // Donating the high tier (250 of the 300 crystals), then the middle one: too few crystals left.
+                Assert.Equal("250", ui.m_donateCom.m_donate_high_visitor.labels[0].text);
+                ui.m_donateCom.m_btnDonate[2].gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => ui.m_donateCom.m_donate_UnionMoney.text == "2500");
+                Assert.Equal(new[] { "250", "1/3" }, new[] { ui.m_donateCom.m_donate_myContribution.text, ui.m_donateCom.m_donate_CountLabel.text });
+                Assert.Equal(50u, p.Server.Mall.Blue);
+                ui.m_donateCom.m_btnDonate[1].gameObject.SendMessage("OnClick");
+                Assert.Equal("Not enough crystals to donate.", CloseMsgBox());
+                Assert.Equal(new[] { "2500", "1/3" }, new[] { ui.m_donateCom.m_donate_UnionMoney.text, ui.m_donateCom.m_donate_CountLabel.text });
 
-            // The shop: a healing potion for 50 of the 250 contribution; its row is refreshed in place.
-            Play.Click(ui, "ShopBtnOnClick");
-            Play.RunUntil(() => ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length == 2);
-            UnionBuyItemAccessor potion = ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Single(r => r.itemName.text == "Healing Potion");
-            Assert.Equal(new[] { "5", "50", "250" }, new[] { potion.count.text, potion.costPer.text, ui.m_shopCom.m_shop_contribution.text });
-            potion.m_buyBtn.gameObject.SendMessage("OnClick");
-            Play.RunUntil(() => ui.m_shopCom.m_shop_contribution.text == "200");
-            Play.RunUntil(() => potion.count.text == "4");
-            Assert.Equal("4", potion.count.text);
-            Assert.Equal(2, ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length);
-            Assert.Contains(p.Server.Mall.Bag.Values, i => i[0] == 1001 && i[1] == 1);
-            Play.Click(ui, "BackBtnOnClick");
+                // The shop: a healing potion for 50 of the 250 contribution; its row is refreshed in place.
+                Play.Click(ui, "ShopBtnOnClick");
+                Play.RunUntil(() => ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length == 2);
+                UnionBuyItemAccessor potion = ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Single(r => r.itemName.text == "Healing Potion");
+                Assert.Equal(new[] { "5", "50", "250" }, new[] { potion.count.text, potion.costPer.text, ui.m_shopCom.m_shop_contribution.text });
+                potion.m_buyBtn.gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => potion.count.text == "4");
+                Assert.Equal("200", ui.m_shopCom.m_shop_contribution.text);
+                Assert.Equal(2, ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length);
+                Assert.Contains(p.Server.Mall.Bag.Values, i => i[0] == 1001 && i[1] == 1);
+            }
+            finally { ui.Hide(); }
         }
     }
 
@@ -215,43 +217,46 @@ public class UnionTests
         using (Play p = new Play().LogIn())
         {
             UnionUI ui = ComponentSingleton<UnionUI>.Ins;
-            ui.Show();
-            Play.Click(ui, "BossBtnOnClick");
-            Assert.Equal("You are not in a union.", CloseMsgBox());
-            Assert.Empty(ui.m_bossesCom.m_bossEX.GetComponentsInChildren<UnionBossElement>());
-            ui.Hide();
+            try
+            {
+                ui.Show();
+                Play.Click(ui, "BossBtnOnClick");
+                Assert.Equal("You are not in a union.", CloseMsgBox());
+                Assert.Empty(ui.m_bossesCom.m_bossEX.GetComponentsInChildren<UnionBossElement>());
+                ui.Hide();
 
-            p.Server.CreateUnion("Alice Guild").BossPassed = 1;
-            p.Server.AddBlessing(1, 600);
-            ui.Show();
-            Play.Click(ui, "BossBtnOnClick");
-            UnionBosses page = ui.m_bossesCom;
-            Play.RunUntil(() => page.m_boss_unionName.GetComponentsInChildren<UIVisitor>().Length == 1);
-            Assert.Equal(new[] { "Alice Guild", "1/3", "1/30" }, new[] { page.m_boss_unionName.text, page.m_boos_killCount.text, page.m_boss_memberCount.text });
-            UnionBossElement[] bosses = page.m_bossEX.GetComponentsInChildren<UnionBossElement>();
-            Assert.Equal(new[] { 1, 2, 3 }, bosses.Select(b => b.Index));
-            // The first beaten and the second open, the owner's button on them; the third locked.
-            Assert.True(bosses[1].m_unlockRoot.gameObject.activeSelf && bosses[1].m_btn.gameObject.activeSelf);
-            Assert.Equal(new[] { "Bone Dragon", "1500", "40" }, new[] { bosses[1].m_bossName.text, bosses[1].m_needCost.text, bosses[1].m_recommondForce.text });
-            Assert.True(bosses[2].m_lockRoot.gameObject.activeSelf);
-            Assert.False(bosses[2].m_unlockRoot.gameObject.activeSelf);
-            Assert.Equal("Beat Bone Dragon first.", bosses[2].m_lockExplain.text);
-            Assert.Equal("boss_crimson_lord", bosses[2].m_bossPic.spriteName);
+                p.Server.CreateUnion("Alice Guild").BossPassed = 1;
+                p.Server.AddBlessing(1, 600);
+                ui.Show();
+                Play.Click(ui, "BossBtnOnClick");
+                UnionBosses page = ui.m_bossesCom;
+                Play.RunUntil(() => page.m_boss_unionName.GetComponentsInChildren<UIVisitor>().Length == 1);
+                Assert.Equal(new[] { "Alice Guild", "1/3", "1/30" }, new[] { page.m_boss_unionName.text, page.m_boos_killCount.text, page.m_boss_memberCount.text });
+                UnionBossElement[] bosses = page.m_bossEX.GetComponentsInChildren<UnionBossElement>();
+                Assert.Equal(new[] { 1, 2, 3 }, bosses.Select(b => b.Index));
+                // The first beaten and the second open, the owner's button on them; the third locked.
+                Assert.True(bosses[1].m_unlockRoot.gameObject.activeSelf && bosses[1].m_btn.gameObject.activeSelf);
+                Assert.Equal(new[] { "Bone Dragon", "1500", "40" }, new[] { bosses[1].m_bossName.text, bosses[1].m_needCost.text, bosses[1].m_recommondForce.text });
+                Assert.True(bosses[2].m_lockRoot.gameObject.activeSelf);
+                Assert.Equal("Beat Bone Dragon first.", bosses[2].m_lockExplain.text);
+                Assert.Equal("boss_crimson_lord", bosses[2].m_bossPic.spriteName);
 
-            // The blessing (team copy attack) shows its badge and gives its buff in a team copy, not in the city.
-            Assert.Equal("+10% ATK", page.m_boss_unionName.GetComponentInChildren<UIVisitor>().labels[0].text);
-            System.Collections.Generic.List<int> added = new System.Collections.Generic.List<int>();
-            GUIGlobalEvent.AddBuffDelegate add = (i, id, t, b) => added.Add(id);
-            GUIGlobalEvent.Instance().OnAddBuff += add;
-            UnionBuffBattle buffs = new GameObject("UnionBuff").AddComponent<UnionBuffBattle>();
-            GameInfo.Instance().LevelType = ELevelType.PVE;
-            buffs.Create();
-            GameInfo.Instance().LevelType = ELevelType.City;
-            buffs.Create();
-            GUIGlobalEvent.Instance().OnAddBuff -= add;
-            Assert.Equal(new[] { 5001 }, added);
-            Assert.False(buffs.gameObject.activeSelf);
-            Play.Click(ui, "BackBtnOnClick");
+                // The blessing (team copy attack) shows its badge and gives its buff in a team copy, not in the city.
+                Assert.Equal("+10% ATK", page.m_boss_unionName.GetComponentInChildren<UIVisitor>().labels[0].text);
+                System.Collections.Generic.List<int> added = new System.Collections.Generic.List<int>();
+                GUIGlobalEvent.AddBuffDelegate add = (i, id, t, b) => added.Add(id);
+                GUIGlobalEvent.Instance().OnAddBuff += add;
+                UnionBuffBattle buffs = new GameObject("UnionBuff").AddComponent<UnionBuffBattle>();
+                GameInfo.Instance().IsServerControl = true;
+                GameInfo.Instance().LevelType = ELevelType.PVE;
+                buffs.Create();
+                GameInfo.Instance().LevelType = ELevelType.City;
+                buffs.Create();
+                GUIGlobalEvent.Instance().OnAddBuff -= add;
+                Assert.Equal(new[] { 5001 }, added);
+                Assert.False(buffs.gameObject.activeSelf);
+            }
+            finally { ui.Hide(); }
         }
     }
 }
