@@ -143,7 +143,7 @@ public static class GUIHelper
 	public static string FormatTimeSpanMS(System.TimeSpan ts) { return string.Format("{0:D2}:{1:D2}", (int)ts.TotalMinutes, ts.Seconds); }
 
 	/// <summary>Greys a button out (enable false) or gives it back.</summary>
-	public static void SetButtonBlack(bool enable, UIButton btn) { btn.isEnabled = enable; }
+	public static void SetButtonBlack(bool enable, UIButton btn) { SetButtonActive(enable, btn); }
 
 
 	/// <summary>Loads an effect prefab and puts a copy of it into the scene.</summary>

@@ -19,7 +19,7 @@ public static class Helper
 	/// <summary>The text of an operation result id in the message box.</summary>
 	public static void ShowOpFeedback(int id)
 	{
-		ComponentSingleton<MSGBoxUI>.Ins.CreateMsgBox(MSGBoxUI.MSGTYPE.ONLY_OK, GUIHelper.ParseStringTable(id));
+		showOpMsgWithOK(id);
 	}
 
 	public static void ShowOpMsg(int id, params object[] args)
