@@ -2,7 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Holds the program's game state; its Start moves the program into its first state, Login. The
-/// Login state shows the login screen with the server list, the Loading state the loading screen.
+/// Login state shows the login screen with the server list (hidden when the state is left), the
+/// Loading state the loading screen, the City state the city's main screen.
 /// </summary>
 public class GameDirector : MonoBehaviour
 {
@@ -59,11 +60,14 @@ public class GameDirector : MonoBehaviour
 		}
 		ChangeGameState(EGameState.City, levelID);
 		ComponentSingleton<UILoadingUI>.Ins.ClearEndTime();
+		ComponentSingleton<MainUI>.Ins.Show();
 		GUIGlobalEventHandler.Instance().ShowBeforeBattlePage();
 	}
 
 	public void ChangeGameState(EGameState state, object param)
 	{
+		if (m_GameState == EGameState.Login && state != EGameState.Login)
+			ComponentSingleton<LoginUI>.Ins.Hide();
 		m_GameState = state;
 		m_StateParam = param;
 		if (state == EGameState.Login)

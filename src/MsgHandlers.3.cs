@@ -57,7 +57,15 @@ public partial class MsgHandlers
 
     static void OnGCSelectRoleRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_SELECT_ROLE_RST has no listener");
+        GCRoleSelectRst msg = new GCRoleSelectRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // With the role selected the player enters the map the server puts him on.
+        if (!msg.selectRst)
+            return;
+        MyPlayerInfo.Instance().RoleID = msg.roleID;
+        CGEnterMap req = new CGEnterMap();
+        req.playerName = MyPlayerInfo.Instance().Name;
+        NetworkProxy.SendMsg(req, false, false);
     }
 
     static void OnGCRoleSelectEquips(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -67,14 +75,23 @@ public partial class MsgHandlers
 
     static void OnGCEnterMap(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ENTER_MAP has no listener");
+        GCEnterMap msg = new GCEnterMap();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GameDirector.Instance().ChangeGameState(EGameState.Loading, (int)msg.mapID);
     }
 
     static void OnGCRoleDetailInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
         GCRoleDetailInfo msg = new GCRoleDetailInfo();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        AssetProperty asset = MyPlayerInfo.Instance().MyAssetProperty;
+        MyPlayerInfo me = MyPlayerInfo.Instance();
+        me.RoleID = msg.roleID;
+        me.Name = msg.detailRoleInfo.basicInfo.roleName;
+        me.JobID = me.JobType = msg.detailRoleInfo.basicInfo.roleClass;
+        me.Level = msg.detailRoleInfo.basicInfo.roleLevel;
+        VipManager.Instance().VipLevel = msg.detailRoleInfo.vipLev;
+        VipManager.Instance().TotalRecharge = msg.detailRoleInfo.vipCharged;
+        AssetProperty asset = me.MyAssetProperty;
         asset.red_crystal = msg.detailRoleInfo.redCrystal;
         asset.blue_crystal = msg.detailRoleInfo.blueCrystal;
         asset.honor = msg.detailRoleInfo.honorVal;

@@ -59,7 +59,9 @@ public partial class MsgHandlers
 
     static void OnGCMobilePetInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_INFO has no listener");
+        GCMobilePetInfo msg = new GCMobilePetInfo();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        PetManager.Instance().ActivePet = MyPlayerInfo.Instance().PetData = PetOneData.Of(msg.petInfo.pets[msg.petInfo.fightingPet]);
     }
 
     static void OnGCMobilePetNewFightingNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -40,7 +40,6 @@ public class MyPlayerInfo : PlayerInfo
 
 	/// <summary>The rage the player kept from the last map.</summary>
 	public int m_Rage;
-	public string Name;
 	/// <summary>The player's side in the Sacred Ruins battle.</summary>
 	public E_SacredRuinsGroupType SacredRuinsGroupType;
 }

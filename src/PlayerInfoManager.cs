@@ -29,14 +29,7 @@ public class PlayerInfoManager : TSingleton<PlayerInfoManager>
 		player.Fighting = (int)info.playerFightNum;
 		player.MaxHP = (int)info.playerMaxHp;
 		player.MaxMP = (int)info.playerMaxMp;
-		if (petData != null && petData.petType != 0)
-		{
-			player.PetData = new PetOneData();
-			player.PetData.id = petData.petType;
-			player.PetData.cfg = PetConfigManager.Instance().GetPetConfig(petData.petType);
-			player.PetData.evoLevel = petData.evolutionLevel;
-			player.PetData.maxHp = petData.petMaxHp;
-		}
+		player.PetData = PetOneData.Of(petData);
 		Dict[player.ID] = player;
 		return player;
 	}

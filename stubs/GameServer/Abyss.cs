@@ -1,13 +1,11 @@
-// The server stand-in's abyss: the player's ten levels (the first open, each pass opening the
+// The server stand-in's abyss: each player's ten levels (the first open, each pass opening the
 // next and keeping the fight number it was passed with, its chest to open once), the refreshes
 // left, the fight number it tells the client, and leaving a copy for the city.
 using System.Collections.Generic;
 
 public partial class GameServer
 {
-    readonly AbyssSys m_Abyss = NewAbyss();
-    /// <summary>The fight number the server counts for the player.</summary>
-    public int FightNum = 5000;
+    readonly Dictionary<string, AbyssSys> m_Abyss = new Dictionary<string, AbyssSys>();
 
     static AbyssSys NewAbyss()
     {
@@ -21,17 +19,20 @@ public partial class GameServer
         return sys;
     }
 
+    AbyssSys Abyss { get { return StateOf(m_Abyss, Player, NewAbyss); } }
+
     IEnumerable<MsgBase> AnswerAbyss(ushort cmd, byte[] msg, ushort msgLen)
     {
-        lock (m_Abyss)
+        AbyssSys abyss = Abyss;
+        lock (abyss)
         {
             switch (cmd)
             {
                 case CGGetAbyssLevelReq.wCmd:
                     GCUpdatePlayerFightNum fight = new GCUpdatePlayerFightNum();
-                    fight.curFightNum = fight.curDisplayFightNum = FightNum;
+                    fight.curFightNum = fight.curDisplayFightNum = RoleOf(Player).Fighting;
                     GCGetAbyssLevelRes levels = new GCGetAbyssLevelRes();
-                    levels.abyssSys = m_Abyss;
+                    levels.abyssSys = abyss;
                     levels.alreadyOpen = true;
                     levels.result = (int)AbyssReturnCode.Abyss_TYPE_SUCCESS;
                     return new MsgBase[] { fight, levels };
@@ -39,17 +40,17 @@ public partial class GameServer
                     CGRefreshAbyssLevelReq refresh = new CGRefreshAbyssLevelReq();
                     refresh.FromByteArray(msg, 0, msgLen);
                     GCRefreshAbyssLevelRes refreshRes = new GCRefreshAbyssLevelRes();
-                    if (m_Abyss.refreshLevelNum <= 0)
+                    if (abyss.refreshLevelNum <= 0)
                     {
                         refreshRes.result = (int)AbyssReturnCode.Abyss_TYPE_REFRESH_TICKET_NOTENOUGH;
                         return new[] { refreshRes };
                     }
-                    m_Abyss.refreshLevelNum--;
+                    abyss.refreshLevelNum--;
                     AbyssSys fresh = NewAbyss();
                     for (int i = 0; i < fresh.abyssLevel.Length; i++)
-                        m_Abyss.abyssLevel[i] = fresh.abyssLevel[i];
-                    for (int i = 0; i < m_Abyss.abyssLevel.Length; i++)
-                        m_Abyss.abyssLevel[i].abyssLevelID = (ushort)refresh.newLevelID[i];
+                        abyss.abyssLevel[i] = fresh.abyssLevel[i];
+                    for (int i = 0; i < abyss.abyssLevel.Length; i++)
+                        abyss.abyssLevel[i].abyssLevelID = (ushort)refresh.newLevelID[i];
                     refreshRes.result = (int)AbyssReturnCode.Abyss_TYPE_SUCCESS;
                     return new[] { refreshRes };
                 case CGEnterAbyssLevelReq.wCmd:
@@ -86,7 +87,7 @@ public partial class GameServer
                     return new[] { rewardRes };
                 case CGMobileLeaveCopyReq.wCmd:
                     GCMobileSwitchMap city = new GCMobileSwitchMap();
-                    city.tgtMapID = 1;
+                    city.tgtMapID = CityMap;
                     return new[] { city };
                 default:
                     return null;
@@ -96,12 +97,12 @@ public partial class GameServer
 
     AbyssLevel Level(uint index)
     {
-        return index < m_Abyss.abyssLevel.Length ? m_Abyss.abyssLevel[index] : null;
+        return index < Abyss.abyssLevel.Length ? Abyss.abyssLevel[index] : null;
     }
 
-    /// <summary>The abyss level of that index as the server keeps it.</summary>
+    /// <summary>The abyss level of that index as the server keeps it for the player.</summary>
     public AbyssLevel AbyssLevelAt(int index)
     {
-        lock (m_Abyss) return Level((uint)index);
+        return Level((uint)index);
     }
 }

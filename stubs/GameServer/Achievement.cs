@@ -1,25 +1,32 @@
-// The server stand-in's achievements: the progress of each achievement condition (seeded with
-// --achievement CONDITION:VALUE) and the achievements claimed. An achievement of the client's
+// The server stand-in's achievements: each account's progress of each achievement condition
+// (seeded with --achievement CONDITION:VALUE after the --account) and the achievements it claimed. An achievement of the client's
 // table Config/achievement is finished when its condition's progress reaches its target.
 using System.Collections.Generic;
 
 public partial class GameServer
 {
-    readonly Dictionary<int, int> m_AchievementParams = new Dictionary<int, int>();
-    readonly HashSet<int> m_AchievementsRewarded = new HashSet<int>();
-
-    /// <summary>Sets the progress of an achievement condition.</summary>
-    public void SetAchievementParam(int condition, int value)
+    /// <summary>One account's progress by condition, and the achievements it claimed.</summary>
+    public class AchievementState
     {
-        lock (m_AchievementParams) m_AchievementParams[condition] = value;
+        public readonly Dictionary<int, int> Params = new Dictionary<int, int>();
+        public readonly HashSet<int> Rewarded = new HashSet<int>();
+    }
+
+    readonly Dictionary<string, AchievementState> m_Achievements = new Dictionary<string, AchievementState>();
+
+    /// <summary>Sets the progress of an achievement condition for the account.</summary>
+    public void SetAchievementParam(string account, int condition, int value)
+    {
+        AchievementState state = StateOf(m_Achievements, account, () => new AchievementState());
+        lock (state) state.Params[condition] = value;
     }
 
     /// <summary>Whether the achievement is finished: the first positive of param3, param2, param1 is its target.</summary>
-    bool AchievementEstablished(AchievementConfig cfg)
+    static bool AchievementEstablished(AchievementState state, AchievementConfig cfg)
     {
         int target = cfg.param3 > 0 ? cfg.param3 : cfg.param2 > 0 ? cfg.param2 : cfg.param1;
         int progress;
-        m_AchievementParams.TryGetValue(cfg.condition, out progress);
+        state.Params.TryGetValue(cfg.condition, out progress);
         return target > 0 && progress >= target;
     }
 
@@ -27,14 +34,15 @@ public partial class GameServer
     {
         Dictionary<int, AchievementConfig> configs = AchievementManager.Instance().Configs;
         List<MsgBase> replies = new List<MsgBase>();
-        lock (m_AchievementParams)
+        AchievementState state = StateOf(m_Achievements, Player, () => new AchievementState());
+        lock (state)
         {
             switch (cmd)
             {
                 case CGMobileAchievementParamListReq.wCmd:
                     replies.Add(new GCMobileAchievementParamListPageBeginRst());
                     GCMobileAchievementParamListPageDataRst paramPage = null;
-                    foreach (KeyValuePair<int, int> p in m_AchievementParams)
+                    foreach (KeyValuePair<int, int> p in state.Params)
                     {
                         if (paramPage == null || paramPage.page.itemNum == paramPage.page.achievementParamListPage.Length)
                             replies.Add(paramPage = new GCMobileAchievementParamListPageDataRst());
@@ -53,8 +61,8 @@ public partial class GameServer
                             replies.Add(page = new GCMobileAchievementListPageDataRst());
                         AchievementStruct s = page.page.achievementListPage[page.page.itemNum++];
                         s.id = cfg.id;
-                        s.isEstablished = AchievementEstablished(cfg) ? 1 : 0;
-                        s.isRewarded = m_AchievementsRewarded.Contains(cfg.id) ? 1 : 0;
+                        s.isEstablished = AchievementEstablished(state, cfg) ? 1 : 0;
+                        s.isRewarded = state.Rewarded.Contains(cfg.id) ? 1 : 0;
                     }
                     replies.Add(new GCMobileAchievementListPageEndRst());
                     return replies;
@@ -66,9 +74,9 @@ public partial class GameServer
                     AchievementConfig claimed;
                     if (!configs.TryGetValue(req.id, out claimed))
                         rst.result = (int)EAchievementReturnCode.Achievement_INVALID_ACHIEVEMENT;
-                    else if (!AchievementEstablished(claimed))
+                    else if (!AchievementEstablished(state, claimed))
                         rst.result = (int)EAchievementReturnCode.Achievement_NOT_ESTABLISHED;
-                    else if (!m_AchievementsRewarded.Add(req.id))
+                    else if (!state.Rewarded.Add(req.id))
                         rst.result = (int)EAchievementReturnCode.Achievement_ALREADY;
                     else
                     {

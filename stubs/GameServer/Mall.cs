@@ -10,7 +10,6 @@ public partial class GameServer
     {
         public uint Red = 100, Blue = 300, Honor = 50, SacredSeal;
         public int Medal;
-        public uint Vip;
         public readonly Dictionary<int, uint[]> Bag = new Dictionary<int, uint[]> { { 0, new uint[] { 1001, 3 } }, { 1, new uint[] { 1002, 1 } } };
         /// <summary>Quality by limb group and hole; holes 4 and 5 of each part are locked.</summary>
         public readonly int[,] Quality = new int[5, 6];
@@ -21,18 +20,9 @@ public partial class GameServer
     readonly Dictionary<string, MallState> m_Mall = new Dictionary<string, MallState>();
 
     /// <summary>The state of the player who logged in last.</summary>
-    public MallState Mall
-    {
-        get
-        {
-            lock (m_Mall)
-            {
-                MallState state;
-                if (!m_Mall.TryGetValue(Player ?? "", out state)) m_Mall[Player ?? ""] = state = new MallState();
-                return state;
-            }
-        }
-    }
+    public MallState Mall { get { return MallOf(Player); } }
+
+    public MallState MallOf(string account) { return StateOf(m_Mall, account, () => new MallState()); }
 
     IEnumerable<MsgBase> AnswerMall(ushort cmd, byte[] msg, ushort msgLen)
     {
@@ -107,11 +97,11 @@ public partial class GameServer
 
     /// <summary>Takes the goods' price in its mall's currency and puts the items in the bag:
     /// on the stack of the same item, else in the first empty slot.</summary>
-    static EBuyMallGoodsResponseCode Buy(MallState s, CGMobileBuyMallGoodsReq buy, ref int slot)
+    EBuyMallGoodsResponseCode Buy(MallState s, CGMobileBuyMallGoodsReq buy, ref int slot)
     {
         ItemMallConfig cfg = ItemMallConfigManager.Instance().GetConfigByIndex((int)buy.goodsId);
         if (cfg == null || buy.goodsCount == 0 || cfg.ItemId != buy.itemId) return EBuyMallGoodsResponseCode.E_BMGRC_INVALID_REQ_PARAM;
-        if (cfg.VipLev > s.Vip) return EBuyMallGoodsResponseCode.E_BMGRC_NO_ENOUGH_VIP_LEVEL;
+        if (cfg.VipLev > VipLevel(PayOf(Player).TotalRecharge)) return EBuyMallGoodsResponseCode.E_BMGRC_NO_ENOUGH_VIP_LEVEL;
         uint price = (uint)(cfg.UnitPrice * buy.goodsCount * (cfg.Marke == 1 ? cfg.Discount / 100f : 1f));
         slot = -1;
         for (int i = 0; i < BagSlots && slot < 0; i++)
@@ -151,17 +141,22 @@ public partial class GameServer
         return EBuyMallGoodsResponseCode.E_BMGRC_SUCCESS;
     }
 
-    /// <summary>The player's role detail info, its money as kept here.</summary>
+    /// <summary>The player's role detail info: his role, his VIP and his money as kept here.</summary>
     public GCRoleDetailInfo RoleDetail(MallState s)
     {
         GCRoleDetailInfo info = new GCRoleDetailInfo();
+        Role role = RoleOf(Player);
+        lock (m_Accounts) info.roleID = info.detailRoleInfo.basicInfo.roleID = Player != null && m_PlayerIDs.ContainsKey(Player) ? m_PlayerIDs[Player] : 0;
         info.detailRoleInfo.basicInfo.roleName = Player ?? "";
+        info.detailRoleInfo.basicInfo.roleClass = role.Job;
+        info.detailRoleInfo.basicInfo.roleLevel = (byte)role.Level;
+        info.detailRoleInfo.vipCharged = PayOf(Player).TotalRecharge;
         info.detailRoleInfo.redCrystal = s.Red;
         info.detailRoleInfo.blueCrystal = s.Blue;
         info.detailRoleInfo.honorVal = s.Honor;
         info.detailRoleInfo.medalNum = s.Medal;
         info.detailRoleInfo.sacredSeal = s.SacredSeal;
-        info.detailRoleInfo.vipLev = (byte)s.Vip;
+        info.detailRoleInfo.vipLev = VipLevel(info.detailRoleInfo.vipCharged);
         return info;
     }
 

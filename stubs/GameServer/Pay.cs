@@ -23,16 +23,7 @@ public partial class GameServer
     readonly RechargePointActivityInfo m_PointActivity = new RechargePointActivityInfo();
 
     /// <summary>The pay state of a player (made on first use); lock it while using it.</summary>
-    public PayAccount PayOf(string player)
-    {
-        lock (m_PayAccounts)
-        {
-            PayAccount account;
-            if (!m_PayAccounts.TryGetValue(player ?? string.Empty, out account))
-                m_PayAccounts[player ?? string.Empty] = account = new PayAccount();
-            return account;
-        }
-    }
+    public PayAccount PayOf(string player) { return StateOf(m_PayAccounts, player, () => new PayAccount()); }
 
     static uint Now() { return (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds(); }
 
@@ -61,11 +52,17 @@ public partial class GameServer
     {
         GCMobileVipInfo info = new GCMobileVipInfo();
         info.vipData.totalRecharge = account.TotalRecharge;
-        byte level = 0;
-        while (level < 12 && account.TotalRecharge >= VipPlusConfigManager.Instance().GetIntData(VipPlusConfig.Type.Experience, level + 1))
-            level++;
-        info.vipData.vipLevel = level;
+        info.vipData.vipLevel = VipLevel(account.TotalRecharge);
         return info;
+    }
+
+    /// <summary>The VIP level of Config/vipplus that a recharge total reaches.</summary>
+    static byte VipLevel(uint totalRecharge)
+    {
+        byte level = 0;
+        while (level < 12 && totalRecharge >= VipPlusConfigManager.Instance().GetIntData(VipPlusConfig.Type.Experience, level + 1))
+            level++;
+        return level;
     }
 
     static GCGetRechargeSysInfoRst SysInfo(PayAccount account)

@@ -1,5 +1,6 @@
-// The server stand-in's pet part: the revenge list of each account (the players who plundered its
-// pet souls) and the revenge fights' results, answered from that list.
+// The server stand-in's pet part: each account's pets (at first one, an Ember Fox, fighting), its
+// revenge list (the players who plundered its pet souls) and the revenge fights' results,
+// answered from that list.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -7,6 +8,18 @@ public partial class GameServer
 {
     /// <summary>The revenge entries of each account, in the order they came.</summary>
     readonly Dictionary<string, List<PetRevengeInfo>> m_Revenges = new Dictionary<string, List<PetRevengeInfo>>();
+    readonly Dictionary<string, DBPetInfo> m_Pets = new Dictionary<string, DBPetInfo>();
+
+    /// <summary>The account's pets; the first time, its fighting pet is the first pet of Config/pet_mobile.</summary>
+    public DBPetInfo PetsOf(string account)
+    {
+        return StateOf(m_Pets, account, () =>
+        {
+            DBPetInfo pets = new DBPetInfo();
+            pets.pets[0] = new PetData { petType = 101, evolutionLevel = 1, petMaxHp = PetConfigManager.Instance().GetPetConfig(101).hp };
+            return pets;
+        });
+    }
 
     /// <summary>A plunder of the account's pet souls: the next seq id, and the plunderer, his pet and the souls he took.</summary>
     public PetRevengeInfo AddRevenge(string account, string name, ushort petType, byte fragmentId, byte num)

@@ -3,7 +3,7 @@
 // classes, and answers registration, login, account change and active code verification from
 // the accounts and codes it keeps in memory; the files beside this one answer the requests of the
 // game's other areas from their state.
-//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...] [--code CODE ...]
+//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD[:JOB:LEVEL] ...] [--code CODE ...]
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,8 +18,11 @@ public partial class GameServer
     /// <summary>The accounts registered here, by name, with their hashed passwords.</summary>
     readonly Dictionary<string, string> m_Accounts = new Dictionary<string, string>();
     readonly Dictionary<string, uint> m_PlayerIDs = new Dictionary<string, uint>();
-    /// <summary>The account that logged in last: the player whose state the areas answer from.</summary>
-    public string Player;
+    static readonly AsyncLocal<string> s_Player = new AsyncLocal<string>();
+    string m_LastPlayer;
+    /// <summary>The account logged in on the connection being served (elsewhere, the one that
+    /// logged in last): the player whose state the areas answer from.</summary>
+    public string Player { get { return s_Player.Value ?? m_LastPlayer; } set { s_Player.Value = m_LastPlayer = value; } }
 
     /// <summary>The active codes not yet used.</summary>
     readonly HashSet<string> m_ActiveCodes = new HashSet<string>();
@@ -118,19 +121,6 @@ public partial class GameServer
     {
         switch (cmd)
         {
-            case CGMobileLogin.wCmd:
-                CGMobileLogin login = new CGMobileLogin();
-                login.FromByteArray(msg, 0, msgLen);
-                GCMobileLoginRst rst = new GCMobileLoginRst();
-                lock (m_Accounts)
-                {
-                    string hashed;
-                    bool known = m_Accounts.TryGetValue(login.accountName, out hashed) && hashed == login.passWord;
-                    rst.errNO = known ? 0 : 1;
-                    rst.playerID = known ? m_PlayerIDs[login.accountName] : 0;
-                    if (known) Player = login.accountName;
-                }
-                return rst;
             case CGMobileRegisterAccountReq.wCmd:
                 CGMobileRegisterAccountReq reg = new CGMobileRegisterAccountReq();
                 reg.FromByteArray(msg, 0, msgLen);
@@ -184,13 +174,16 @@ public partial class GameServer
     static int Main(string[] args)
     {
         GameServer server = new GameServer(int.Parse(args[0]));
+        string[] account = null;
         for (int i = 1; i + 1 < args.Length; i += 2)
         {
             if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
-            if (args[i] == "--achievement") server.SetAchievementParam(int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
+            if (args[i] == "--achievement") server.SetAchievementParam(account[0], int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
             if (args[i] != "--account") continue;
-            string[] account = args[i + 1].Split(':', 2);
+            account = args[i + 1].Split(':');
             server.Register(account[0], account[1]);
+            if (account.Length > 3) server.RoleOf(account[0]).Job = int.Parse(account[2]);
+            if (account.Length > 3) server.RoleOf(account[0]).Level = int.Parse(account[3]);
         }
         Console.WriteLine("game server stand-in listening on 127.0.0.1:" + server.Port);
         CancellationTokenSource stop = new CancellationTokenSource();

@@ -70,6 +70,14 @@ public class AbyssTests
             Play.RunUntil(() => levels[0].m_boxSprite.spriteName == "box_open");
             Assert.False(levels[0].m_flashBox.activeSelf);
             Assert.False(p.Server.AbyssLevelAt(0).canGetAward);
+
+            // Another account logging in after him has levels of its own: the second is locked.
+            ComponentSingleton<AbyssUI>.Ins.Hide();
+            p.Restart().LogIn("bob@mail.com", "pw");
+            ComponentSingleton<AbyssUI>.Ins.Show();
+            Play.RunUntil(() => ComponentSingleton<AbyssUI>.Ins.Elements.Length == 10);
+            Assert.Equal("abyss_lock", ComponentSingleton<AbyssUI>.Ins.Elements[1].m_levelIcon.spriteName);
+            Assert.Equal("3", Map().m_lblScrollCnt.text);
         }
     }
 

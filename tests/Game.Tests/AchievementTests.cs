@@ -24,7 +24,7 @@ public class AchievementTests
     {
         Play p = new Play().LogIn();
         for (int i = 0; i < progress.Length; i += 2)
-            p.Server.SetAchievementParam(progress[i], progress[i + 1]);
+            p.Server.SetAchievementParam(p.Server.Player, progress[i], progress[i + 1]);
         AchievementManager.Instance().OnEnter();
         Play.RunUntil(() => Rows().Length == rows);
         Play.Frames(10);
@@ -91,6 +91,13 @@ public class AchievementTests
             Assert.True(Row(1).m_OverdueObj.activeSelf);
             Assert.False(Tab(9).sprites[2].enabled);
             AchievementManager.Instance().OnExit();
+
+            // Another account logging in after her has its own progress and nothing claimed.
+            p.Restart().LogIn("bob@mail.com", "pw");
+            AchievementManager.Instance().OnEnter();
+            Play.RunUntil(() => Rows().Length == 2 && Row(1).labels[1].text == "0 / 1000");
+            Assert.False(Row(1).m_OverdueObj.activeSelf);
+            AchievementManager.Instance().OnExit();
         }
     }
 
@@ -107,7 +114,6 @@ public class AchievementTests
     [Fact]
     public void TheFirstTabWithARewardLeadsAndEachTabListsItsOwn()
     {
-        MyPlayerInfo.Instance().JobID = 1;
         using (Play p = Open(1, 68, 10, 42, 1, 69, 4))
         {
             // Skill and PVP have rewards waiting: they move to the front, and Skill, the first, is current.
@@ -134,6 +140,5 @@ public class AchievementTests
             Assert.False(Tab(10).GetComponent<UIToggle>().value);
             AchievementManager.Instance().OnExit();
         }
-        MyPlayerInfo.Instance().JobID = 0;
     }
 }

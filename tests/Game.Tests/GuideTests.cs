@@ -4,15 +4,16 @@ using Xunit;
 
 public class GuideTests
 {
-    /// <summary>Starts the program beside a server stand-in with the guide as after a new start, and logs in.</summary>
+    /// <summary>Starts the program beside a server stand-in with the guide as after a new start, and
+    /// logs in with a role of that level and an empty bag.</summary>
     static Play LogInFresh(int level)
     {
         Play p = new Play();
         GuideHandler guide = TSingleton<GuideHandler>.Instance();
         guide.Reset();
         guide.OpeningUI.Clear();
-        for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, null);
-        MyPlayerInfo.Instance().Level = level;
+        p.Server.MallOf("alice@mail.com").Bag.Clear();
+        p.Server.RoleOf("alice@mail.com").Level = level;
         return p.LogIn();
     }
 
@@ -47,13 +48,7 @@ public class GuideTests
         {
             GuideHandler guide = TSingleton<GuideHandler>.Instance();
             MainUI main = ComponentSingleton<MainUI>.Ins;
-            // Out of the city the main screen starts no guide.
-            main.Show();
-            Assert.False(guide.InGuide);
-            main.Hide();
-
-            GameDirector.Instance().ChangeGameState(EGameState.City, null);
-            main.Show();
+            // The city's main screen starts the guide.
             Assert.Equal(1, guide.GuideCfg.ID);
             GuideButton(main.GetWinObj(), "BtnBag", () => ComponentSingleton<BagUI>.Ins.Show());
             Play.RunUntil(() => Arrow() != null);
@@ -198,6 +193,7 @@ public class GuideTests
             // which only its own dialog's end moves on.
             for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, null);
             BagManager.Instance().SetBagItem(3, Item(1002, 1));
+            ComponentSingleton<MainUI>.Ins.Hide();
             ComponentSingleton<MainUI>.Ins.Show();
             Assert.Equal(2, guide.GuideCfg.ID);
             Assert.Equal(1, guide.GuideAchievedID);

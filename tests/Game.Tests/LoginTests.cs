@@ -42,8 +42,8 @@ public class LoginTests
 
             acc.inputUI_Pwd.value = "s3cret";
             Click(ui, "InputUI_LoginOnClick");
-            RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
-            Assert.Equal(1000u, GameDirector.Instance().StateParam);
+            RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
+            Assert.Equal(EGameState.City, GameDirector.Instance().GameState);
             Assert.Equal("alice@mail.com", PlayerPrefs.GetString(E_LOCAL_DATA.account.ToString()));
         }
     }
@@ -79,10 +79,10 @@ public class LoginTests
             // A new password for the proposed name changes the account and logs in with it.
             acc.register_Pwd.value = acc.register_RePwd.value = "n3w";
             Click(ui, "RegisterUI_LoginOnClick");
-            RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
+            RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
             Assert.Equal("gou", acc.register_Pwd_Tag.spriteName);
             Assert.Equal("n3w", PlayerPrefs.GetString(E_LOCAL_DATA.password.ToString()));
-            Assert.Equal(new[] { CGMobileRegisterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd }, play.Received());
+            Assert.Equal(new[] { CGMobileRegisterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGMobileAlterAccountReq.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd, CGEnterMap.wCmd }, play.Received());
 
             // An empty code isn't sent; a wrong one is, and the server refuses it.
             List<int> results = new List<int>();

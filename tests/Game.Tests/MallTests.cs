@@ -5,17 +5,10 @@ using Xunit;
 
 public class MallTests
 {
-    /// <summary>What the server sends on entering the game (outside this area): handed to the
-    /// program's own handler.</summary>
+    /// <summary>A message the server stand-in doesn't send, handed to the program's own handler.</summary>
     static void Deliver(MsgBase msg, ushort cmd)
     {
         MsgHandlers.HandleMsg(MComm.CommIns, cmd, msg.GetMsgLen(), msg.GetBytes(), 0);
-    }
-
-    static void EnterGame(Play p)
-    {
-        Deliver(p.Server.RoleDetail(p.Server.Mall), GCRoleDetailInfo.wCmd);
-        Deliver(p.Server.BagList(p.Server.Mall, 0), GCReceiveBagItemList.wCmd);
     }
 
     static string MsgBoxText()
@@ -75,7 +68,6 @@ public class MallTests
     {
         using (Play p = new Play().LogIn())
         {
-            EnterGame(p);
             int called = 0;
             // 7 potions in packs of 5: two packs at 40 less 20 percent.
             AutoBuyManager.Instance().autoBuyOne(0, 7, 1001, () => called++);
@@ -96,12 +88,11 @@ public class MallTests
     [Fact]
     public void AutoBuyCurrencyAndVipChecks()
     {
-        using (Play p = new Play().LogIn())
+        Play start = new Play();
+        start.Server.MallOf("alice@mail.com").Red = 0;
+        start.Server.MallOf("alice@mail.com").Blue = 100;
+        using (Play p = start.LogIn())
         {
-            p.Server.Mall.Red = 0;
-            p.Server.Mall.Blue = 100;
-            EnterGame(p);
-            VipManager.Instance().VipLevel = 0;
             // Below the VIP level the blue mall's entry is taken, paid in blue alone: 150 > 100.
             AutoBuyManager.Instance().autoBuyOne(0, 1, 1002, () => { });
             Assert.Equal("Not enough blue crystal. Recharge now?", MsgBoxText());
@@ -130,7 +121,6 @@ public class MallTests
     {
         using (Play p = new Play().LogIn())
         {
-            EnterGame(p);
             BagManager bag = BagManager.Instance();
             ItemPredictManager.Instance().MoveItem(0, 1);
             Assert.Equal(1001, bag.GetBagItem(1).itemType);

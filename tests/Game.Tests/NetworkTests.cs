@@ -34,6 +34,7 @@ public class NetworkTests
         CancellationTokenSource stop = new CancellationTokenSource();
         GameServer server = new GameServer(0);
         server.Register("alice", "s3cret");
+        server.RoleOf("alice").Level = 3;
         server.Run(stop.Token);
         try
         {
@@ -45,11 +46,17 @@ public class NetworkTests
             Assert.Equal(EGameState.Login, GameDirector.Instance().GameState);
 
             Assert.True(GUIGlobalEventHandler.Instance().LoginAccount("alice", "s3cret"));
-            RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
-            Assert.Equal(EGameState.SelectRole, GameDirector.Instance().GameState);
-            Assert.Equal(1000u, GameDirector.Instance().StateParam);
+            // The role selected, the player enters the city with his role's data.
+            RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
+            Assert.Equal(EGameState.City, GameDirector.Instance().GameState);
+            Assert.Equal(1000u, MyPlayerInfo.Instance().ID);
+            Assert.Equal(1000ul, MyPlayerInfo.Instance().RoleID);
+            Assert.Equal(3, MyPlayerInfo.Instance().Level);
+            Assert.Equal(101u, PetManager.Instance().ActivePet.id);
+            Assert.False(ComponentSingleton<LoginUI>.Ins.IsShow);
+            Assert.True(ComponentSingleton<MainUI>.Ins.IsShow);
             lock (server.Received)
-                Assert.Equal(new[] { CGAccountNamePassword.wCmd, CGMobileLogin.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd }, server.Received);
+                Assert.Equal(new[] { CGAccountNamePassword.wCmd, CGMobileLogin.wCmd, CGAccountNamePassword.wCmd, CGMobileLogin.wCmd, CGEnterMap.wCmd }, server.Received.Take(5));
         }
         finally { stop.Cancel(); MComm.CommIns.Close(); }
     }

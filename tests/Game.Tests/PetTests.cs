@@ -206,7 +206,6 @@ public class PetTests
             Assert.True(el.m_revengeButton.gameObject.activeSelf);
 
             // Taken on: the fight against Bob's pet is set up and the program loads its level.
-            PetManager.Instance().ActivePet = new PetOneData { cfg = PetConfigManager.Instance().GetPetConfig(101), maxHp = 500 };
             el.m_revengeButton.gameObject.SendMessage("OnClick");
             Assert.Equal(Helper.E_PET_FIGHT_TYPE.REVENGE, Helper.m_sPetFightType);
             Assert.Equal(201, PlayerInfoManager.Instance().Dict[1].FightPetData.petType);

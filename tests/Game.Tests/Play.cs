@@ -15,8 +15,15 @@ public sealed class Play : IDisposable
     public Play()
     {
         Server.Run(m_Stop.Token);
+        Restart();
+    }
+
+    /// <summary>Starts the program anew, as a new run of the host beside the same server stand-in.</summary>
+    public Play Restart()
+    {
         Start();
         PlayerPrefs.SetInt(E_LOCAL_DATA.server_port.ToString(), Server.Port);
+        return this;
     }
 
     public static void Start()
@@ -28,13 +35,14 @@ public sealed class Play : IDisposable
         Engine.RunFrame();
     }
 
-    /// <summary>Registers the account at the server and logs in with it, as the login screen does.</summary>
+    /// <summary>Registers the account at the server and logs in with it, as the login screen does,
+    /// into the city.</summary>
     public Play LogIn(string name = "alice@mail.com", string pwd = "s3cret")
     {
         Server.Register(name, pwd);
         GUIGlobalEventHandler.Instance().LoginAccount(name, pwd);
-        RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
-        if (GameDirector.Instance().GameState != EGameState.SelectRole) throw new TimeoutException("login");
+        RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
+        if (GameDirector.Instance().GameState != EGameState.City) throw new TimeoutException("login");
         return this;
     }
 

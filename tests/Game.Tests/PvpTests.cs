@@ -89,10 +89,6 @@ public class PvpTests
 
     static void Plunder()
     {
-        PetOneData pet = new PetOneData();
-        pet.cfg = PetConfigManager.Instance().GetPetConfig(101);
-        pet.maxHp = 500;
-        PetManager.Instance().ActivePet = pet;
         _Level old = _Level.Instance();
         GUIGlobalEventHandler.Instance().PetSoulPlunder(1);
         Play.RunUntil(() => _Level.Instance() != null && _Level.Instance() != old && ActorManager.Instance().Actors.Count == 2);
