@@ -14,24 +14,69 @@ public class GlobalEvent : TSingleton<GlobalEvent>
 	}
 	public delegate void EquipMyAstrologyHandler(int result, uint from_Astrology, uint from_Grid, uint to_Astrology, uint to_Grid);
 	public event EquipMyAstrologyHandler OnEquipMyAstrology;
+	public void EquipMyAstrology(int result, uint from_Astrology, uint from_Grid, uint to_Astrology, uint to_Grid)
+	{
+		if (OnEquipMyAstrology != null)
+			OnEquipMyAstrology(result, from_Astrology, from_Grid, to_Astrology, to_Grid);
+	}
 	public delegate void ReconnnectedCallbackHandler();
 	public event ReconnnectedCallbackHandler OnReconnnectedCallback;
 	public delegate void PetBaseRstHandler(int operateType, byte petIndex, byte fightingIndex, int rst, byte newEvolutionLevel);
 	public event PetBaseRstHandler OnPetBaseRstHandler;
+	public void PetBaseRst(int operateType, byte petIndex, byte fightingIndex, int rst, byte newEvolutionLevel)
+	{
+		if (OnPetBaseRstHandler != null)
+			OnPetBaseRstHandler(operateType, petIndex, fightingIndex, rst, newEvolutionLevel);
+	}
 	public delegate void ItemStoneOperateRstHandler(ItemInMsg_CSharp item, int rst, int region, byte slot);
 	public event ItemStoneOperateRstHandler OnItemStoneOperateRst;
+	public void ItemStoneOperateRst(ItemInMsg_CSharp item, int rst, int region, byte slot)
+	{
+		if (OnItemStoneOperateRst != null)
+			OnItemStoneOperateRst(item, rst, region, slot);
+	}
 	public delegate void UpdateQualityResHandler(uint limbGroup, uint holeIdx, int quality, int result);
 	public event UpdateQualityResHandler OnUpdateQualityRes;
+	public void UpdateQualityRes(uint limbGroup, uint holeIdx, int quality, int result)
+	{
+		if (OnUpdateQualityRes != null)
+			OnUpdateQualityRes(limbGroup, holeIdx, quality, result);
+	}
 	public delegate void UpdateMayaAttResHandler(CacheAddMayaAtt cacheAddMayaAtt, int result);
 	public event UpdateMayaAttResHandler OnUpdateMayaAttRes;
+	public void UpdateMayaAttRes(CacheAddMayaAtt cacheAddMayaAtt, int result)
+	{
+		if (OnUpdateMayaAttRes != null)
+			OnUpdateMayaAttRes(cacheAddMayaAtt, result);
+	}
 	public delegate void AddAstrologyFloorHandler(int result, uint curGetAstrology, uint fromFloor, uint toFloor, uint curDecNum);
 	public event AddAstrologyFloorHandler OnAddAstrologyFloor;
+	public void AddAstrologyFloor(int result, uint curGetAstrology, uint fromFloor, uint toFloor, uint curDecNum)
+	{
+		if (OnAddAstrologyFloor != null)
+			OnAddAstrologyFloor(result, curGetAstrology, fromFloor, toFloor, curDecNum);
+	}
 	public delegate void GetAstrologyCurFloorHandler(int result, uint astrologyID, int gridNumInCache, uint curFloor);
 	public event GetAstrologyCurFloorHandler OnGetAstrologyCurFloor;
+	public void GetAstrologyCurFloor(int result, uint astrologyID, int gridNumInCache, uint curFloor)
+	{
+		if (OnGetAstrologyCurFloor != null)
+			OnGetAstrologyCurFloor(result, astrologyID, gridNumInCache, curFloor);
+	}
 	public delegate void FromCacheToBagInAstrologyHandler(int result);
 	public event FromCacheToBagInAstrologyHandler OnFromCacheToBagInAstrology;
+	public void FromCacheToBagInAstrology(int result)
+	{
+		if (OnFromCacheToBagInAstrology != null)
+			OnFromCacheToBagInAstrology(result);
+	}
 	public delegate void WingLevelUpRstHandler(int rst, ushort wingType, uint bless, uint currentLevelCostCount, uint currentLevelFailCount);
 	public event WingLevelUpRstHandler OnWingLevelUpRst;
+	public void WingLevelUpRst(int rst, ushort wingType, uint bless, uint currentLevelCostCount, uint currentLevelFailCount)
+	{
+		if (OnWingLevelUpRst != null)
+			OnWingLevelUpRst(rst, wingType, bless, currentLevelCostCount, currentLevelFailCount);
+	}
 	public delegate void EquipSkillHandler(int result, uint equipSkillPos, uint equipSkillID, int skllPage);
 	public event EquipSkillHandler OnEquipSkill;
 

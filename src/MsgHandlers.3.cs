@@ -388,7 +388,9 @@ public partial class MsgHandlers
 
     static void OnItemStoneOperateRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: ITEM_STONE_OPERATE_RST has no listener");
+        GCItemStoneOperateRst msg = new GCItemStoneOperateRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().ItemStoneOperateRst(msg.item, msg.itemRst, msg.region, msg.slot);
     }
 
     static void OnItemInheritRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -427,7 +429,10 @@ public partial class MsgHandlers
 
     static void OnActiveSkillPageRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: ACTIVE_SKILL_PAGE_RST has no listener");
+        GCActiveSkillPageRst msg = new GCActiveSkillPageRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.result == 0)
+            GUIGlobalEvent.Instance().ActiveSkillPageRst();
     }
 
     static void OnSwitchSkillPageRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -437,12 +442,16 @@ public partial class MsgHandlers
 
     static void OnSkillUpgrade(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_SKILL_UPGRADE_RES has no listener");
+        GCSkillUpgrade msg = new GCSkillUpgrade();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GuideHandler.Instance().GuideHandler_OnSkillUpgrade(msg.result);
     }
 
     static void OnEquipSkill(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_EQUIP_SKILL has no listener");
+        GCEquipSkill msg = new GCEquipSkill();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().EquipSkill(msg.result, msg.equipSkillPos, msg.equipSkillID, msg.skillPage);
     }
 
     static void OnClearSkillPoint(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -476,8 +485,7 @@ public partial class MsgHandlers
     {
         GCMobileCopySweepRst msg = new GCMobileCopySweepRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // LevelMap has no members yet, so the sweep result cannot be carried in it.
-        GUIGlobalEvent.Instance().SpeedySweepRefreshData(new LevelMap());
+        GUIGlobalEvent.Instance().SpeedySweepRefreshData(new LevelMap { levelTypeID = msg.levelTypeID, leftSweepTimes = msg.leftSweepTimes });
     }
 
     static void OnGCGetTowerInfoRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -542,7 +550,9 @@ public partial class MsgHandlers
 
     static void OnGC_MOBILE_NEW_MAIL_NTF(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_NEW_MAIL_NTF has no listener");
+        GCMobileNewMailNtf msg = new GCMobileNewMailNtf();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().NewMailTip(true);
     }
 
     static void OnGC_MOBILE_OPEN_CONSIGNMENT_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -617,22 +627,30 @@ public partial class MsgHandlers
 
     static void OnGCEnterMyGuardAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ENTER_MY_GUARD_ASTROLOGY has no listener");
+        GCEnterMyGuardAstrology msg = new GCEnterMyGuardAstrology();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshAstrologyChirpInfo((int)msg.alreadyEquipAstrologyGridNum, (int)msg.equipAstrologyLimitGridNum);
     }
 
     static void OnGCAddAstrologyFloor(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ADD_ASTROLOGY_FLOOR has no listener");
+        GCAddAstrologyFloor msg = new GCAddAstrologyFloor();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().AddAstrologyFloor(msg.result, msg.curGetAstrology, msg.fromFloor, msg.toFloor, msg.curDecNum);
     }
 
     static void OnGCGetAstrologyCurFloor(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_GET_ASTROLOGY_CUR_FLOOR has no listener");
+        GCGetAstrologyCurFloor msg = new GCGetAstrologyCurFloor();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().GetAstrologyCurFloor(msg.result, msg.astrologyID, msg.gridNumInCache, msg.curFloor);
     }
 
     static void OnGCEquipMyAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_EQUIP_MY_ASTROLOGY has no listener");
+        GCEquipMyAstrology msg = new GCEquipMyAstrology();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().EquipMyAstrology(msg.result, msg.from_Astrology_Bag, msg.from_Grid_Bag, msg.to_Astrology_EquipList, msg.to_Grid_EuqipList);
     }
 
     static void OnGCDecMyAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -14,7 +14,9 @@ public partial class MsgHandlers
 
     static void OnGCFromCacheToBagInAstrology(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_FROM_CACHE_TO_BAG_IN_ASTROLOGY has no listener");
+        GCFromCacheToBagInAstrology msg = new GCFromCacheToBagInAstrology();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().FromCacheToBagInAstrology(msg.result);
     }
 
     static void OnGCAddAstrologyFloorVIPRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -69,7 +71,9 @@ public partial class MsgHandlers
 
     static void OnGCMobilePetBaseRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_BASE_RST has no listener");
+        GCMobilePetBaseRst msg = new GCMobilePetBaseRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().PetBaseRst(msg.operateType, msg.petIndex, msg.fightingIndex, msg.rst, msg.newEvolutionLevel);
     }
 
     static void OnGCMobilePetLevelUpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -84,7 +88,9 @@ public partial class MsgHandlers
 
     static void OnGCMobilePetSoulCompositeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_PET_SOUL_COMPOSITE_RST has no listener");
+        GCMobilePetSoulCompositeRst msg = new GCMobilePetSoulCompositeRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().PetCompositeRst(msg.rst >= 0, msg.soulType);
     }
 
     static void OnGCMobilePetSoulDrawRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -134,7 +140,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileWingLevelUpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_WING_LEVEL_UP_RST has no listener");
+        GCMobileWingLevelUpRst msg = new GCMobileWingLevelUpRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().WingLevelUpRst(msg.rst, msg.wingType, msg.costSoul, msg.currentLevelFailReturnSoul, msg.currentLevelFailCount);
     }
 
     static void OnGCMobileWingInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -144,12 +152,16 @@ public partial class MsgHandlers
 
     static void OnGC_MOBILE_GUARDIAN_AUTO_RESUME_ONOFF_RST(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_AUTO_RESUME_ONOFF_RST has no listener");
+        GCMobileGuardianAutoResumeOnOffRst msg = new GCMobileGuardianAutoResumeOnOffRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshGuardianAutoResume(msg.isOn);
     }
 
     static void OnGCMobileGuardianSelectRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_GUARDIAN_SELECT_RST has no listener");
+        GCMobileGuardianSelectRst msg = new GCMobileGuardianSelectRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshGuardianInfo(msg.rst == 0, msg.selectGuardianType);
     }
 
     static void OnGCMobileGuardianResumeRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -353,7 +365,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileQualifyingRankListRoleInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_QUALIFYING_RANK_LIST_ROLE_INFO_RST has no listener");
+        GCMobileQualifyingRankListRoleInfoRst msg = new GCMobileQualifyingRankListRoleInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshQualifyPlayerEquipment(msg.rank, msg.remoteInfo, msg.isRankListItem);
     }
 
     static void OnGCMobileQualifyingWorshipRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -385,11 +399,14 @@ public partial class MsgHandlers
         GCUpdateQualityRes msg = new GCUpdateQualityRes();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
         GUIGlobalEvent.Instance().MayaUpdateQualityRst(msg.result == 0, (MayaQuality)msg.quality, (int)msg.limbGroup, (int)msg.holeIdx);
+        GlobalEvent.Instance().UpdateQualityRes(msg.limbGroup, msg.holeIdx, msg.quality, msg.result);
     }
 
     static void OnGCMOBILEUpdateMayaAttRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UPDATE_MAYA_ATT_RES has no listener");
+        GCUpdateMayaAttRes msg = new GCUpdateMayaAttRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GlobalEvent.Instance().UpdateMayaAttRes(msg.cacheAddMayaAtt, msg.result);
     }
 
     static void OnGCMOBILESaveMayaAddAttRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -471,8 +488,8 @@ public partial class MsgHandlers
     {
         GCMobileEquipGatherBaseInfoRst msg = new GCMobileEquipGatherBaseInfoRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // One set a page; EquipTempleData has no fields yet, so the set is a blank entry.
-        GUIGlobalEvent.Instance().InitEquipTempleData(new EquipTempleData[] { new EquipTempleData() }, msg.baseInfo.selectSetIndex,
+        // One set a page.
+        GUIGlobalEvent.Instance().InitEquipTempleData(new EquipTempleData[] { new EquipTempleData { setIndex = msg.pageIndex, data = msg.baseInfo.gatherSet } }, msg.baseInfo.selectSetIndex,
             (int)msg.baseInfo.selectedSkillId, (int)msg.baseInfo.defaultSkillId);
     }
 
@@ -494,8 +511,7 @@ public partial class MsgHandlers
     {
         GCMobileEquipGatherDataChangeNtf msg = new GCMobileEquipGatherDataChangeNtf();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // EquipTempleData has no fields yet, so the changed set goes on as a blank entry.
-        GUIGlobalEvent.Instance().RefreshEquipTempleData(new EquipTempleData());
+        GUIGlobalEvent.Instance().RefreshEquipTempleData(new EquipTempleData { setIndex = msg.setIndex, data = msg.data });
     }
 
     static void OnGCEquipGatherEquipInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -514,24 +530,26 @@ public partial class MsgHandlers
     {
         GC_Mobile_GetWorldBossListRst msg = new GC_Mobile_GetWorldBossListRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // WorldBossLevelData has no fields yet: one blank entry per boss slot.
         List<WorldBossLevelData> levels = new List<WorldBossLevelData>();
         for (int i = 0; i < msg.arrayWorldBoss.Length; i++)
-            levels.Add(new WorldBossLevelData());
+            levels.Add(new WorldBossLevelData { worldBossId = msg.arrayWorldBoss[i] });
         GUIGlobalEvent.Instance().InitWorldBossData(levels);
     }
 
     static void OnJoinWorldBossFightRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: JOIN_WORLD_BOSS_FIGHT_RST has no listener");
+        GC_Mobile_JoinWorldBossFightRst msg = new GC_Mobile_JoinWorldBossFightRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.responseCode == (int)EJoinWorldBossFightResponseCode.E_JWBFRC_SUCCESS)
+            GUIGlobalEvent.Instance().ShowWorldBossCountDown(msg.createBossLeftSeconds);
     }
 
     static void OnBossBuyBuffRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
         GC_Mobile_BossBuyBuffRst msg = new GC_Mobile_BossBuyBuffRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        // WorldBossBuff and WorldBossBuffCost have no fields yet, so they go on blank.
-        GUIGlobalEvent.Instance().RefreshBuffWorldBoss(new WorldBossBuff[] { new WorldBossBuff() }, new WorldBossBuffCost(),
+        // The reply carries no cost.
+        GUIGlobalEvent.Instance().RefreshBuffWorldBoss(new WorldBossBuff[] { new WorldBossBuff { buffIndex = msg.buffIndex, buffId = msg.buffId } }, new WorldBossBuffCost(),
             msg.responseCode == (int)EWorldBossBuyBuffResponseCode.E_WBBBRC_SUCCESS);
     }
 
@@ -587,7 +605,9 @@ public partial class MsgHandlers
 
     static void OnBroadcastWorldBossStatus(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: BROADCAST_WORLD_BOSS_STATUS has no listener");
+        GCBroadcastWorldBossStatus msg = new GCBroadcastWorldBossStatus();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().BroadcastWorldBossStatus(msg.worldBossID, msg.worldBossStatus, msg.time);
     }
 
     static void OnSendFeedBackRst_CMD(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -650,9 +670,21 @@ public partial class MsgHandlers
         GUIGlobalEvent.Instance().SetUseGoldenHand(results);
     }
 
+    /// <summary>The rank lists under way, page by page until their last.</summary>
+    static List<FightingRankListItem> ms_lstFightingRanks = new List<FightingRankListItem>();
+    static List<LevelRankListItem> ms_lstLevelRanks = new List<LevelRankListItem>();
+    static List<UnionRankListItem> ms_lstUnionRanks = new List<UnionRankListItem>();
+    static List<NewRankListItemStruct> ms_lstNewRanks = new List<NewRankListItemStruct>();
+
     static void OnFightingRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_FIGHTING_RANK_LIST_RST has no listener");
+        GCMobileFightingRankListRst msg = new GCMobileFightingRankListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.pageIndex == 0)
+            ms_lstFightingRanks = new List<FightingRankListItem>();
+        ms_lstFightingRanks.AddRange(System.Array.FindAll(msg.items, i => i.roleRank != 0)); // 0: empty slot
+        if (msg.isEnd)
+            GUIGlobalEvent.Instance().RefreshFightingRanks(ms_lstFightingRanks);
     }
 
     static void OnFightingTargetInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -662,17 +694,35 @@ public partial class MsgHandlers
 
     static void OnGCMobileLevelRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_LEVEL_RANK_LIST_RST has no listener");
+        GCMobileLevelRankListRst msg = new GCMobileLevelRankListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.pageIndex == 0)
+            ms_lstLevelRanks = new List<LevelRankListItem>();
+        ms_lstLevelRanks.AddRange(System.Array.FindAll(msg.items, i => i.roleRank != 0)); // 0: empty slot
+        if (msg.isEnd)
+            GUIGlobalEvent.Instance().RefreshLevelRank(ms_lstLevelRanks);
     }
 
     static void OnGCMobileUnionRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_RANK_LIST_RST has no listener");
+        GCMobileUnionRankListRst msg = new GCMobileUnionRankListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.pageIndex == 0)
+            ms_lstUnionRanks = new List<UnionRankListItem>();
+        ms_lstUnionRanks.AddRange(System.Array.FindAll(msg.items, i => i.unionRank != 0)); // 0: empty slot
+        if (msg.isEnd)
+            GUIGlobalEvent.Instance().RefreshUnionRank(ms_lstUnionRanks);
     }
 
     static void OnGCMobileNewRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_NEW_RANK_LIST_RST has no listener");
+        GCMobileNewRankListRst msg = new GCMobileNewRankListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.pageIndex == 0)
+            ms_lstNewRanks = new List<NewRankListItemStruct>();
+        ms_lstNewRanks.AddRange(System.Array.FindAll(msg.items, i => i.rank != 0)); // 0: empty slot
+        if (msg.isEnd)
+            GUIGlobalEvent.Instance().RefreshNewRank(msg.rankListType, ms_lstNewRanks);
     }
 
     static void OnGCMobileNewRankSelfRankListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

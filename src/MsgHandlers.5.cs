@@ -344,7 +344,14 @@ public partial class MsgHandlers
 
     static void OnGCGainItemDispNotiInBag(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_GAIN_ITEM_DISP_NOTI_IN_BAG has no listener");
+        GCGainItemDispNotiInBag msg = new GCGainItemDispNotiInBag();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        List<ItemNotiInfo> items = new List<ItemNotiInfo>();
+        foreach (ItemNotiInfo item in msg.gainedItems)
+            if (item.itemType != 0) // 0: empty slot
+                items.Add(item);
+        // The bag's notice carries no gain reason.
+        GUIGlobalEvent.Instance().GainItemDispNoti(0, (ushort)items.Count, items.ToArray());
     }
 
     static void OnGCStartScoopMineRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

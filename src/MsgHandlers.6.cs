@@ -225,7 +225,11 @@ public partial class MsgHandlers
 
     static void OnGC_DailyTaskActivenessInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_DAILY_ACTIVENESS_INFO_RST has no listener");
+        GCDailyTaskActivenessInfoRst msg = new GCDailyTaskActivenessInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // DailyTaskActivenessBoxStatus CanNotReward, CanReward, AlreadyReward are the box states Close, CanGet, HasGet.
+        for (int i = 0; i < msg.curActivenessBoxList.Length; i++)
+            GUIGlobalEvent.Instance().SetRewardBoxState(i, (E_DailyTask_RewardBoxState)(msg.curActivenessBoxList[i].boxStatus + 1));
     }
 
     static void OnGC_DailyTaskActivenessRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -404,25 +408,29 @@ public partial class MsgHandlers
         Logger.Log("HandleMsg: MOBILE_REOPEN_SUPPLICATION_BOX_RST has no listener");
     }
 
+    /// <summary>The titles of the list under way; the active one comes with its end.</summary>
+    static List<TitleInMsg> ms_lstTitles = new List<TitleInMsg>();
+
     static void OnGCMobileRoleTitleListRstBegin(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_ROLE_TITLE_LIST_RST_BEGIN has no listener");
+        GCMobileRoleTitleListRstBegin msg = new GCMobileRoleTitleListRstBegin();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        ms_lstTitles = new List<TitleInMsg>();
     }
 
     static void OnGCMobileRoleTitleListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
         GCMobileRoleTitleListRst msg = new GCMobileRoleTitleListRst();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        List<TitleInMsg> titles = new List<TitleInMsg>();
         for (int i = 0; i < msg.validNum; i++)
-            titles.Add(msg.titleList[i]);
-        // The active title comes with GC_MOBILE_ROLE_TITLE_LIST_RST_END.
-        GUIGlobalEvent.Instance().SetRoleTitleInfo(titles, 0);
+            ms_lstTitles.Add(msg.titleList[i]);
     }
 
     static void OnGCMobileRoleTitleListRstEnd(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_ROLE_TITLE_LIST_RST_END has no listener");
+        GCMobileRoleTitleListRstEnd msg = new GCMobileRoleTitleListRstEnd();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().SetRoleTitleInfo(ms_lstTitles, msg.curTitleID);
     }
 
     static void OnGCMobileRoleActiveTitleRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

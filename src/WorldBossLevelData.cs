@@ -1,3 +1,5 @@
+/// <summary>A world boss of the list.</summary>
 public class WorldBossLevelData
 {
+	public uint worldBossId;
 }
