@@ -71,8 +71,7 @@ public class BagManager : TSingleton<BagManager>
 		}
 	}
 
-	/// <summary>The item in the slot, or null for an empty slot (or one whose last items are
-	/// being used).</summary>
+	/// <summary>The item in the slot, or null for an empty slot.</summary>
 	public ItemInMsg_CSharp GetBagItem(int slot)
 	{
 		ItemInMsg_CSharp item;
@@ -86,11 +85,5 @@ public class BagManager : TSingleton<BagManager>
 			m_BagItems.Remove(slot);
 		else
 			m_BagItems[slot] = item;
-	}
-
-	/// <summary>The item kept in the slot, a used-up stack awaiting the server's answer included.</summary>
-	public bool TryGetSlotItem(int slot, out ItemInMsg_CSharp item)
-	{
-		return m_BagItems.TryGetValue(slot, out item);
 	}
 }

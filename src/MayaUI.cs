@@ -53,7 +53,7 @@ public class MayaUI : UILogicBase<MayaUI>
 
 	/// <summary>Each hole's view gets its part and hole, a click that asks to raise its quality,
 	/// and its frame in its quality colour (hidden while locked); each part slot gets its part's
-	/// data and the best quality among its holes.</summary>
+	/// data and the best quality among its holes; each property slot is named by its property's index.</summary>
 	void Refresh()
 	{
 		for (int i = 0; i < m_accessor.m_holeVisitors.Length; i++)
@@ -81,6 +81,8 @@ public class MayaUI : UILogicBase<MayaUI>
 				if (hole.quality > slot.activeQuality)
 					slot.activeQuality = hole.quality;
 		}
+		for (int i = 0; i < m_accessor.m_propSlots.Length; i++)
+			m_accessor.m_propSlots[i].gameObject.name = i.ToString();
 	}
 
 	public Color GetColor(MayaQuality quality)

@@ -255,9 +255,7 @@ public partial class MsgHandlers
 
     static void OnMoveItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        GCMoveItemResponse msg = new GCMoveItemResponse();
-        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        ItemPredictManager.Instance().OnMoveItemRes(msg);
+        Logger.Log("HandleMsg: MOVE_ITEM_RES has no listener");
     }
 
     static void OnBagRemoveItem(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -257,9 +257,7 @@ public partial class MsgHandlers
 
     static void OnGCMobileUseItemRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        GCUseItemResponse msg = new GCUseItemResponse();
-        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
-        ItemPredictManager.Instance().OnUseItemRes(msg);
+        Logger.Log("HandleMsg: GC_MOBILE_USE_ITEM_RES has no listener");
     }
 
     static void OnGCMobileGetAbyssLevelRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -384,6 +382,8 @@ public partial class MsgHandlers
     {
         GCUpdateQualityRes msg = new GCUpdateQualityRes();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        if (msg.result != 0)
+            Helper.showOpMsgWithOK(msg.result);
         GUIGlobalEvent.Instance().MayaUpdateQualityRst(msg.result == 0, (MayaQuality)msg.quality, (int)msg.limbGroup, (int)msg.holeIdx);
     }
 

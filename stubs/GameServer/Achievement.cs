@@ -1,6 +1,7 @@
 // The server stand-in's achievements: the progress of each achievement condition (seeded with
 // --achievement CONDITION:VALUE) and the achievements claimed. An achievement of the client's
-// table Config/achievement is finished when its condition's progress reaches its target.
+// table Config/achievement is finished when its condition's progress reaches its target; a
+// claimed reward goes into the player's bag.
 using System.Collections.Generic;
 
 public partial class GameServer
@@ -75,6 +76,17 @@ public partial class GameServer
                         rst.result = (int)EAchievementReturnCode.Achievement_SUCCESS;
                         rst.reward = claimed.reward;
                         rst.rewardNum = claimed.rewardNum;
+                        // The reward goes into the player's bag, whose changed list is sent.
+                        MallState bag = Mall;
+                        lock (bag)
+                        {
+                            int slot = BagSlot(bag, (uint)claimed.reward);
+                            if (slot >= 0)
+                            {
+                                PutInBag(bag, slot, (uint)claimed.reward, (uint)claimed.rewardNum);
+                                replies.Add(BagList(bag, slot / 11));
+                            }
+                        }
                     }
                     replies.Add(rst);
                     return replies;

@@ -1,6 +1,5 @@
 // The server stand-in's mall, bag and Maya: each player's money, bag and Maya holes, kept in
-// memory; buying from the mall table Config/itemmall, moving and using bag items, and raising an
-// energy hole's quality.
+// memory; buying from the mall table Config/itemmall and raising an energy hole's quality.
 using System.Collections.Generic;
 
 public partial class GameServer
@@ -54,25 +53,6 @@ public partial class GameServer
                     }
                     replies.Add(new GCMobileBuyMallGoodsRst { responseCode = (int)code, autoBuyGoods = buy.autoBuyGoods, goodsId = buy.goodsId, goodsCount = buy.goodsCount });
                     return replies;
-                case CGMoveItemRequest.wCmd:
-                    CGMoveItemRequest move = new CGMoveItemRequest();
-                    move.FromByteArray(msg, 0, msgLen);
-                    uint[] src = null, tgt;
-                    bool ok = move.slotTgt < BagSlots && s.Bag.TryGetValue(move.slotSrc, out src) && src[0] == move.itemSrc.itemType;
-                    if (ok)
-                    {
-                        s.Bag.Remove(move.slotSrc);
-                        if (s.Bag.TryGetValue(move.slotTgt, out tgt)) s.Bag[move.slotSrc] = tgt;
-                        s.Bag[move.slotTgt] = src;
-                    }
-                    return new MsgBase[] { new GCMoveItemResponse { rgnSrc = move.rgnSrc, rgnTgt = move.rgnTgt, slotSrc = move.slotSrc, slotTgt = move.slotTgt, itemSrc = move.itemSrc, itemTgt = move.itemTgt, bagType = move.bagType, response = ok ? 0 : 1 } };
-                case CGUseItemRequest.wCmd:
-                    CGUseItemRequest use = new CGUseItemRequest();
-                    use.FromByteArray(msg, 0, msgLen);
-                    uint[] item;
-                    bool enough = s.Bag.TryGetValue(use.itemPosInBag, out item) && item[0] == use.toUseItem.itemType && item[1] >= use.usedNum;
-                    if (enough && (item[1] -= use.usedNum) == 0) s.Bag.Remove(use.itemPosInBag);
-                    return new MsgBase[] { new GCUseItemResponse { toUseItem = use.toUseItem, useResult = (int)(enough ? EUseItemResult.UseItemSucceed : EUseItemResult.UseItem_NotEnoughItem) } };
                 case CGGetMayaDataReq.wCmd:
                     List<MsgBase> limbs = new List<MsgBase>();
                     for (int limb = 0; limb < 5; limb++)
@@ -95,8 +75,8 @@ public partial class GameServer
                     CGUpdateQualityReq up = new CGUpdateQualityReq();
                     up.FromByteArray(msg, 0, msgLen);
                     GCUpdateQualityRes upRes = new GCUpdateQualityRes { limbGroup = (uint)up.limbGroup, holeIdx = up.holeIdx };
-                    if (up.limbGroup < 0 || up.limbGroup >= 5 || up.holeIdx >= 4) upRes.result = 1;
-                    else if (s.Quality[up.limbGroup, up.holeIdx] >= (int)MayaQuality.MQ_ORANGE) upRes.result = 2;
+                    if (up.limbGroup < 0 || up.limbGroup >= 5 || up.holeIdx >= 4) upRes.result = (int)E_CLI_MAYA_MSG.NEED_ACTIVE_FONT_LAYER;
+                    else if (s.Quality[up.limbGroup, up.holeIdx] >= (int)MayaQuality.MQ_ORANGE) upRes.result = (int)E_CLI_MAYA_MSG.CURRENT_SLOT_ALL_IS_MAX;
                     else s.Quality[up.limbGroup, up.holeIdx]++;
                     upRes.quality = upRes.result == 0 ? s.Quality[up.limbGroup, up.holeIdx] : 0;
                     return new MsgBase[] { upRes };
@@ -113,11 +93,7 @@ public partial class GameServer
         if (cfg == null || buy.goodsCount == 0 || cfg.ItemId != buy.itemId) return EBuyMallGoodsResponseCode.E_BMGRC_INVALID_REQ_PARAM;
         if (cfg.VipLev > s.Vip) return EBuyMallGoodsResponseCode.E_BMGRC_NO_ENOUGH_VIP_LEVEL;
         uint price = (uint)(cfg.UnitPrice * buy.goodsCount * (cfg.Marke == 1 ? cfg.Discount / 100f : 1f));
-        slot = -1;
-        for (int i = 0; i < BagSlots && slot < 0; i++)
-            if (s.Bag.ContainsKey(i) && s.Bag[i][0] == cfg.ItemId) slot = i;
-        for (int i = 0; i < BagSlots && slot < 0; i++)
-            if (!s.Bag.ContainsKey(i)) slot = i;
+        slot = BagSlot(s, (uint)cfg.ItemId);
         if (slot < 0) return EBuyMallGoodsResponseCode.E_BMGRC_NO_ENOUGH_SPACE;
         switch ((E_ItemMallType)cfg.StoreType)
         {
@@ -145,10 +121,26 @@ public partial class GameServer
                 s.Blue -= price - red;
                 break;
         }
-        uint count = buy.goodsCount * (uint)cfg.Num;
-        if (s.Bag.ContainsKey(slot)) s.Bag[slot][1] += count;
-        else s.Bag[slot] = new uint[] { (uint)cfg.ItemId, count };
+        PutInBag(s, slot, (uint)cfg.ItemId, buy.goodsCount * (uint)cfg.Num);
         return EBuyMallGoodsResponseCode.E_BMGRC_SUCCESS;
+    }
+
+    /// <summary>The slot an item goes to: the stack of the same item, else the first empty slot;
+    /// -1 when the bag is full.</summary>
+    static int BagSlot(MallState s, uint itemId)
+    {
+        int slot = -1;
+        for (int i = 0; i < BagSlots && slot < 0; i++)
+            if (s.Bag.ContainsKey(i) && s.Bag[i][0] == itemId) slot = i;
+        for (int i = 0; i < BagSlots && slot < 0; i++)
+            if (!s.Bag.ContainsKey(i)) slot = i;
+        return slot;
+    }
+
+    static void PutInBag(MallState s, int slot, uint itemId, uint count)
+    {
+        if (s.Bag.ContainsKey(slot)) s.Bag[slot][1] += count;
+        else s.Bag[slot] = new uint[] { itemId, count };
     }
 
     /// <summary>The player's role detail info, its money as kept here.</summary>

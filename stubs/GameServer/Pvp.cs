@@ -23,6 +23,7 @@ public partial class GameServer
         info.playerMaxHp = info.playerCurHp = 1000;
         info.playerMaxMp = info.playerCurMp = 100;
         info.playerFightNum = 4000;
+        info.crossBattleGroupType = (int)ECrossBattleGroupType.ECrossBattleGroupType_MAX;
         return info;
     }
 

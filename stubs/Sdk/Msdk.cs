@@ -1,6 +1,5 @@
 // Plain stand-in for the social SDK's types that the friends' info requests name: the command
-// tagged onto a request and the tag a reply carries back. The SDK itself isn't had here; the
-// friends service it reaches is stubs/FriendsService.
+// tagged onto a request and the tag a reply carries back. The SDK itself isn't had here.
 namespace AppDll
 {
     /// <summary>The kind of a friends' info request, tagged onto it as a number.</summary>

@@ -66,6 +66,7 @@ public class AchievementTests
             Assert.False(done.m_lingjiangBnt.GetComponent<UIButton>().isEnabled);
             Play.RunUntil(() => done.m_OverdueObj.activeSelf);
             Assert.Equal(1, p.Received().Count(c => c == CGMobileAchievementGetRewardReq.wCmd));
+            Assert.Equal(50, BagManager.Instance().getItemTotalNum(1));
             Assert.False(done.m_lingjiangBnt.activeSelf);
             Assert.False(done.sprites[0].enabled);
             Assert.Equal("1000 / 1000", done.labels[1].text);

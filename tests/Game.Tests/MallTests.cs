@@ -67,6 +67,13 @@ public class MallTests
 
             ItemMallManager.Instance().OnExit();
             Assert.False(ComponentSingleton<ItemMallUI>.Ins.IsShow);
+
+            // Opened again, it buys again.
+            ItemMallManager.Instance().SetStoreType(E_ItemMallType.BlueCrystal);
+            Click(ComponentSingleton<ItemMallUI>.Ins.m_accessor.m_grid.transform.GetChild(0).Find("buy").gameObject);
+            WaitFor(p, CGMobileBuyMallGoodsReq.wCmd, 4);
+            Assert.Equal(90u, p.Server.Mall.Blue);
+            ItemMallManager.Instance().OnExit();
         }
     }
 
@@ -125,43 +132,6 @@ public class MallTests
         }
     }
 
-    [Fact]
-    public void BagMoveAndUseShowAtOnceAndRollBackWhenRefused()
-    {
-        using (Play p = new Play().LogIn())
-        {
-            EnterGame(p);
-            BagManager bag = BagManager.Instance();
-            ItemPredictManager.Instance().MoveItem(0, 1);
-            Assert.Equal(1001, bag.GetBagItem(1).itemType);
-            Assert.Equal(1002, bag.GetBagItem(0).itemType);
-            WaitFor(p, CGMoveItemRequest.wCmd);
-            Assert.Equal(1001u, p.Server.Mall.Bag[1][0]);
-            Assert.Equal(1001, bag.GetBagItem(1).itemType);
-
-            // Slot 60 is past the bag: refused, both items go back.
-            ItemPredictManager.Instance().MoveItem(1, 60);
-            Assert.Null(bag.GetBagItem(1));
-            WaitFor(p, CGMoveItemRequest.wCmd, 2);
-            Assert.Equal(1001, bag.GetBagItem(1).itemType);
-            Assert.Equal(3u, bag.GetBagItem(1).itemDurableOrNum);
-            Assert.Null(bag.GetBagItem(60));
-
-            ItemPredictManager.Instance().UseItem(0, 1);
-            Assert.Null(bag.GetBagItem(0));
-            WaitFor(p, CGUseItemRequest.wCmd);
-            Assert.Null(bag.GetBagItem(0));
-            Assert.False(p.Server.Mall.Bag.ContainsKey(0));
-
-            // The server holds fewer than the client thinks: the use is refused and the stack comes back.
-            p.Server.Mall.Bag[1][1] = 1;
-            ItemPredictManager.Instance().UseItem(1, 2);
-            Assert.Equal(1u, bag.GetBagItem(1).itemDurableOrNum);
-            WaitFor(p, CGUseItemRequest.wCmd, 2);
-            Assert.Equal(3u, bag.GetBagItem(1).itemDurableOrNum);
-        }
-    }
-
     static T Widget<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
 
     [Fact]
@@ -182,6 +152,7 @@ public class MallTests
             }).ToArray();
             acc.m_partSlots = Enumerable.Range(0, 5).Select(i => Widget<MayaTipSlot>("part")).ToArray();
             acc.m_tip_lbl = Enumerable.Range(0, 4).Select(i => Widget<UILabel>("tip")).ToArray();
+            acc.m_propSlots = Enumerable.Range(0, 8).Select(i => Widget<MayaSlot>("prop")).ToArray();
             Play.RunUntil(() => ui.BodyPartDatas != null && ui.BodyPartDatas.All(d => d != null));
 
             Assert.False(acc.m_holeVisitors[4].sprites[0].enabled);
@@ -200,7 +171,7 @@ public class MallTests
 
             // A property slot lights the holes holding the property with their values: CRI_ADD
             // (slot 4) shows at a hundredth.
-            MayaSlot slot = Widget<MayaSlot>("4");
+            MayaSlot slot = acc.m_propSlots[4];
             slot.gameObject.AddComponent<UIVisitor>().sprites = new[] { Widget<UISprite>("a"), Widget<UISprite>("b") };
             slot.gameObject.SendMessage("OnPress", true);
             // Part 0's hole 2 holds MAX_HP, CRI and CRI_ADD = 100 + 20 + 2.
@@ -208,6 +179,11 @@ public class MallTests
             Assert.Equal("1", acc.m_holeVisitors[2].labels[0].text);
             slot.gameObject.SendMessage("OnPress", false);
             Assert.False(acc.m_holeVisitors[2].labels[0].enabled);
+
+            // A locked hole is refused, with the reason.
+            Click(acc.m_holeVisitors[4].gameObject);
+            WaitFor(p, CGUpdateQualityReq.wCmd, 2);
+            Assert.Equal("This hole is locked: raise the hole before it first.", MsgBoxText());
         }
     }
 

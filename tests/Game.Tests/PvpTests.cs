@@ -29,6 +29,8 @@ public class PvpTests
             Assert.True(me.InputPaused && Opponent().InputPaused);
             Assert.Equal((int)TeamID.E_Team_Enemy, Opponent().ActorData.TeamID);
             Assert.Equal(100, me.ActorData.Rage);
+            // Outside a cross battle the opponent's plate has no side badge.
+            Assert.Empty(ComponentSingleton<NPCBillboardUI>.Ins.m_accessor.playersTfParent.GetComponentInChildren<UIFollowTarget>().transform.Find("Name").GetComponentsInChildren<UISprite>());
             Play.Frames((int)(MainBattleUI.FIGHT_COUNT_DOWN * 30) + 2);
             Assert.False(me.InputPaused || Opponent().InputPaused);
 

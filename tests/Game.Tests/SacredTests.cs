@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -128,46 +127,5 @@ public class SacredTests
         Assert.Equal("hongtiao", rows[2].sprites[0].spriteName);
         Assert.Equal("shibai", acc.m_ResultIcon.spriteName);
         Assert.Equal("feixukuang2", acc.m_victoryBg.spriteName);
-    }
-
-    static object Call(object target, string method, params object[] args)
-    {
-        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
-    }
-
-    static string Field(object target, string name)
-    {
-        return (string)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-    }
-
-    [Fact]
-    public void FriendsDetailsAndVipComeFromTheFriendsServiceAtTheSetting()
-    {
-        FriendsService service = new FriendsService(9215);
-        service.AddFriend("me", "f1", "Ann", 3);
-        service.Start();
-        try
-        {
-            GetAllFriendInfoManager manager = new GetAllFriendInfoManager();
-            string tag = (string)Call(manager, "CreateMsdkExtInfo", (AppDll.MSDKMsgCmd)3, "me", 42u);
-            Assert.Equal("3__me_42", tag);
-            foreach (string sys in new[] { "relationQQFriends_Detail", "relationQQVIP_Detail", "relationWeiXinFriends_Detail" })
-            {
-                string uri = (string)Call(manager, "MSDKGetURI", "app", "me", 1, "", tag, "token");
-                string reply = (string)Call(manager, "PostData_NoAsyncCallback", Call(manager, "GetMSDKUrl", Field(manager, sys), uri), "{}");
-                Assert.Equal("{\"ret\":0,\"msg\":\"success\",\"msdkExtInfo\":\"3__me_42\",\"lists\":[{\"openid\":\"f1\",\"nickName\":\"Ann\",\"vip\":3}]}", reply);
-            }
-            // Without an openid the service refuses; the tag is left out of a request without one.
-            Assert.Equal("{\"ret\":1,\"msg\":\"openid missing\"}", Call(manager, "PostData_NoAsyncCallback", Call(manager, "GetMSDKUrl", Field(manager, "relationQQVIP_Detail"), Call(manager, "MSDKGetURI", "app", "", 1, "", null, "")), "{}"));
-
-            // The reply's tag gives back the command, the openid and the player's UID.
-            object[] args = { new WorldSpace.MsdkExtInfo_Detail { msdkExtInfo = tag }, 0, null, null, 0 };
-            Call(manager, "AnalyseMSDKResponseData", args);
-            Assert.Equal(new object[] { 3, "", "me", 42 }, args.Skip(1));
-            args = new object[] { new WorldSpace.MsdkExtInfo_Detail { msdkExtInfo = "3_me" }, 7, "x", "y", 9 };
-            Call(manager, "AnalyseMSDKResponseData", args);
-            Assert.Equal(new object[] { 7, "x", "y", 9 }, args.Skip(1));
-        }
-        finally { service.Stop(); }
     }
 }
