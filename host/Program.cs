@@ -2,10 +2,10 @@
 // component and runs frames until it is stopped (Ctrl-C, the end of its actions, or --frames N), then prints
 // the scene. Between frames it takes a user's actions, one a line on its input:
 //   set PATH VALUE     the input at PATH (an object path, as GameObject.Find takes it) gets VALUE
-//   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick)
+//   call PATH METHOD   NGUI's button message: METHOD runs on the object at PATH (click = OnClick), unless it is hidden
 //   wait N             runs N frames first
-//   print [PATH]       prints the scene, or the object at PATH
-//   open TYPE METHOD [ARG...]   a main city menu button: METHOD of the manager or screen TYPE
+//   print [PATH]       prints the scene, or the object at PATH (with its local position where it isn't zero)
+//   open TYPE METHOD [ARG...]   a main city menu button: METHOD of the manager or screen TYPE (what it can't find, it says)
 //   dotnet run --project host [-- --frames N] [--test-scene SCENE_ID] [--server-port PORT]
 using System;
 using System.Collections.Concurrent;
@@ -63,6 +63,7 @@ static class Program
         GameObject go = command.Length > 1 ? GameObject.Find(command[1]) : null;
         if (command.Length > 1 && command[0] != "wait" && go == null) Console.WriteLine("no object " + command[1]);
         else if (command[0] == "set") go.GetComponent<UIInput>().value = command.Length > 2 ? command[2] : "";
+        else if (command[0] == "call" && !go.activeInHierarchy) Console.WriteLine(command[1] + " is hidden: NGUI gives it no click");
         else if (command[0] == "call") go.SendMessage(command[2], go);
         else if (command[0] == "wait") return int.Parse(command[1]);
         else if (command[0] == "print" && go != null) Print(go.transform, "");
@@ -71,24 +72,32 @@ static class Program
     }
 
     /// <summary>What the main city's menu buttons do, which this part of the program doesn't hold:
-    /// runs METHOD of the manager TYPE (its Instance(), or its one component).</summary>
+    /// runs METHOD of the manager TYPE (its Instance(), or its one component). What it can't find
+    /// it says; what the method throws is logged, as a button's click is.</summary>
     static void Open(string typeName, string[] call)
     {
         string method = call[0];
         Type type = typeof(GameStarter).Assembly.GetType(typeName);
-        MethodInfo instance = type.GetMethod("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, Type.EmptyTypes);
-        object target = instance != null ? instance.Invoke(null, null)
-            : typeof(ComponentSingleton<>).MakeGenericType(type).GetProperty("Ins").GetValue(null);
-        MethodInfo m = type.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
-        m.Invoke(m.IsStatic ? null : target, m.GetParameters().Select((p, i) => i + 1 < call.Length
-            ? (p.ParameterType.IsEnum ? Enum.Parse(p.ParameterType, call[i + 1]) : Convert.ChangeType(call[i + 1], p.ParameterType))
-            : p.HasDefaultValue ? p.DefaultValue : null).ToArray());
+        MethodInfo m = type?.GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+        if (m == null) { Console.WriteLine(type == null ? "no type " + typeName : "no method " + typeName + "." + method); return; }
+        try
+        {
+            MethodInfo instance = type.GetMethod("Instance", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy, Type.EmptyTypes);
+            object target = m.IsStatic ? null : instance != null ? instance.Invoke(null, null)
+                : typeof(ComponentSingleton<>).MakeGenericType(type).GetProperty("Ins").GetValue(null);
+            m.Invoke(target, m.GetParameters().Select((p, i) => i + 1 < call.Length
+                ? (p.ParameterType.IsEnum ? Enum.Parse(p.ParameterType, call[i + 1]) : Convert.ChangeType(call[i + 1], p.ParameterType))
+                : p.HasDefaultValue ? p.DefaultValue : null).ToArray());
+        }
+        catch (Exception e) { Debug.LogException(e is TargetInvocationException ? e.InnerException : e); }
     }
 
     static void Print(Transform t, string indent)
     {
+        Vector3 at = t.localPosition;
         Console.WriteLine(indent + t.name + " [" + string.Join(", ", t.gameObject.GetComponents<Component>()
-            .Where(c => !(c is Transform)).Select(Show)) + "]" + (t.gameObject.activeSelf ? "" : " (inactive)"));
+            .Where(c => !(c is Transform)).Select(Show)) + "]" + (at == Vector3.zero ? "" : " at (" + (at.x + 0f) + ", " + (at.y + 0f) + ", " + (at.z + 0f) + ")")
+            + (t.gameObject.activeSelf ? "" : " (inactive)"));
         foreach (Transform child in t) Print(child, indent + "  ");
     }
 

@@ -69,7 +69,7 @@ public class MayaUI : UILogicBase<MayaUI>
 			visitor.sprites[0].enabled = !hole.isLock;
 			visitor.sprites[0].color = GetColor(hole.quality);
 		}
-		for (int i = 0; i < m_accessor.m_partSlots.Length; i++)
+		for (int i = 0; i < BodyPartDatas.Length; i++)
 		{
 			MayaTipSlot slot = m_accessor.m_partSlots[i];
 			slot.partIndex = i;

@@ -1,6 +1,7 @@
 // Plain stand-in for the Unity player's frame loop: each frame runs Start once before a
 // component's first Update, then Update, coroutines and Invoke, then LateUpdate on every active
-// component, and advances Time.
+// component, and advances Time. As in the Unity player, what a component throws is logged and the
+// frame goes on (Component.Message).
 using System.Linq;
 
 namespace UnityEngine
@@ -88,11 +89,11 @@ namespace UnityEngine
         public static void Log(object message) { Write(message, LogType.Log); }
         public static void LogWarning(object message) { Write(message, LogType.Warning); }
         public static void LogError(object message) { Write(message, LogType.Error); }
-        public static void LogException(System.Exception e) { Write(e.Message, LogType.Exception, e.StackTrace); }
+        public static void LogException(System.Exception e) { Write(e.GetType().Name + ": " + e.Message, LogType.Exception, e.StackTrace); }
 
         static void Write(object message, LogType type, string stack = "")
         {
-            System.Console.Error.WriteLine("[" + type + "] " + message);
+            System.Console.Error.WriteLine("[" + type + "] " + message + (string.IsNullOrEmpty(stack) ? "" : "\n" + stack));
             Application.Raise(message == null ? "Null" : message.ToString(), stack ?? "", type);
         }
     }

@@ -117,16 +117,18 @@ namespace UnityEngine
                 if (f.FieldType == typeof(GameObject)) f.SetValue(c, Placeholder(f.Name, this));
                 else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
                     f.SetValue(c, Placeholder(f.Name, this).GetComponent(f.FieldType));
-                else if (f.FieldType.IsArray && IsWidget(f.FieldType.GetElementType()))
+                else if (f.FieldType.IsArray || f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
                 {
-                    // A row's widgets (a visitor's labels, sprites, buttons): eight blank ones, named field0..field7.
-                    Array widgets = Array.CreateInstance(f.FieldType.GetElementType(), 8);
-                    for (int i = 0; i < widgets.Length; i++) widgets.SetValue(Placeholder(f.Name + i, this).GetComponent(f.FieldType.GetElementType()), i);
-                    f.SetValue(c, widgets);
+                    // An array or list of components (a screen's rows, a row's widgets): Rows blank ones,
+                    // named field0, field1, ...; of anything else: empty. As in a prefab, a row's texts and
+                    // pictures (NGUI's UIWidgets) each sit in a group of the same name, its buttons and rows in it.
+                    Type e = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType.GetGenericArguments()[0];
+                    Array items = Array.CreateInstance(e, typeof(Component).IsAssignableFrom(e) && !e.IsAbstract ? Rows : 0);
+                    bool drawn = e.BaseType != null && e.BaseType.Name == "UIWidget";
+                    for (int i = 0; i < items.Length; i++)
+                        items.SetValue(Placeholder(f.Name + i, drawn ? Placeholder(f.Name + i, this) : this).GetComponent(e), i);
+                    f.SetValue(c, f.FieldType.IsArray ? items : Activator.CreateInstance(f.FieldType, items));
                 }
-                else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
-                else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
-                    f.SetValue(c, Activator.CreateInstance(f.FieldType));
                 else if (typeof(Object).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract
                     && f.FieldType.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
                 {
@@ -140,11 +142,9 @@ namespace UnityEngine
             return c;
         }
 
-        // The widget types of the NGUI stand-in.
-        static bool IsWidget(Type type)
-        {
-            return typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && type.Assembly.GetName().Name == "NGUI";
-        }
+        /// <summary>How many blank ones a blank array or list of components holds: enough for the most the
+        /// program indexes (the Maya screen's five body parts of six holes).</summary>
+        internal const int Rows = 30;
 
         internal static GameObject Placeholder(string name, GameObject parent)
         {

@@ -86,12 +86,6 @@ public class GuideTests
     {
         using (Play p = new Play().LogIn())
         {
-            // The screen's prefab: five points and the attack button with its icon and frame.
-            GameObject prefab = (GameObject)Resources.Load("GUI/MenuNewbieSkillAnimUI");
-            NewbieSkillAinmAccessor acc = prefab.GetComponent<NewbieSkillAinmAccessor>();
-            acc.m_Ponts = Enumerable.Range(0, 5).Select(i => acc.transform.Find("Point" + i)).ToArray();
-            UIVisitor visitor = acc.m_attBtn.GetComponent<UIVisitor>();
-            visitor.sprites = new[] { acc.m_attBtn.transform.Find("Icon").GetComponent<UISprite>(), acc.m_attBtn.transform.Find("Frame").GetComponent<UISprite>() };
             LocalPlayer player = ActorManager.Instance().LocalPlayer = new GameObject("LocalPlayer").AddComponent<LocalPlayer>();
             MyPlayerInfo.Instance().JobType = (int)E_JOB_TYPE.WARRIOR;
 

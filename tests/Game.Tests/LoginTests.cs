@@ -165,18 +165,9 @@ public class LoginTests
         Assert.Equal("S4", acc.inputUI_currServer.text);
 
         // Page 1-10 fills the rows from the newest server down; the picked one is marked.
-        for (int i = 0; i < 10; i++)
-            acc.basicItems.Add(new GameObject("row" + i).AddComponent<LoginUIBasicItem>());
-        foreach (LoginUIBasicItem row in acc.basicItems)
-        {
-            row.IsNewSprite = row.gameObject.AddComponent<UISprite>();
-            row.bgSprite = new GameObject("bg").AddComponent<UISprite>();
-            row.NameLabel = new GameObject("name").AddComponent<UILabel>();
-            row.StateLabel = new GameObject("state").AddComponent<UILabel>();
-        }
         pages[2].gameObject.SendMessage("OnClick");
         Assert.Equal("Servers 1-10", acc.serverRangeLabel.text);
-        Assert.Equal(Enumerable.Range(0, 10).Reverse().Select(i => "S" + i), acc.basicItems.Select(r => r.NameLabel.text));
+        Assert.Equal(Enumerable.Range(0, 10).Reverse().Select(i => "S" + i), acc.basicItems.Where(r => r.gameObject.activeSelf).Select(r => r.NameLabel.text));
         Assert.Equal("hot", acc.basicItems[0].StateLabel.text);
         Assert.Equal("fanhuidiex", acc.basicItems[5].bgSprite.spriteName);
 

@@ -162,8 +162,6 @@ public class MallTests
         }
     }
 
-    static T Widget<T>(string name) where T : Component { return new GameObject(name).AddComponent<T>(); }
-
     [Fact]
     public void MayaSlotsShowTheServersDataAndAnUpgrade()
     {
@@ -171,17 +169,7 @@ public class MallTests
         {
             MayaUI ui = ComponentSingleton<MayaUI>.Ins;
             ui.Show();
-            // The prefab's widgets: thirty hole views, five part slots, the four tip lines.
             MayaAccessor acc = ui.m_accessor;
-            acc.m_holeVisitors = Enumerable.Range(0, 30).Select(i =>
-            {
-                MayaVisitor v = Widget<MayaVisitor>("hole");
-                v.sprites = new[] { Widget<UISprite>("frame"), Widget<UISprite>("bg"), Widget<UISprite>("glow") };
-                v.labels = new[] { Widget<UILabel>("value") };
-                return v;
-            }).ToArray();
-            acc.m_partSlots = Enumerable.Range(0, 5).Select(i => Widget<MayaTipSlot>("part")).ToArray();
-            acc.m_tip_lbl = Enumerable.Range(0, 4).Select(i => Widget<UILabel>("tip")).ToArray();
             Play.RunUntil(() => ui.BodyPartDatas != null && ui.BodyPartDatas.All(d => d != null));
 
             Assert.False(acc.m_holeVisitors[4].sprites[0].enabled);
@@ -200,8 +188,7 @@ public class MallTests
 
             // A property slot lights the holes holding the property with their values: CRI_ADD
             // (slot 4) shows at a hundredth.
-            MayaSlot slot = Widget<MayaSlot>("4");
-            slot.gameObject.AddComponent<UIVisitor>().sprites = new[] { Widget<UISprite>("a"), Widget<UISprite>("b") };
+            MayaSlot slot = acc.transform.Find("4").GetComponent<MayaSlot>();
             slot.gameObject.SendMessage("OnPress", true);
             // Part 0's hole 2 holds MAX_HP, CRI and CRI_ADD = 100 + 20 + 2.
             Assert.True(acc.m_holeVisitors[2].labels[0].enabled);

@@ -15,13 +15,11 @@ public class PayTests
 
     static int Count(Play p, ushort cmd) { return p.Received().Count(c => c == cmd); }
 
-    /// <summary>Opens the pay screen as the item mall does, its blank menu given the two pack slots
-    /// a real menu holds, and waits for the server's packs and VIP data.</summary>
+    /// <summary>Opens the pay screen as the item mall does and waits for the server's packs and VIP data.</summary>
     static GamePayAccessor OpenPayScreen(string progress)
     {
         GamePayManager.Instance().ShowPayUI();
         GamePayAccessor acc = ComponentSingleton<GamePayUI>.Ins.m_accessor;
-        acc.m_PayBaglist = new[] { acc.transform.Find("pack0").GetComponent<UIVisitor>(), acc.transform.Find("pack1").GetComponent<UIVisitor>() };
         Play.RunUntil(() => acc.m_yuekaVisitor.Index == 1 && acc.progressLabel.text == progress);
         // A pay button takes no click in the first 3 seconds.
         Play.Frames(95);
@@ -44,6 +42,9 @@ public class PayTests
             Assert.Equal(new[] { "100", "15", "USD 10" }, pack.labels.Take(3).Select(l => l.text));
             Assert.Equal(3, pack.Index);
             Assert.Equal("crystal", pack.sprites[1].spriteName);
+            // The pack without extra crystals shows, its extra crystals' group hidden.
+            Assert.True(acc.m_PayBaglist[0].gameObject.activeInHierarchy);
+            Assert.False(acc.m_PayBaglist[0].labels[1].gameObject.activeInHierarchy);
             Assert.Equal("VIP 3: recharge 200 more to reach VIP 4.", acc.UpgradeDesLabel.text);
             Assert.Equal(0.6f, acc.vipSlider.value, 3);
 

@@ -100,6 +100,21 @@ public class PvpTests
     }
 
     [Fact]
+    public void APlunderWithoutAnActivePetLeavesThePlayerRunning()
+    {
+        using (Play p = new Play().LogIn())
+        {
+            // As after a login: no pet is active. What the level's start throws is logged, as the
+            // Unity player does, and the frames go on.
+            PetManager.Instance().ActivePet = null;
+            GUIGlobalEventHandler.Instance().PetSoulPlunder(1);
+            Play.RunUntil(() => GameDirector.Instance().GameState == EGameState.Play);
+            Play.Frames(5);
+            Assert.IsType<GamePolicyPetSoul>(_Level.Instance().Policy);
+        }
+    }
+
+    [Fact]
     public void PetSoulPetsFightTheResultIsSentAndASendThatTimesOutGoesBack()
     {
         using (Play p = new Play().LogIn())
