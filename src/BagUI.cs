@@ -20,4 +20,14 @@ public class BagUI : UILogicBase<BagUI>
 	{
 		get { return GUIMenuConfig.E_UINameType.MenuBag; }
 	}
+
+	/// <summary>The bag opens for its normal use; the buttons the guide table names carry their
+	/// GuideElement, as the prefab holds them; the decompose button turns the bag to decomposing.</summary>
+	protected override void InitMenuProc()
+	{
+		CurOperationType = E_OperationType.NORMAL;
+		uiCtrlObj.transform.Find("BtnTidy").GetComponent<GuideElement>().m_name = "BtnTidy";
+		uiCtrlObj.transform.Find("BtnDecompose").GetComponent<GuideElement>().m_name = "BtnDecompose";
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnDecompose").gameObject).onClick = go => CurOperationType = E_OperationType.DESCOMPOSE;
+	}
 }

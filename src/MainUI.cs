@@ -9,6 +9,15 @@ public class MainUI : UILogicBase<MainUI>
 		get { return GUIMenuConfig.E_UINameType.MenuMainUI; }
 	}
 
+	/// <summary>The buttons the guide table names carry their GuideElement, as the prefab holds them;
+	/// the bag button opens the bag.</summary>
+	protected override void InitMenuProc()
+	{
+		uiCtrlObj.transform.Find("BtnBag").GetComponent<GuideElement>().m_name = "BtnBag";
+		uiCtrlObj.transform.Find("BtnPet").GetComponent<GuideElement>().m_name = "BtnPet";
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnBag").gameObject).onClick = go => ComponentSingleton<BagUI>.Ins.Show();
+	}
+
 	/// <summary>Whether the screen shows and its object is active.</summary>
 	public bool IsShowAndActive()
 	{

@@ -1,6 +1,6 @@
 // The newbie guide's part of the server stand-in: keeps each account's client space (sent when
-// the account signs in, replaced when the client saves it), the guides each player finished, and
-// answers a skill unlock.
+// the account signs in, replaced when the client saves it), the guides each player finished (each
+// told on its console), and answers a skill unlock.
 using System;
 using System.Collections.Generic;
 
@@ -47,6 +47,7 @@ public partial class GameServer
                     if (!m_FinishedGuides.ContainsKey(Player)) m_FinishedGuides[Player] = new List<uint>();
                     m_FinishedGuides[Player].Add(finish.guideID);
                 }
+                Console.WriteLine(Player + " finished guide " + finish.guideID);
                 return new MsgBase[0];
             case CGUnlockSkill.wCmd:
                 GCUnlockSkill unlock = new GCUnlockSkill();

@@ -27,14 +27,6 @@ public class GuideTests
 
     static ItemInMsg_CSharp Item(ushort type, uint num) { return new ItemInMsg_CSharp { itemType = type, itemDurableOrNum = num }; }
 
-    /// <summary>What the menu's prefab holds: the guide element of that name on a button that runs onClick.</summary>
-    static void GuideButton(GameObject menu, string name, EventDelegate.Callback onClick = null)
-    {
-        GameObject button = menu.transform.Find(name).gameObject;
-        button.AddComponent<GuideElement>().m_name = name;
-        if (onClick != null) EventDelegate.Add(button.GetComponent<UIButton>().onClick, onClick);
-    }
-
     static NewbieAccessor Arrow()
     {
         NewbieUI ui = ComponentSingleton<NewbieUI>.Ins;
@@ -47,10 +39,8 @@ public class GuideTests
         using (Play p = LogInFresh(1))
         {
             GuideHandler guide = TSingleton<GuideHandler>.Instance();
-            MainUI main = ComponentSingleton<MainUI>.Ins;
             // The city's main screen starts the guide.
             Assert.Equal(1, guide.GuideCfg.ID);
-            GuideButton(main.GetWinObj(), "BtnBag", () => ComponentSingleton<BagUI>.Ins.Show());
             Play.RunUntil(() => Arrow() != null);
             Assert.Equal("Tap to open your bag", Arrow().m_arrowlabel.text);
             Assert.Equal("BtnBag", ComponentSingleton<NewbieUI>.Ins.Target.m_name);
@@ -61,7 +51,6 @@ public class GuideTests
             Play.Click(Arrow().m_ButtonFrame, "OnClick");
             Assert.True(ComponentSingleton<BagUI>.Ins.IsShow);
             Assert.Equal(2, guide.StepIndex);
-            GuideButton(ComponentSingleton<BagUI>.Ins.GetWinObj(), "BtnTidy");
             Play.RunUntil(() => Arrow() != null);
             Assert.Equal("Your items are kept here", Arrow().m_arrowlabel.text);
 
@@ -178,9 +167,9 @@ public class GuideTests
             for (int i = 0; i < BagManager.BAG_SIZE; i++) BagManager.Instance().SetBagItem(i, Item(1001, 1));
             bagUI.Show();
             Assert.Equal(10001, guide.GuideCfg.ID);
-            Play.Frames(3);
-            Assert.True(guide.InGuide);
-            bagUI.CurOperationType = BagUI.E_OperationType.DESCOMPOSE;
+            Play.RunUntil(() => Arrow() != null);
+            Play.Click(Arrow().m_ButtonFrame, "OnClick");
+            Assert.Equal(BagUI.E_OperationType.DESCOMPOSE, bagUI.CurOperationType);
             Play.Frames(1);
             Assert.False(guide.InGuide);
             Assert.True(TSingleton<ClientSpaceInfo>.Instance().IsBranchGuideAchieved(10001));
