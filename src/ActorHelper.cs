@@ -5,7 +5,13 @@ using UnityEngine;
 /// </summary>
 public static class ActorHelper
 {
-	/// <summary>The player's role, with the HP and MP of MyPlayerInfo.</summary>
+	/// <summary>What a hit of a fighter of that fight number (force) takes from the enemy's HP.</summary>
+	public static int AttackOf(int force)
+	{
+		return force / 20;
+	}
+
+	/// <summary>The player's role, with the HP and MP of MyPlayerInfo and the attack of his fight number.</summary>
 	public static LocalPlayer CreateLocalPlayer(uint id, Vector3 pos, Quaternion rot, string name, string strSpawnAnim)
 	{
 		LocalPlayer actor = Create<LocalPlayer>(name, id, pos, rot);
@@ -15,18 +21,19 @@ public static class ActorHelper
 		actor.ActorData.Level = MyPlayerInfo.Instance().Level;
 		actor.ActorData.MaxHP = actor.ActorData.HP = MyPlayerInfo.Instance().MaxHP;
 		actor.ActorData.MaxMP = actor.ActorData.MP = MyPlayerInfo.Instance().MaxMP;
+		actor.Attack = AttackOf(MyPlayerInfo.Instance().ServerPower);
 		ActorManager.Instance().Add(actor);
 		_Level.Instance().Policy.OnLocalPlayerCreated(actor);
 		return actor;
 	}
 
-	/// <summary>A monster of the level, its HP 100.</summary>
+	/// <summary>A monster of the level, with a player's HP of 1000 and no attack of its own.</summary>
 	public static Actor CreateMonster(uint id, Vector3 pos, Quaternion rot)
 	{
 		Actor actor = Create<Actor>("Monster_" + id, id, pos, rot);
 		actor.ActorType = EActorType.Monster;
 		actor.ActorData.TeamID = (int)TeamID.E_Team_Enemy;
-		actor.ActorData.MaxHP = actor.ActorData.HP = 100;
+		actor.ActorData.MaxHP = actor.ActorData.HP = 1000;
 		ActorManager.Instance().Add(actor);
 		return actor;
 	}
@@ -41,7 +48,7 @@ public static class ActorHelper
 		return actor;
 	}
 
-	/// <summary>Another player's role, with the HP of what is known of it.</summary>
+	/// <summary>Another player's role, with the HP and the attack of what is known of it.</summary>
 	public static RemotePlayer CreateRemotePlayer(uint id, Vector3 pos, Quaternion rot, string name, string strSpawnAnim)
 	{
 		RemotePlayer actor = Create<RemotePlayer>(name, id, pos, rot);
@@ -51,6 +58,7 @@ public static class ActorHelper
 		actor.ActorData.Level = info.Level;
 		actor.ActorData.MaxHP = actor.ActorData.HP = info.MaxHP;
 		actor.ActorData.MaxMP = actor.ActorData.MP = info.MaxMP;
+		actor.Attack = AttackOf(info.Fighting);
 		ActorManager.Instance().Add(actor);
 		_Level.Instance().Policy.OnRemotePlayerCreated(actor);
 		return actor;

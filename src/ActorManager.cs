@@ -19,6 +19,12 @@ public class ActorManager : TSingleton<ActorManager>
 			RemotePlayers[actor.ID] = (RemotePlayer)actor;
 	}
 
+	/// <summary>The level's actor of that id, or null.</summary>
+	public Actor Find(uint id)
+	{
+		return Actors.Find(a => a != null && a.ID == id);
+	}
+
 	public void AddPet(Pet pet)
 	{
 		Add(pet);

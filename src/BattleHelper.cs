@@ -5,9 +5,11 @@ using UnityEngine;
 /// </summary>
 public static class BattleHelper
 {
-	/// <summary>Plays the victory or defeat animation of the fight's end (the PVP one for bPVP).</summary>
+	/// <summary>Plays the victory or defeat animation of the fight's end (the PVP one for bPVP);
+	/// the fight's level timer stops.</summary>
 	public static GameObject ShowFightEndAnim(bool bWin, bool bPVP = false)
 	{
+		GUIGlobalEvent.Instance().ShowLevelTimer(0, GameInfo.Instance().LevelType, null);
 		string name = (bPVP ? "PvpFightEnd" : "FightEnd") + (bWin ? "Win" : "Lose");
 		GameObject go = Object.Instantiate(Resources.Load("Prefabs/UI/" + name)) as GameObject;
 		go.name = name;

@@ -39,6 +39,18 @@ public class GamePolicyAbyss : GamePolicyBase
 	public override void SpawnLoalPlayer()
 	{ }
 
+	/// <summary>The level's boss, with the attack of the abyss level's boss force.</summary>
+	public override void SpawnMonsters()
+	{
+		base.SpawnMonsters();
+		AbyssLevelData level = AbyssLevelManager.Instance().Levels[AbyssLevelManager.Instance().CurrentLevelIndex];
+		foreach (Actor actor in ActorManager.Instance().Actors)
+		{
+			if (actor.ActorType == EActorType.Monster)
+				actor.Attack = ActorHelper.AttackOf(level.BossForce);
+		}
+	}
+
 	public override void OnLocalPlayerCreated(Actor actor, int iTeamID = -1)
 	{
 		base.OnLocalPlayerCreated(actor,iTeamID);

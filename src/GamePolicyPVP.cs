@@ -21,7 +21,14 @@ public class GamePolicyPVP : GamePolicyBase
         base.OnEnter();
 
         GamePlayEvent.Instance().OnPvpFightEnd += HandleOnPvpFightEnd;
+        GUIGlobalEventHandler.Instance().OnLevelClearingGetRewards += HandleOnLevelClearingGetRewards;
         GUIGlobalEvent.Instance().ShowMissionHUD(null, null);
+    }
+
+    // The result screen's button leaves the copy.
+    void HandleOnLevelClearingGetRewards()
+    {
+        NetworkProxy.SendLeaveCopyRequest();
     }
 
     protected override void _ShowMainUI()
@@ -361,6 +368,7 @@ public class GamePolicyPVP : GamePolicyBase
         base.OnExit();
 
         GamePlayEvent.Instance().OnPvpFightEnd -= HandleOnPvpFightEnd;
+        GUIGlobalEventHandler.Instance().OnLevelClearingGetRewards -= HandleOnLevelClearingGetRewards;
 
         if (_Level.Instance())
             _Level.Instance().StopAllCoroutines();

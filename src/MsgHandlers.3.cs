@@ -235,7 +235,12 @@ public partial class MsgHandlers
 
     static void OnGCMobileHurtInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_HURT_INFO has no listener");
+        GCMobileHurtInfo msg = new GCMobileHurtInfo();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // Another player's hit: the actor hit is left with the HP the server counted.
+        Actor actor = ActorManager.Instance().Find(msg.hurtInfo.defenderID);
+        if (actor != null)
+            actor.ActorData.HP = (int)msg.hurtInfo.leftHp;
     }
 
     static void OnGCMobileHurtInfoArray(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

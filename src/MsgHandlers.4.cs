@@ -445,7 +445,11 @@ public partial class MsgHandlers
 
     static void OnCopyObjectDieResult(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: COPY_OBJECT_DIE_RESULT has no listener");
+        GCMobileCopyObjDieRst msg = new GCMobileCopyObjDieRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        Actor actor = ActorManager.Instance().Find(msg.beKilledInsID);
+        if (actor != null)
+            actor.ActorData.HP = 0;
     }
 
     static void OnGCMobileUnionBossFightingNewRank(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -30,7 +30,14 @@ public partial class MsgHandlers
 
     static void OnGCMobileMultiPlayerDie(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_MULTI_PLAYER_DIE has no listener");
+        GCMobileMultiPlayerDie msg = new GCMobileMultiPlayerDie();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        for (int i = 0; i < msg.diePlayerNum && i < msg.diePlayerIDs.Length; i++)
+        {
+            Actor actor = ActorManager.Instance().Find(msg.diePlayerIDs[i]);
+            if (actor != null)
+                actor.ActorData.HP = 0;
+        }
     }
 
     static void OnGCGetRechargeListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

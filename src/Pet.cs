@@ -1,5 +1,6 @@
 /// <summary>
-/// A pet fighting in the level: its HP is its data's; OnInitEnd runs once it is ready.
+/// A pet fighting in the level: its HP and attack (its config's damage) are its data's; OnInitEnd
+/// runs once it is ready.
 /// </summary>
 public class Pet : Actor
 {
@@ -11,7 +12,10 @@ public class Pet : Actor
 	protected override void Start()
 	{
 		if (PetOneData != null)
+		{
 			ActorData.MaxHP = ActorData.HP = (int)(PetOneData.maxHp != 0 ? PetOneData.maxHp : PetOneData.cfg.hp);
+			Attack = (int)PetOneData.cfg.damage;
+		}
 		base.Start();
 		if (OnInitEnd != null)
 			OnInitEnd();

@@ -46,10 +46,15 @@ public class _Level : MonoBehaviour
 		ms_Instance.Policy.SpawnLoalPlayer();
 		ms_Instance.Policy.SpawnRemotePlayers();
 		ms_Instance.Policy.SpawnMonsters();
+		// A level of monsters is fought by the player: he enters at its first entry unless its
+		// policy brought him in.
+		if (cfg.Monsters > 0 && ActorManager.Instance().LocalPlayer == null)
+			ActorHelper.CreateLocalPlayer(MyPlayerInfo.Instance().ID, cfg.Entry[0], Quaternion.AngleAxis(cfg.EntryYaw[0], Vector3.up), "LocalPlayer", null);
 		return ms_Instance;
 	}
 
-	/// <summary>Ends the level being played, if any: its policy exits and its actors go.</summary>
+	/// <summary>Ends the level being played, if any: its policy exits, its actors go and the
+	/// screens of the battle and its result close.</summary>
 	public static void Leave()
 	{
 		if (ms_Instance == null)
@@ -61,6 +66,7 @@ public class _Level : MonoBehaviour
 				Destroy(actor.gameObject);
 		}
 		ActorManager.Instance().Clear();
+		MenuPlatform.Ins.CloseAndCacheMenus();
 		Destroy(ms_Instance.gameObject);
 		ms_Instance = null;
 	}

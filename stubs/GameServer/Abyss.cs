@@ -1,11 +1,15 @@
 // The server stand-in's abyss: each player's ten levels (the first open, each pass opening the
 // next and keeping the fight number it was passed with, its chest to open once), the refreshes
-// left, the fight number it tells the client, and leaving a copy for the city.
+// left, the fight number it tells the client, the copy's time-out once the level's time limit has
+// passed since its copy was loaded (unless passed or left before), and leaving a copy for the city.
+using System;
 using System.Collections.Generic;
 
 public partial class GameServer
 {
     readonly Dictionary<string, AbyssSys> m_Abyss = new Dictionary<string, AbyssSys>();
+    /// <summary>The abyss fight each player is in (a token of its entry) till it is passed or left.</summary>
+    readonly Dictionary<AbyssSys, object> m_AbyssFights = new Dictionary<AbyssSys, object>();
 
     static AbyssSys NewAbyss()
     {
@@ -60,7 +64,24 @@ public partial class GameServer
                     AbyssLevel level = Level(enter.levelIndex);
                     enterRes.result = (int)(level == null || level.isLock ? AbyssReturnCode.Abyss_TYPE_SYSTEM_ERROR
                         : level.passLevelFightNum > 0 ? AbyssReturnCode.Abyss_TYPE_ALREADYPASS : AbyssReturnCode.Abyss_TYPE_SUCCESS);
+                    if (enterRes.result == (int)AbyssReturnCode.Abyss_TYPE_SUCCESS)
+                        lock (m_AbyssFights) m_AbyssFights[abyss] = new object();
                     return new[] { enterRes };
+                case CGMobileCopyLoadingComplete.wCmd:
+                    CGMobileCopyLoadingComplete loaded = new CGMobileCopyLoadingComplete();
+                    loaded.FromByteArray(msg, 0, msgLen);
+                    LevelConfig cfg = LevelConfigManager.Instance().GetLevelConfig((int)loaded.tgtMapID);
+                    object entry;
+                    lock (m_AbyssFights) m_AbyssFights.TryGetValue(abyss, out entry);
+                    if (entry == null || cfg == null || cfg.Type != ELevelType.Abyss)
+                        return null;
+                    Later(TimeSpan.FromSeconds(cfg.Time), () =>
+                    {
+                        object now;
+                        lock (m_AbyssFights) m_AbyssFights.TryGetValue(abyss, out now);
+                        return now == entry ? new[] { new GCMobileCopyCopyFightTimeOut { timeLimit = (uint)cfg.Time } } : new MsgBase[0];
+                    });
+                    return new MsgBase[0];
                 case CGPassAbyssLevelReq.wCmd:
                     CGPassAbyssLevelReq pass = new CGPassAbyssLevelReq();
                     pass.FromByteArray(msg, 0, msgLen);
@@ -68,6 +89,7 @@ public partial class GameServer
                     passRes.levelIndex = pass.levelIndex;
                     passRes.isSuccess = pass.isSuccess;
                     AbyssLevel passed = Level(pass.levelIndex);
+                    lock (m_AbyssFights) m_AbyssFights.Remove(abyss);
                     passRes.result = (int)(passed == null || passed.isLock ? AbyssReturnCode.Abyss_TYPE_SYSTEM_ERROR : AbyssReturnCode.Abyss_TYPE_SUCCESS);
                     if (passed != null && !passed.isLock && pass.isSuccess)
                     {
@@ -86,6 +108,7 @@ public partial class GameServer
                     if (chest != null) chest.canGetAward = false;
                     return new[] { rewardRes };
                 case CGMobileLeaveCopyReq.wCmd:
+                    lock (m_AbyssFights) m_AbyssFights.Remove(abyss);
                     GCMobileSwitchMap city = new GCMobileSwitchMap();
                     city.tgtMapID = CityMap;
                     return new[] { city };

@@ -3,7 +3,8 @@
 // classes, and answers registration, login, account change and active code verification from
 // the accounts and codes it keeps in memory; the files beside this one answer the requests of the
 // game's other areas from their state.
-//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD[:JOB:LEVEL] ...] [--code CODE ...]
+// Some answers come later, when their time has come (Later).
+//   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD[:JOB:LEVEL[:FIGHTING]] [--pet PET_TYPE] ...] [--code CODE ...]
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +20,8 @@ public partial class GameServer
     readonly Dictionary<string, string> m_Accounts = new Dictionary<string, string>();
     readonly Dictionary<string, uint> m_PlayerIDs = new Dictionary<string, uint>();
     static readonly AsyncLocal<string> s_Player = new AsyncLocal<string>();
+    /// <summary>Sends a message on the connection being served.</summary>
+    static readonly AsyncLocal<Action<MsgBase>> s_Send = new AsyncLocal<Action<MsgBase>>();
     string m_LastPlayer;
     /// <summary>The account logged in on the connection being served (elsewhere, the one that
     /// logged in last): the player whose state the areas answer from.</summary>
@@ -72,6 +75,7 @@ public partial class GameServer
         using (client)
         {
             NetworkStream stream = client.GetStream();
+            s_Send.Value = reply => { lock (stream) stream.Write(reply.GetBytes(), 0, reply.GetMsgLen()); };
             byte[] buf = new byte[64 * 1024];
             int len = 0;
             while (!stop.IsCancellationRequested)
@@ -89,12 +93,24 @@ public partial class GameServer
                     offset += msgLen;
                     lock (Received) Received.Add(cmd);
                     foreach (MsgBase reply in Replies(cmd, msg, msgLen))
-                        await stream.WriteAsync(reply.GetBytes(), 0, reply.GetMsgLen(), stop);
+                        s_Send.Value(reply);
                 }
                 Buffer.BlockCopy(buf, offset, buf, 0, len - offset);
                 len -= offset;
             }
         }
+    }
+
+    /// <summary>After the delay, sends on the connection being served what make then answers (for
+    /// the same player); nothing once the connection is gone.</summary>
+    void Later(TimeSpan delay, Func<IEnumerable<MsgBase>> make)
+    {
+        Action<MsgBase> send = s_Send.Value;
+        Task.Delay(delay).ContinueWith(t =>
+        {
+            try { foreach (MsgBase reply in make()) send(reply); }
+            catch (Exception) { }
+        });
     }
 
     /// <summary>The areas' answers: the methods named Answer* of this class's other parts, each
@@ -179,11 +195,13 @@ public partial class GameServer
         {
             if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
             if (args[i] == "--achievement") server.SetAchievementParam(account[0], int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
+            if (args[i] == "--pet") server.PetsOf(account[0]).pets[0] = new PetData { petType = ushort.Parse(args[i + 1]), evolutionLevel = 1, petMaxHp = PetConfigManager.Instance().GetPetConfig(uint.Parse(args[i + 1])).hp };
             if (args[i] != "--account") continue;
             account = args[i + 1].Split(':');
             server.Register(account[0], account[1]);
             if (account.Length > 3) server.RoleOf(account[0]).Job = int.Parse(account[2]);
             if (account.Length > 3) server.RoleOf(account[0]).Level = int.Parse(account[3]);
+            if (account.Length > 4) server.RoleOf(account[0]).Fighting = int.Parse(account[4]);
         }
         Console.WriteLine("game server stand-in listening on 127.0.0.1:" + server.Port);
         CancellationTokenSource stop = new CancellationTokenSource();

@@ -1,7 +1,7 @@
-// The server stand-in's login and entry into the game: each account has one role (its job and
-// level given with --account, else job 1 at level 1, and its fighting power); a good login
-// selects that role, and entering the map answers with the player's data (the role's detail
-// info, the bag's lists and the pets), then the city.
+// The server stand-in's login and entry into the game: each account has one role (its job, level
+// and fighting power given with --account, else job 1 at level 1 with 5000, and its HP); a good
+// login selects that role, and entering the map answers with the player's data (the role's detail
+// info, its fight number, the bag's lists and the pets), then the city.
 using System.Collections.Generic;
 
 public partial class GameServer
@@ -9,7 +9,8 @@ public partial class GameServer
     /// <summary>An account's one role.</summary>
     public class Role
     {
-        public int Job = 1, Level = 1, Fighting = 5000;
+        /// <summary>HP: the client's own default for a player's HP, which it isn't told.</summary>
+        public int Job = 1, Level = 1, Fighting = 5000, HP = 1000;
     }
 
     /// <summary>The map a player enters after the login and comes back to from a copy: the city of Config/level.</summary>
@@ -54,6 +55,7 @@ public partial class GameServer
                 uint id;
                 lock (m_Accounts) id = m_PlayerIDs[Player];
                 replies.Add(RoleDetail(Mall));
+                replies.Add(new GCUpdatePlayerFightNum { curFightNum = RoleOf(Player).Fighting, curDisplayFightNum = RoleOf(Player).Fighting });
                 for (int list = 0; list * 11 < BagSlots; list++)
                     replies.Add(BagList(Mall, list));
                 replies.Add(new GCMobilePetInfo { petInfo = PetsOf(Player) });

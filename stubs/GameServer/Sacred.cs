@@ -107,7 +107,7 @@ public partial class GameServer
         return replies;
     }
 
-    uint PlayerID(string name)
+    public uint PlayerID(string name)
     {
         lock (m_Accounts) return m_PlayerIDs[name];
     }

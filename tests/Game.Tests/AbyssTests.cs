@@ -48,10 +48,14 @@ public class AbyssTests
             Assert.Equal(MainBattleUI.E_MainUIType.Abyss, ComponentSingleton<MainBattleUI>.Ins.MainUIType);
             Assert.False(ComponentSingleton<MainUI>.Ins.IsShow);
 
-            // The last monster's death wins the level: the pass reaches the server with the power.
-            Play.Frames(2);
-            foreach (Actor monster in ActorManager.Instance().Actors.ToArray()) monster.ActorData.HP = 0;
+            // The player enters on auto-fight and beats the boss (his 250 a hit against its 220, of
+            // 4400 force; the boss strikes first): the pass reaches the server with the power.
+            LocalPlayer me = ActorManager.Instance().LocalPlayer;
+            Actor boss = ActorManager.Instance().Actors.Single(a => a.ActorType == EActorType.Monster);
+            Assert.Equal(E_AutoBattle_Type.AutoMoveNotSkill, me.AutoFightType);
+            Assert.Equal(new[] { 250, 220 }, new[] { me.Attack, boss.Attack });
             Play.RunUntil(() => ComponentSingleton<AbyssVectorUI>.Ins.IsShow && Result().m_lblGold.text != "");
+            Assert.Equal(new[] { 1000 - 4 * 220, 0 }, new[] { me.ActorData.HP, boss.ActorData.HP });
             Assert.True(Result().m_winRoot.activeSelf);
             Assert.False(Result().m_failRoot.activeSelf);
             Assert.False(ComponentSingleton<MainBattleUI>.Ins.IsShow);
@@ -82,37 +86,25 @@ public class AbyssTests
     }
 
     [Fact]
-    public void TimeOutAndTheLocalPlayersDeathLoseTheLevel()
+    public void AWeakerPlayerDiesAndLosesTheLevel()
     {
-        using (Play p = new Play().LogIn())
+        using (Play p = new Play())
         {
+            p.Server.RoleOf("alice@mail.com").Fighting = 1000;
+            p.LogIn();
             EnterFirstLevel();
-            // The server's time-out pauses every actor behind the failure screen; quitting leaves
-            // the copy and reports no pass.
-            Handle(new GCMobileCopyCopyFightTimeOut(), GCMobileCopyCopyFightTimeOut.wCmd);
+            // His 50 a hit against the boss's 60 (of 1200 force): he dies, and the failure shows;
+            // quitting leaves the copy and reports no pass.
+            Play.RunUntil(() => ComponentSingleton<AbyssVectorUI>.Ins.IsShow);
             Assert.True(Result().m_failRoot.activeSelf);
-            Assert.True(ActorManager.Instance().Actors.All(a => a.InputPaused));
+            Assert.Equal(1000 - 16 * 50, ActorManager.Instance().Actors.Single(a => a.ActorType == EActorType.Monster).ActorData.HP);
             Play.Click(Result().m_btnQuit.transform, "OnClick");
             Play.RunUntil(() => ComponentSingleton<AbyssUI>.Ins.Elements.Length == 10);
             Assert.Equal(EGameState.City, GameDirector.Instance().GameState);
             Assert.Contains(CGMobileLeaveCopyReq.wCmd, p.Received());
             Assert.DoesNotContain(CGPassAbyssLevelReq.wCmd, p.Received());
             Assert.Null(_Level.Instance());
-
-            // A monster's death leaves the fight going; the local player's loses it.
-            Play.Click(ComponentSingleton<AbyssUI>.Ins.Elements[0].m_LevelCollider, "OnClick");
-            Play.Click(Map().m_DlgLevelInfoConfirmBtn, "OnClick");
-            Play.RunUntil(() => _Level.Instance() != null);
-            LocalPlayer player = ActorHelper.CreateLocalPlayer(1000, Vector3.zero, Quaternion.identity, "LocalPlayer", null);
-            Assert.Equal(E_AutoBattle_Type.AutoMoveNotSkill, player.AutoFightType);
-            Play.Frames(2);
-            ActorManager.Instance().Actors.First(a => a.ActorType == EActorType.Monster).ActorData.HP = 0;
-            Play.Frames(2);
-            Assert.False(ComponentSingleton<AbyssVectorUI>.Ins.IsShow);
-            player.ActorData.HP = 0;
-            Play.Frames(2);
-            Assert.True(Result().m_failRoot.activeSelf);
-            Assert.DoesNotContain(CGPassAbyssLevelReq.wCmd, p.Received());
+            Assert.False(ComponentSingleton<MainBattleUI>.Ins.IsShow);
         }
     }
 
