@@ -16,6 +16,8 @@ public partial class GameServer
 {
     /// <summary>Whether the end of a pet soul plunder is answered.</summary>
     public bool PlunderEndAnswered = true;
+    /// <summary>The real-time PVP map, a row of Config/level.</summary>
+    const uint RealTimePvpMap = 301;
 
     /// <summary>A player's fight against another account's player.</summary>
     class PvpFight
@@ -95,7 +97,7 @@ public partial class GameServer
                     if (fight != null)
                         fight.Ended = true;
                     fight = m_PvpFights[Player] = new PvpFight { Opponent = target, OpponentID = PlayerID(target), HP = RoleOf(Player).HP, OpponentHP = RoleOf(target).HP };
-                    fight.Map = challenge.targtRoleType == 0 ? 301u : (uint)GamePlayConfig.RANK_PVP_LEVEL;
+                    fight.Map = challenge.targtRoleType == 0 ? RealTimePvpMap : (uint)GamePlayConfig.RANK_PVP_LEVEL;
                     accepted.remotePlayerInfo = PlayerOf(target);
                     GCMobileSwitchMap map = new GCMobileSwitchMap();
                     map.tgtMapID = fight.Map;
@@ -105,10 +107,10 @@ public partial class GameServer
                     loaded.FromByteArray(msg, 0, msgLen);
                     if (fight == null || fight.Ended || loaded.tgtMapID != fight.Map)
                         return new MsgBase[0];
-                    if (fight.Map == 301)
+                    if (fight.Map == RealTimePvpMap)
                     {
                         int maxHp = fight.HP, opponentMaxHp = fight.OpponentHP;
-                        Later(TimeSpan.FromSeconds(LevelConfigManager.Instance().GetLevelConfig(301).Time + MainBattleUI.FIGHT_COUNT_DOWN), () =>
+                        Later(TimeSpan.FromSeconds(LevelConfigManager.Instance().GetLevelConfig((int)RealTimePvpMap).Time + MainBattleUI.FIGHT_COUNT_DOWN), () =>
                         {
                             lock (m_PvpFights)
                                 return fight.Ended ? new MsgBase[0] : new[] { PvpFightEnd(fight, fight.HP * opponentMaxHp >= fight.OpponentHP * maxHp) };
@@ -120,7 +122,7 @@ public partial class GameServer
                 case CGMobileHurtInfo.wCmd:
                     CGMobileHurtInfo hit = new CGMobileHurtInfo();
                     hit.FromByteArray(msg, 0, msgLen);
-                    if (fight == null || fight.Ended || fight.Map != 301 || hit.hurtInfo.defenderID != fight.OpponentID || fight.HP == 0 || fight.OpponentHP == 0)
+                    if (fight == null || fight.Ended || fight.Map != RealTimePvpMap || hit.hurtInfo.defenderID != fight.OpponentID || fight.HP == 0 || fight.OpponentHP == 0)
                         return new MsgBase[0];
                     fight.OpponentHP = Math.Max(fight.OpponentHP - (int)hit.hurtInfo.damage, 0);
                     GCMobileHurtInfo hurt = Hurt(hit.attackerID, fight.OpponentID, (int)hit.hurtInfo.damage, fight.OpponentHP);
