@@ -330,7 +330,7 @@ public enum ECliSvrCmd : ushort
 	GC_MOBILE_UNION_GET_BID_LIST_RST = GCMobileUnionGetBidListRst.wCmd,
 	GC_MOBILE_UNION_GET_FIGHT_INFO_RST = GCMobileUnionGetFightInfoRst.wCmd,
 	GC_MOBILE_UNION_FIGHT_END_NTF = GCMobileUnionFightEndNtf.wCmd,
-	GC_MOBILE_UNION_JOIN_FIGHT_RST = 7063,
+	GC_MOBILE_UNION_JOIN_FIGHT_RST = GCMobileUnionFightRst.wCmd,
 	GC_MOBILE_UNION_FIGHT_JOINED_INFO = GCMobileUnionFightJoinedInfo.wCmd,
 	GC_MOBILE_UNION_FIGHT_PICK_REWARD_RST = GCMobileUnionFightPickRewardRst.wCmd,
 	GC_MOBILE_UNION_FIGHT_DIE_DATA_NTF = GCMobileUnionFightDieDataNtf.wCmd,

@@ -60,6 +60,38 @@ public partial class GUIGlobalEvent
             OnSelectUnionGroupID(groupID);
         }
     }
+
+    public void RefreshUnionManorInfo(uint manorID, string manor, EMobileUnionManorState tiemState, bool hadBid, bool hasFight, string unionName, UIItem[] awards, int bidUnionCount)
+    {
+        if (null != OnRefreshUnionManorInfo)
+        {
+            OnRefreshUnionManorInfo(manorID, manor, tiemState, hadBid, hasFight, unionName, awards, bidUnionCount);
+        }
+    }
+
+    public void RefreshUnionManorBidRank(int manorID, BidRankData[] datas)
+    {
+        if (null != OnRefreshUnionManorBidRank)
+        {
+            OnRefreshUnionManorBidRank(manorID, datas);
+        }
+    }
+
+    public void RefreshUnionBidBox(int allUnionMoney)
+    {
+        if (null != OnRefreshUnionBidBox)
+        {
+            OnRefreshUnionBidBox(allUnionMoney);
+        }
+    }
+
+    public void CloseUnionBidBox()
+    {
+        if (null != OnCloseUnionBidBox)
+        {
+            OnCloseUnionBidBox();
+        }
+    }
     #endregion
 
     #region union
@@ -164,6 +196,38 @@ public partial class GUIGlobalEvent
         if (null != OnSetUnionBuffEffect)
         {
             OnSetUnionBuffEffect(type, dur);
+        }
+    }
+
+    public void RefreshUnionJoinDatas(int curIndex, UnionInfoData[] data)
+    {
+        if (null != OnRefreshUnionJoinDatas)
+        {
+            OnRefreshUnionJoinDatas(curIndex, data);
+        }
+    }
+
+    public void SetNextJoinUnionBtnActive(bool active)
+    {
+        if (null != OnSetNextJoinUnionBtnActive)
+        {
+            OnSetNextJoinUnionBtnActive(active);
+        }
+    }
+
+    public void RefreshUnionBossFighting(UnionBossUI boss, uint remainTime)
+    {
+        if (null != OnRefreshUnionBossFighting)
+        {
+            OnRefreshUnionBossFighting(boss, remainTime);
+        }
+    }
+
+    public void RefreshUnionBossKillFastest(MobileUnionBossFastestKillInfo[] killinfos)
+    {
+        if (null != OnRefreshUnionBossKillFastest)
+        {
+            OnRefreshUnionBossKillFastest(killinfos);
         }
     }
     #endregion

@@ -17,6 +17,8 @@ public partial class GUIGlobalEventHandler
 	/// <summary>The fight whose waiting room is shown, and its players as last shown.</summary>
 	private byte m_WaitingFightId;
 	private PlayerInfo[][] m_WaitingPlayers;
+	/// <summary>The manors are asked for the union window's manor map, not the fight overview.</summary>
+	private bool m_ManorMap;
 
 	/// <summary>Asks for the player's union and the manors' fights; the answer opens the fight overview.</summary>
 	public void RequestManorFightMenu()
@@ -37,6 +39,14 @@ public partial class GUIGlobalEventHandler
 		um.Manors.Clear();
 		um.Manors.AddRange(m_ManorPages);
 		m_ManorPages.Clear();
+		if (m_ManorMap)
+		{
+			m_ManorMap = false;
+			foreach (MobileUnionSingleManorInfo m in um.Manors)
+				GUIGlobalEvent.Instance().RefreshUnionManorInfo(m.manorId, m.manorId.ToString(), (EMobileUnionManorState)m.manorState, false,
+					um.SelfUnion.unionID != 0 && (m.firstUnionID == um.SelfUnion.unionID || m.secondUnionID == um.SelfUnion.unionID), m.occupyUnionName, new UIItem[0], (int)m.currentBidUnionCount);
+			return;
+		}
 
 		uint self = um.SelfUnion.unionID;
 		uint opp = 0;
@@ -60,6 +70,54 @@ public partial class GUIGlobalEventHandler
 		ui.RefreshUnionSituation(um.SelfUnion.unionName, myScore, um.GetUnionName(opp), oppScore);
 		ui.InitUnionManorFightInfos(details.ToArray());
 		GUIGlobalEvent.Instance().SelectUnionGroupID(1);
+	}
+
+	/// <summary>Asks for the manors for the union window's map: the answer shows each manor there.</summary>
+	public void RequestManorMap()
+	{
+		m_ManorMap = true;
+		NetworkProxy.SendMsg(new CGMobileUnionGetManorInfoReq(), true, false);
+	}
+
+	/// <summary>Asks for the bids on a manor, the highest first.</summary>
+	public void RequestManorBids(uint manorID)
+	{
+		CGMobileUnionGetBidListReq req = new CGMobileUnionGetBidListReq();
+		req.manorId = manorID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>A page of the bids on a manor, ranked from the page's place on.</summary>
+	public void OnManorBidListRst(GCMobileUnionGetBidListRst msg)
+	{
+		BidRankData[] datas = new BidRankData[Math.Min(msg.realCount, msg.bids.Length)];
+		for (int i = 0; i < datas.Length; i++)
+			datas[i] = new BidRankData { rank = (int)msg.pageIndex * msg.bids.Length + i + 1, unionName = msg.bids[i].unionName, bidMoney = (int)msg.bids[i].bidUnionMoney };
+		GUIGlobalEvent.Instance().RefreshUnionManorBidRank((int)msg.manorId, datas);
+	}
+
+	/// <summary>Bids that much of the union's money on the manor.</summary>
+	public void BidManor(uint manorID, uint money)
+	{
+		CGMobileUnionBidReq req = new CGMobileUnionBidReq();
+		req.manorId = manorID;
+		req.bidUnionMoney = money;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>The bid is placed: the bid box closes, the union, the map and the manor's bids are
+	/// asked for again; else why it was refused.</summary>
+	public void OnManorBidRst(GCMobileUnionBidRst msg)
+	{
+		if (msg.rst != (int)EMobileUnionRst.EMobileUnionBidOk)
+		{
+			Helper.showOpMsgWithOK(msg.rst);
+			return;
+		}
+		GUIGlobalEvent.Instance().CloseUnionBidBox();
+		RequestUnionInfo();
+		RequestManorMap();
+		RequestManorBids(msg.manorId);
 	}
 
 	/// <summary>A manor as a row of the fight overview: its place in the groups from its id, and its
@@ -188,6 +246,9 @@ public partial class GUIGlobalEventHandler
 	// The union window (UnionUI): the player's union and its members, finding, creating and
 	// joining a union, applications, settings, donations, the union shop, bosses and blessings.
 
+	/// <summary>The place of the join list's page in the list of unions.</summary>
+	private uint m_UnionListStart;
+
 	/// <summary>Asks for the player's union; the answer (and its member list) fills the window.</summary>
 	public void RequestUnionInfo()
 	{
@@ -214,6 +275,26 @@ public partial class GUIGlobalEventHandler
 		GUIGlobalEvent.Instance().RefreshMyUnionInfos(ToInfoData(msg.selfUnionInfo.simpleInfo, msg.selfUnionInfo.applyCond, um.UnionMoney, string.Empty));
 		GUIGlobalEvent.Instance().RefreshUnionSetting(msg.selfUnionInfo.applyCond);
 		GUIGlobalEvent.Instance().RefreshUnionDonateResInfo(um.UnionMoney, um.MyDonateTimes, UnionManager.DONATE_TIMES_A_DAY, um.MyContribution);
+		GUIGlobalEvent.Instance().RefreshUnionBidBox(um.UnionMoney);
+	}
+
+	/// <summary>Asks for the unions to join from that place on (a page of three).</summary>
+	public void RequestUnionList(uint startIndex)
+	{
+		m_UnionListStart = startIndex;
+		CGMobileUnionGetUnionListReq req = new CGMobileUnionGetUnionListReq();
+		req.startIndex = startIndex;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>A page of the unions to join: the next page's button only while more follow.</summary>
+	public void OnUnionListRst(GCMobileUnionGetUnionListRst msg)
+	{
+		List<UnionInfoData> list = new List<UnionInfoData>();
+		for (int i = 0; i < msg.validEleNum && i < msg.unionList.Length; i++)
+			list.Add(ToInfoData(msg.unionList[i], 0, 0, string.Empty));
+		GUIGlobalEvent.Instance().RefreshUnionJoinDatas((int)m_UnionListStart, list.ToArray());
+		GUIGlobalEvent.Instance().SetNextJoinUnionBtnActive(!msg.isListEnd);
 	}
 
 	private static UnionInfoData ToInfoData(MobileUnionSimpleInfo u, int applyCond, int money, string owner)
@@ -433,6 +514,30 @@ public partial class GUIGlobalEventHandler
 		req.selfUnionID = UnionManager.Instance().SelfUnion.unionID;
 		NetworkProxy.SendMsg(req, true, false);
 		NetworkProxy.SendMsg(new CGBuffInfoOfUnionInPlayerReq(), false, false);
+		NetworkProxy.SendMsg(new CGMobileUnionBossFastestKillInfoReq(), false, false);
+	}
+
+	/// <summary>Opens a fight with the boss of that id, paying its cost from the union's money.</summary>
+	public void RequestUnionBossFight(int bossID)
+	{
+		CGMobileUnionBossFightingReq req = new CGMobileUnionBossFightingReq();
+		req.bossIndex = (uint)bossID;
+		foreach (UnionBossUI b in UnionManager.Instance().GetBossConfigs())
+			if (b.id == bossID)
+				req.useUnionMoney = (uint)b.needCost;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>The boss fight is open: the union and its bosses are asked for again; else why not.</summary>
+	public void OnUnionBossFightRst(GCMobileUnionBossFightingRst msg)
+	{
+		if (msg.bossFightingRst != (int)EMobileUnionBossRst.EUnionBossFightingReqSucceed)
+		{
+			Helper.showOpMsgWithOK(msg.bossFightingRst);
+			return;
+		}
+		RequestUnionInfo();
+		RequestUnionBoss();
 	}
 
 	/// <summary>The bosses: those beaten and the next one open, the rest locked; the page's head
@@ -451,6 +556,8 @@ public partial class GUIGlobalEventHandler
 			bosses[i].m_lock = i > passed;
 		GUIGlobalEvent.Instance().RefreshUnionBossMenuInfo(um.SelfUnion.unionName, Math.Min(passed, bosses.Length), bosses.Length, um.UnionMoney);
 		GUIGlobalEvent.Instance().SetUnionBossList(bosses, um.MyJob, msg.unionBossInfo.leftFightTimes > 0);
+		if (msg.unionBossInfo.currentBossFightingLeftTime > 0)
+			GUIGlobalEvent.Instance().RefreshUnionBossFighting(bosses[msg.unionBossInfo.currentFightingBossIndex - 1], msg.unionBossInfo.currentBossFightingLeftTime);
 	}
 
 	/// <summary>The blessings active for the player: the union manager keeps them, each one's
@@ -464,5 +571,48 @@ public partial class GUIGlobalEventHandler
 			if (cfg != null)
 				GUIGlobalEvent.Instance().SetUnionBuffEffect(cfg.Type, b.leftTime);
 		}
+	}
+
+	/// <summary>Buys the blessing (Config/unionBlessing id) for the union with the union's money.</summary>
+	public void InventUnionBlessing(ushort id)
+	{
+		CGInventBuffOfUnionReq req = new CGInventBuffOfUnionReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.buffID = id;
+		req.roleUID = MyPlayerInfo.Instance().ID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>Raises the level of a blessing the union keeps, with the union's money.</summary>
+	public void LevelUpUnionBlessing(ushort id)
+	{
+		CGLevelUpBuffOfUnionReq req = new CGLevelUpBuffOfUnionReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.buffID = id;
+		req.roleUID = MyPlayerInfo.Instance().ID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>Makes a blessing the union keeps active for the player.</summary>
+	public void ActivateUnionBlessing(ushort id)
+	{
+		CGActivityBuffOfUnionReq req = new CGActivityBuffOfUnionReq();
+		req.unionID = UnionManager.Instance().SelfUnion.unionID;
+		req.buffID = id;
+		req.roleUID = MyPlayerInfo.Instance().ID;
+		NetworkProxy.SendMsg(req, true, false);
+	}
+
+	/// <summary>A blessing bought, raised or made active: the union, its bosses and the blessings
+	/// active for the player are asked for again; else why not.</summary>
+	public void OnUnionBlessingRst(int result)
+	{
+		if (result != (int)EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_SUCCESS)
+		{
+			Helper.showOpMsgWithOK(result);
+			return;
+		}
+		RequestUnionInfo();
+		RequestUnionBoss();
 	}
 }

@@ -82,7 +82,17 @@ public class GamePolicyBase
 		actor.ActorData.TeamID = iTeamID < 0 ? (int)TeamID.E_Team_Ally : iTeamID;
 	}
 
-	public virtual void OnPlayerInited(Actor actor) { }
+	/// <summary>The local player is in the level: the buffs the union buff panel gives (the union's
+	/// blessings for the level's type) are put on him.</summary>
+	public virtual void OnPlayerInited(Actor actor)
+	{
+		if (actor.PlayerType != EPlayerType.Local)
+			return;
+		GUIGlobalEvent.AddBuffDelegate addBuff = (index, buffId, leftTime, isBuff) => actor.BuffHandler.AddBuff(buffId, actor, -1, -1);
+		GUIGlobalEvent.Instance().OnAddBuff += addBuff;
+		ComponentSingleton<MainBattleUI>.Ins.CreateUnionBuff();
+		GUIGlobalEvent.Instance().OnAddBuff -= addBuff;
+	}
 
 	public virtual void OnPetInited(Actor actor) { }
 

@@ -35,6 +35,12 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 		get { return GUIMenuConfig.E_UINameType.MenuMainBattle; }
 	}
 
+	/// <summary>The union buff panel: the union's blessings for the level's type.</summary>
+	public void CreateUnionBuff()
+	{
+		AddPanel("UnionBuff").GetComponent<UnionBuffBattle>().Create();
+	}
+
 	public void SetCityOrBattle(E_MainUIType type)
 	{
 		m_MainUIType = type;
@@ -53,11 +59,12 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 		AddPanel("PetSoulBattle");
 	}
 
-	void AddPanel(string name)
+	GameObject AddPanel(string name)
 	{
 		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + name)) as GameObject;
 		panel.name = name;
 		panel.transform.parent = uiCtrlObj.transform;
+		return panel;
 	}
 
 	System.Collections.IEnumerator FightCountDown()

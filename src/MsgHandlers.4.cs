@@ -209,7 +209,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionGetUnionListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_GET_UNION_LIST_RST has no listener");
+        GCMobileUnionGetUnionListRst msg = new GCMobileUnionGetUnionListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionListRst(msg);
     }
 
     static void OnGCMobileUnionOpRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -242,7 +244,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionBossFastestKillInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FASTEST_KILL_INFO_RST has no listener");
+        GCMobileUnionBossFastestKillInfoRst msg = new GCMobileUnionBossFastestKillInfoRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEvent.Instance().RefreshUnionBossKillFastest(msg.killInfo);
     }
 
     static void OnBuyIntervalLimitMeet(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -406,7 +410,9 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionBossFightingRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_BOSS_FIGHTING_RST has no listener");
+        GCMobileUnionBossFightingRst msg = new GCMobileUnionBossFightingRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBossFightRst(msg);
     }
 
     static void OnGCMobileUnionBossFightingBuffBuyRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

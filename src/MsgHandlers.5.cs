@@ -589,12 +589,16 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionBidRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_BID_RST has no listener");
+        GCMobileUnionBidRst msg = new GCMobileUnionBidRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnManorBidRst(msg);
     }
 
     static void OnGCMobileUnionGetBidListRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_GET_BID_LIST_RST has no listener");
+        GCMobileUnionGetBidListRst msg = new GCMobileUnionGetBidListRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnManorBidListRst(msg);
     }
 
     static void OnGCMobileUnionGetFightInfoRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -615,7 +619,11 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionJoinFightRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_JOIN_FIGHT_RST has no listener");
+        GCMobileUnionFightRst msg = new GCMobileUnionFightRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The join was refused: why.
+        if (msg.rst != (int)EMobileUnionRst.EMobileUnionFightEnterOk)
+            Helper.showOpMsgWithOK(msg.rst);
     }
 
     static void OnGCMobileUnionFightJoinedInfo(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

@@ -538,17 +538,23 @@ public partial class MsgHandlers
 
     static void OnGCActivityBuffOfUnionRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_ACTIVITY_BUFF_RES has no listener");
+        GCActivityBuffOfUnionRes msg = new GCActivityBuffOfUnionRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBlessingRst(msg.result);
     }
 
     static void OnGCInventBuffOfUnionRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_INVENT_BUFF_RES has no listener");
+        GCInventBuffOfUnionRes msg = new GCInventBuffOfUnionRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBlessingRst(msg.result);
     }
 
     static void OnGCLevelUpBuffOfUnionRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_LVELUP_BUFF_RES has no listener");
+        GCLevelUpBuffOfUnionRes msg = new GCLevelUpBuffOfUnionRes();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        GUIGlobalEventHandler.Instance().OnUnionBlessingRst(msg.result);
     }
 
     static void OnGCBuffOfUnionActivityRecordRes(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

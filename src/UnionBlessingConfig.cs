@@ -1,6 +1,6 @@
 /// <summary>
 /// One union blessing (union buff), a row of Config/unionBlessing: the content it blesses, the
-/// battle buff it links to and the badge text of its effect.
+/// battle buff it links to, the badge text of its effect and the union money it costs.
 /// </summary>
 public class UnionBlessingConfig
 {
@@ -8,4 +8,5 @@ public class UnionBlessingConfig
 	public int ID;
 	public EBuffTypeInUnion Type;
 	public string Effect;
+	public int Cost;
 }

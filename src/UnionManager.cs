@@ -103,7 +103,7 @@ public class UnionManager : TSingleton<UnionManager>
 			m_BlessingConfigs = new Dictionary<int, UnionBlessingConfig>();
 			foreach (SingleContent row in CSVHelper.ReadConfigFromCSV("unionBlessing", true))
 			{
-				UnionBlessingConfig cfg = new UnionBlessingConfig { ID = int.Parse(row["id"]), Type = (EBuffTypeInUnion)int.Parse(row["type"]), RelevanceBUFF_ID = int.Parse(row["buff"]), Effect = row["effect"] };
+				UnionBlessingConfig cfg = new UnionBlessingConfig { ID = int.Parse(row["id"]), Type = (EBuffTypeInUnion)int.Parse(row["type"]), RelevanceBUFF_ID = int.Parse(row["buff"]), Effect = row["effect"], Cost = int.Parse(row["cost"]) };
 				m_BlessingConfigs[cfg.ID] = cfg;
 			}
 		}

@@ -5,6 +5,8 @@ using UnityEngine;
 /// The union window that reads UnionAccessor and its panels. Without a union it finds,
 /// creates and applies to one (UnionFindCom); with one it shows the union and its members, the
 /// applications and settings, donations and the shop (the second menu), and the bosses.
+/// Without a union the join list (UnionJionCom) pages through the unions; the manors' map
+/// (UnionManorCom) shows a manor's holder and bids and takes the union's bid.
 /// </summary>
 public class UnionUI : UILogicBase<UnionUI>
 {
@@ -15,9 +17,21 @@ public class UnionUI : UILogicBase<UnionUI>
     public UnionDonateCom m_donateCom;
     public UnionShopCom m_shopCom;
     public UnionBosses m_bossesCom;
+    public UnionJionCom m_jionCom;
+    public UnionManorCom m_manorCom;
+
+    /// <summary>The unions a page of the join list holds, and the bid box's step.</summary>
+    private const int JOIN_PAGE = 3;
+    private const int BID_STEP = 100;
 
     private List<UnionMemberData> m_applies = new List<UnionMemberData>();
     private Dictionary<int, UnionItem> m_shopItems = new Dictionary<int, UnionItem>();
+    private UnionInfoData[] m_joinUnions = new UnionInfoData[0];
+    private int m_joinStart;
+    /// <summary>The manor selected on the map, the union's money and the bid the bid box holds.</summary>
+    private uint m_manorID;
+    private int m_unionMoney;
+    private int m_bidMoney;
 
     protected override GUIMenuConfig.E_UINameType MyMenuType
     {
@@ -34,6 +48,8 @@ public class UnionUI : UILogicBase<UnionUI>
         {
             m_accessor = uiCtrlObj.GetComponent<UnionAccessor>();
             m_findCom = uiCtrlObj.GetComponentInChildren<UnionFindCom>();
+            m_jionCom = uiCtrlObj.GetComponentInChildren<UnionJionCom>();
+            m_manorCom = uiCtrlObj.GetComponentInChildren<UnionManorCom>();
         }
         m_applyCom = m_accessor.m_root_secondMenu.GetComponentInChildren<UnionSecApplyCom>();
         m_settingCom = m_accessor.m_root_secondMenu.GetComponentInChildren<UnionSecSetting>();
@@ -54,12 +70,31 @@ public class UnionUI : UILogicBase<UnionUI>
         GUIGlobalEvent.Instance().OnSetUnionBossList += SetUnionBossList;
         GUIGlobalEvent.Instance().OnRefreshUnionBossMenuInfo += RefreshUnionBossMenuInfo;
         GUIGlobalEvent.Instance().OnSetUnionBuffEffect += SetUnionBuffEffect;
+        GUIGlobalEvent.Instance().OnRefreshUnionJoinDatas += RefreshUnionJoinDatas;
+        GUIGlobalEvent.Instance().OnSetNextJoinUnionBtnActive += SetNextJoinUnionBtnActive;
+        GUIGlobalEvent.Instance().OnRefreshUnionBotRes += RefreshUnionBotRes;
+        GUIGlobalEvent.Instance().OnRefreshUnionBossFighting += RefreshUnionBossFighting;
+        GUIGlobalEvent.Instance().OnRefreshUnionBossKillFastest += RefreshUnionBossKillFastest;
+        GUIGlobalEvent.Instance().OnRefreshUnionManorInfo += RefreshUnionManorInfo;
+        GUIGlobalEvent.Instance().OnRefreshUnionManorBidRank += RefreshUnionManorBidRank;
+        GUIGlobalEvent.Instance().OnRefreshUnionBidBox += RefreshUnionBidBox;
+        GUIGlobalEvent.Instance().OnCloseUnionBidBox += CloseUnionBidBox;
 
         for (int i = 0; i < m_settingCom.m_settingToggles.Length; i++)
             UIEventListener.Get(m_settingCom.m_settingToggles[i].gameObject).onClick = SettingOnClick;
         for (int i = 0; i < m_donateCom.m_btnDonate.Length && i < UnionManager.Instance().GetDonateConfigs().Length; i++)
             UIEventListener.Get(m_donateCom.m_btnDonate[i].gameObject).onClick = DonateOnClick;
         InitDonateTiers();
+        UIEventListener.Get(m_jionCom.m_TransFontUnionInfo.gameObject).onClick = JoinPageOnClick;
+        UIEventListener.Get(m_jionCom.m_TransBackUnionInfo.gameObject).onClick = JoinPageOnClick;
+        m_manorCom.OnLevelClickEvent = ManorLevelOnClick;
+        UIEventListener.Get(m_manorCom.m_btn.gameObject).onClick = BidOnClick;
+        UIEventListener.Get(m_manorCom.m_bidBoxAddBtn.gameObject).onClick = BidCountOnClick;
+        UIEventListener.Get(m_manorCom.m_bidBoxMinusBtn.gameObject).onClick = BidCountOnClick;
+        UIEventListener.Get(m_manorCom.m_bidBoxBidBtn.gameObject).onClick = BidBoxBidOnClick;
+        GUIHelper.ShowActive(m_manorCom.m_secondRoot, false);
+        GUIHelper.ShowActive(m_manorCom.m_bidRankRoot, false);
+        GUIHelper.ShowActive(m_manorCom.m_bidBoxRoot, false);
 
         GUIHelper.ShowActive(m_accessor.m_root_boss, false);
         GUIGlobalEventHandler.Instance().RequestUnionInfo();
@@ -82,19 +117,65 @@ public class UnionUI : UILogicBase<UnionUI>
         GUIGlobalEvent.Instance().OnSetUnionBossList -= SetUnionBossList;
         GUIGlobalEvent.Instance().OnRefreshUnionBossMenuInfo -= RefreshUnionBossMenuInfo;
         GUIGlobalEvent.Instance().OnSetUnionBuffEffect -= SetUnionBuffEffect;
+        GUIGlobalEvent.Instance().OnRefreshUnionJoinDatas -= RefreshUnionJoinDatas;
+        GUIGlobalEvent.Instance().OnSetNextJoinUnionBtnActive -= SetNextJoinUnionBtnActive;
+        GUIGlobalEvent.Instance().OnRefreshUnionBotRes -= RefreshUnionBotRes;
+        GUIGlobalEvent.Instance().OnRefreshUnionBossFighting -= RefreshUnionBossFighting;
+        GUIGlobalEvent.Instance().OnRefreshUnionBossKillFastest -= RefreshUnionBossKillFastest;
+        GUIGlobalEvent.Instance().OnRefreshUnionManorInfo -= RefreshUnionManorInfo;
+        GUIGlobalEvent.Instance().OnRefreshUnionManorBidRank -= RefreshUnionManorBidRank;
+        GUIGlobalEvent.Instance().OnRefreshUnionBidBox -= RefreshUnionBidBox;
+        GUIGlobalEvent.Instance().OnCloseUnionBidBox -= CloseUnionBidBox;
         base.DestroyMenuProc();
     }
 
-    /// <summary>The union pages are shown only to a member; the search panel's apply only to one
-    /// who has none.</summary>
+    /// <summary>The union pages are shown only to a member; the search panel's apply and the join
+    /// list only to one who has none.</summary>
     private void SetUnionType(bool hasUnion)
     {
         GUIHelper.ShowActive(m_accessor.m_root_unionInfo, hasUnion);
         GUIHelper.ShowActive(m_accessor.m_root_secondMenu, hasUnion);
         if (!hasUnion)
+        {
             GUIHelper.ShowActive(m_accessor.m_root_boss, false);
+            GUIGlobalEventHandler.Instance().RequestUnionList(0);
+        }
         else
+        {
             m_findCom.m_find_apply.isEnabled = false;
+            ClearRows(m_jionCom.m_joinUnionsEX);
+        }
+    }
+
+    /// <summary>A page of the join list: rows named by their place (labels name, id, members;
+    /// buttons[0] applies); the previous page's button after the first page.</summary>
+    private void RefreshUnionJoinDatas(int curIndex, UnionInfoData[] data)
+    {
+        m_joinStart = curIndex;
+        m_joinUnions = data;
+        ClearRows(m_jionCom.m_joinUnionsEX);
+        for (int i = 0; i < data.Length; i++)
+        {
+            UIVisitor v = m_jionCom.m_joinUnionsEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
+            v.labels[0].text = data[i].name;
+            v.labels[1].text = data[i].unionID.ToString();
+            v.labels[2].text = data[i].memberCount + "/" + UnionManager.MAX_MEMBERS;
+            UIEventListener.Get(v.buttons[0].gameObject).onClick = JoinApplyOnClick;
+        }
+        m_jionCom.m_TransFontUnionInfo.isEnabled = curIndex > 0;
+        m_jionCom.m_LblRefreshUnionInfo.text = (curIndex / JOIN_PAGE + 1).ToString();
+    }
+
+    private void SetNextJoinUnionBtnActive(bool active)
+    {
+        m_jionCom.m_TransBackUnionInfo.isEnabled = active;
+    }
+
+    /// <summary>The window's bottom: labels [0] union money, [1] the player's contribution.</summary>
+    private void RefreshUnionBotRes(int unionMoney, int contribution)
+    {
+        m_accessor.m_botResVi.labels[0].text = unionMoney.ToString();
+        m_accessor.m_botResVi.labels[1].text = contribution.ToString();
     }
 
     /// <summary>Labels: [0] name, [1] id, [2] members, [3] union money, [4] declaration.</summary>
@@ -156,7 +237,7 @@ public class UnionUI : UILogicBase<UnionUI>
         }
         foreach (UnionMemberData d in datas)
         {
-            UIVisitor v = m_applyCom.m_unionApplyEX.Add(string.Empty, true).GetComponent<UIVisitor>();
+            UIVisitor v = m_applyCom.m_unionApplyEX.Add(m_applies.Count.ToString(), true).GetComponent<UIVisitor>();
             v.roleId = d.uid;
             v.labels[0].text = d.name;
             v.labels[1].text = d.level.ToString();
@@ -239,8 +320,26 @@ public class UnionUI : UILogicBase<UnionUI>
         for (int i = 0; i < bosses.Length; i++)
         {
             UnionBossElement e = m_bossesCom.m_bossEX.Add(string.Empty, true).GetComponent<UnionBossElement>();
-            e.SetInfos(bosses[i], bosses[i].model, i > 0 ? bosses[i - 1].name : string.Empty, myunionjob, null, isUnionBossOpen);
+            e.SetInfos(bosses[i], bosses[i].model, i > 0 ? bosses[i - 1].name : string.Empty, myunionjob, GUIGlobalEventHandler.Instance().RequestUnionBossFight, isUnionBossOpen);
         }
+    }
+
+    /// <summary>Each boss's fastest kill on its row.</summary>
+    private void RefreshUnionBossKillFastest(MobileUnionBossFastestKillInfo[] killinfos)
+    {
+        foreach (UnionBossElement e in m_bossesCom.m_bossEX.GetComponentsInChildren<UnionBossElement>())
+            foreach (MobileUnionBossFastestKillInfo k in killinfos)
+                if (k.bossIndex == e.Index)
+                    e.SetUnionBossKillFastest(k.unionName, k.usedTime);
+    }
+
+    /// <summary>The boss the union is fighting and the time left of the fight.</summary>
+    private void RefreshUnionBossFighting(UnionBossUI boss, uint remainTime)
+    {
+        GUIHelper.ShowActive(m_accessor.m_boss_fightRoot, true);
+        m_accessor.m_boss_fight_Name.text = boss.name;
+        m_accessor.m_boss_fight_remainTime.text = GUIHelper.FormatTimeSpanMS(GUIHelper.ConvertTimeToTS(remainTime));
+        m_accessor.m_fight_Pic.spriteName = boss.model;
     }
 
     /// <summary>The boss page's head; the blessings' badges beside the union name come after it.</summary>
@@ -248,6 +347,7 @@ public class UnionUI : UILogicBase<UnionUI>
     {
         foreach (Transform badge in m_bossesCom.m_boss_unionName.transform)
             Destroy(badge.gameObject);
+        GUIHelper.ShowActive(m_accessor.m_boss_fightRoot, false);
         m_bossesCom.m_boss_unionName.text = unionName;
         m_bossesCom.m_boss_memberCount.text = UnionManager.Instance().MemberCount + "/" + UnionManager.MAX_MEMBERS;
         m_bossesCom.m_boos_killCount.text = curkill + "/" + maxkill;
@@ -320,6 +420,109 @@ public class UnionUI : UILogicBase<UnionUI>
     {
         GUIHelper.ShowActive(m_accessor.m_root_boss, true);
         GUIGlobalEventHandler.Instance().RequestUnionBoss();
+    }
+
+    private void JoinPageOnClick(GameObject go)
+    {
+        bool next = go == m_jionCom.m_TransBackUnionInfo.gameObject;
+        if (go.GetComponent<UIButton>().isEnabled)
+            GUIGlobalEventHandler.Instance().RequestUnionList((uint)Mathf.Max(0, m_joinStart + (next ? JOIN_PAGE : -JOIN_PAGE)));
+    }
+
+    /// <summary>A join list row's apply: to the union of the row.</summary>
+    private void JoinApplyOnClick(GameObject go)
+    {
+        UnionInfoData d = m_joinUnions[int.Parse(go.transform.parent.name)];
+        UnionManager.Instance().FoundUnion = new MobileUnionSimpleInfo { unionID = d.unionID, unionName = d.name, unionDesc = d.desc };
+        GUIGlobalEventHandler.Instance().ApplyUnion();
+    }
+
+    /// <summary>The manors' map: the server's manors are shown on it.</summary>
+    private void ManorBtnOnClick()
+    {
+        GUIGlobalEventHandler.Instance().RequestManorMap();
+    }
+
+    /// <summary>A manor's level on the map selects it: its page and its bids are asked for.</summary>
+    private void ManorLevelOnClick(GameObject go)
+    {
+        m_manorID = (uint)go.GetComponent<UIVisitor>().Index + 1;
+        GUIGlobalEventHandler.Instance().RequestManorMap();
+        GUIGlobalEventHandler.Instance().RequestManorBids(m_manorID);
+    }
+
+    /// <summary>A manor of the server's list: its level on the map (named and indexed as
+    /// MapLevelVisitors does) shows its holder and selects it. The selected manor's page shows it
+    /// (labels name, holder, the unions bidding) and its bid button while it takes bids and the union
+    /// doesn't fight for it.</summary>
+    private void RefreshUnionManorInfo(uint manorID, string manor, EMobileUnionManorState tiemState, bool hadBid, bool hasFight, string unionName, UIItem[] awards, int bidUnionCount)
+    {
+        UIVisitor level = m_manorCom.m_mapLevels.transform.Find(string.Format("M_Level_{0:D2}", manorID - 1)).GetComponent<UIVisitor>();
+        level.indexStr = "M_Level_";
+        level.Index = (int)manorID - 1;
+        level.labels[0].text = unionName;
+        UIEventListener.Get(level.gameObject).onClick = m_manorCom.OnLevelClickEvent;
+        if (manorID != m_manorID)
+            return;
+        GUIHelper.ShowActive(m_manorCom.m_secondRoot, true);
+        m_manorCom.m_manorName.text = manor;
+        m_manorCom.m_unionName.text = unionName;
+        m_manorCom.m_stateExplainLabel.text = bidUnionCount.ToString();
+        GUIHelper.ShowActive(m_manorCom.m_btn, tiemState == EMobileUnionManorState.MUMS_BID_STATE && !hasFight);
+    }
+
+    /// <summary>The bids on the selected manor: rows named by their place, labels rank, union and money.</summary>
+    private void RefreshUnionManorBidRank(int manorID, BidRankData[] datas)
+    {
+        if (manorID != m_manorID)
+            return;
+        GUIHelper.ShowActive(m_manorCom.m_bidRankRoot, true);
+        ClearRows(m_manorCom.m_bidRankEX);
+        for (int i = 0; i < datas.Length; i++)
+        {
+            UIVisitor v = m_manorCom.m_bidRankEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
+            v.labels[0].text = datas[i].rank.ToString();
+            v.labels[1].text = datas[i].unionName;
+            v.labels[2].text = datas[i].bidMoney.ToString();
+        }
+    }
+
+    private void BidOnClick(GameObject go)
+    {
+        GUIHelper.ShowActive(m_manorCom.m_bidBoxRoot, true);
+        SetBidMoney(BID_STEP);
+    }
+
+    /// <summary>The union's money the bid box offers: the bid stays within it.</summary>
+    private void RefreshUnionBidBox(int allUnionMoney)
+    {
+        m_unionMoney = allUnionMoney;
+        m_manorCom.m_bidBox_UnionMoney.text = allUnionMoney.ToString();
+        SetBidMoney(m_bidMoney);
+    }
+
+    private void SetBidMoney(int money)
+    {
+        m_bidMoney = System.Math.Clamp(money, 0, m_unionMoney);
+        m_manorCom.m_bidBox_Count.text = m_bidMoney.ToString();
+        m_manorCom.m_bidBox_Slider.value = m_unionMoney > 0 ? (float)m_bidMoney / m_unionMoney : 0f;
+        m_manorCom.m_bidBoxBidBtn.isEnabled = m_bidMoney > 0;
+    }
+
+    private void BidCountOnClick(GameObject go)
+    {
+        SetBidMoney(m_bidMoney + (go == m_manorCom.m_bidBoxAddBtn.gameObject ? BID_STEP : -BID_STEP));
+    }
+
+    private void BidBoxBidOnClick(GameObject go)
+    {
+        if (m_bidMoney > 0)
+            GUIGlobalEventHandler.Instance().BidManor(m_manorID, (uint)m_bidMoney);
+    }
+
+    private void CloseUnionBidBox()
+    {
+        GUIHelper.ShowActive(m_manorCom.m_bidBoxRoot, false);
     }
 
     private void BackBtnOnClick()

@@ -4,6 +4,7 @@
 // the accounts and codes it keeps in memory; the files beside this one answer the requests of the
 // game's other areas from their state.
 //   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD ...] [--code CODE ...]
+//     [--fight-countdown SECONDS] [--fight-length SECONDS]
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -187,6 +188,8 @@ public partial class GameServer
         for (int i = 1; i + 1 < args.Length; i += 2)
         {
             if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
+            if (args[i] == "--fight-countdown") server.FightCountdown = TimeSpan.FromSeconds(double.Parse(args[i + 1]));
+            if (args[i] == "--fight-length") server.FightLength = TimeSpan.FromSeconds(double.Parse(args[i + 1]));
             if (args[i] == "--achievement") server.SetAchievementParam(int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
             if (args[i] != "--account") continue;
             string[] account = args[i + 1].Split(':', 2);

@@ -1,9 +1,11 @@
 // The server stand-in's union part: the unions (a rival union, id 1, taking applications for the
-// owner's agreement, and those the players create), their members, applications, money, shop and
-// bosses, each player's blessings, and the manors they bid and fight for (18 fights, 3 groups of
-// 6). The first time a player asks for the manors, his union takes part in manor 2's fight, which
-// starts after FightCountdown and lasts FightLength; it has held manor 1, the rival manor 3. The
-// fight is scored 100 a member who joined it, the higher score wins.
+// owner's agreement, and those the players create), their members, applications, money, shop,
+// bosses and blessings, and the manors they bid and fight for (18 fights, 3 groups of 6). The
+// first union whose member asks for the manors has held manor 1 and takes on the rival in manor
+// 2's fight, which starts FightCountdown later and lasts FightLength. The other manors take bids
+// paid from union money: FightCountdown after the first bid the highest bid takes the manor's
+// fight against its holder (or the next bid), starting FightCountdown later. A fight is scored
+// 100 a player who joined it; the higher score wins, a tie goes to the second side.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +23,9 @@ public partial class GameServer
         public DateTime FightAt;
         public MobileUnionFightJoinedInfo[] Joined = { new MobileUnionFightJoinedInfo(), new MobileUnionFightJoinedInfo() };
         public bool EndNoticed;
+        /// <summary>The bids of the running bidding, which ends at BidEnd.</summary>
+        public readonly List<MobileUnionBidInfo> Bids = new List<MobileUnionBidInfo>();
+        public DateTime BidEnd;
     }
 
     /// <summary>The manors by id, made the first time a player asks for them.</summary>
@@ -52,7 +57,7 @@ public partial class GameServer
         return o;
     }
 
-    void SeedManors(MobileUnionSimpleInfo self)
+    void SeedManors()
     {
         if (Manors.Count > 0) return;
         for (byte id = 1; id <= 18; id++)
@@ -63,15 +68,11 @@ public partial class GameServer
             m.Info.openState = (int)EMobileUnionManorOpenState.MUMOS_HAVE_OPENED;
             Manors[id] = m;
         }
-        Hold(Manors[1], self.unionID, self.unionName);
         Hold(Manors[3], RivalUnionID, "Rival Union");
         Manor fight = Manors[2];
-        fight.Info.manorState = (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE;
-        fight.Info.firstUnionID = fight.Joined[0].unionId = self.unionID;
-        fight.Info.firstUnionName = self.unionName;
+        fight.Info.manorState = (int)EMobileUnionManorState.MUMS_WAIT_BID_STATE;
         fight.Info.secondUnionID = fight.Joined[1].unionId = RivalUnionID;
         fight.Info.secondUnionName = "Rival Union";
-        fight.FightAt = DateTime.Now + FightCountdown;
         for (int i = 0; i < 2; i++)
         {
             MobileUnionFightJoinedMember r = fight.Joined[1].partiList[i];
@@ -80,6 +81,45 @@ public partial class GameServer
             r.roleLevel = 30;
             r.roleFighting = 5000;
         }
+    }
+
+    /// <summary>The first union whose member asks holds manor 1 and takes manor 2's fight.</summary>
+    void Enlist(MobileUnionSimpleInfo self)
+    {
+        Manor fight = Manors[2];
+        if (self.unionID == 0 || fight.Info.firstUnionID != 0) return;
+        Hold(Manors[1], self.unionID, self.unionName);
+        fight.Info.manorState = (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE;
+        fight.Info.firstUnionID = fight.Joined[0].unionId = self.unionID;
+        fight.Info.firstUnionName = self.unionName;
+        fight.FightAt = DateTime.Now + FightCountdown;
+    }
+
+    /// <summary>The bidding is over: the highest bid fights the holder (or the next bid) for the
+    /// manor; with no one to fight it takes the manor.</summary>
+    void SettleBids(Manor m)
+    {
+        MobileUnionBidInfo[] bids = m.Bids.OrderByDescending(b => b.bidUnionMoney).ToArray();
+        m.Bids.Clear();
+        MobileUnionSingleManorInfo i = m.Info;
+        i.currentBidUnionCount = 0;
+        i.manorState = (int)EMobileUnionManorState.MUMS_WAIT_BID_STATE;
+        MobileUnionBidInfo opp = i.occupyUnionID != 0 && i.occupyUnionID != bids[0].unionID
+            ? new MobileUnionBidInfo { unionID = i.occupyUnionID, unionName = i.occupyUnionName } : bids.Skip(1).FirstOrDefault();
+        if (opp == null)
+        {
+            Hold(m, bids[0].unionID, bids[0].unionName);
+            return;
+        }
+        i.manorState = (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE;
+        i.firstUnionID = bids[0].unionID;
+        i.firstUnionName = bids[0].unionName;
+        i.secondUnionID = opp.unionID;
+        i.secondUnionName = opp.unionName;
+        i.firstUnionTotalScore = i.secondUnionTotalScore = 0;
+        m.Joined = new[] { new MobileUnionFightJoinedInfo { unionId = i.firstUnionID }, new MobileUnionFightJoinedInfo { unionId = i.secondUnionID } };
+        m.FightAt = m.BidEnd + FightCountdown;
+        m.EndNoticed = false;
     }
 
     static void Hold(Manor m, uint unionID, string name)
@@ -94,6 +134,8 @@ public partial class GameServer
         foreach (Manor m in Manors.Values)
         {
             MobileUnionSingleManorInfo i = m.Info;
+            if (i.manorState == (int)EMobileUnionManorState.MUMS_BID_STATE && m.Bids.Count > 0 && now >= m.BidEnd)
+                SettleBids(m);
             if (i.manorState == (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE)
                 i.fightStateCountdownTime = (uint)Math.Max(0, Math.Ceiling((m.FightAt - now).TotalSeconds));
             if (i.manorState == (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE && now >= m.FightAt)
@@ -103,7 +145,7 @@ public partial class GameServer
             i.secondUnionTotalScore = (uint)(100 * m.Joined[1].partiList.Count(p => p.roleUID != 0));
             if (now < m.FightAt + FightLength) continue;
             i.manorState = (int)EMobileUnionManorState.MUMS_WAIT_BID_STATE;
-            bool firstWins = i.firstUnionTotalScore >= i.secondUnionTotalScore;
+            bool firstWins = i.firstUnionTotalScore > i.secondUnionTotalScore;
             Hold(m, firstWins ? i.firstUnionID : i.secondUnionID, firstWins ? i.firstUnionName : i.secondUnionName);
         }
     }
@@ -120,6 +162,9 @@ public partial class GameServer
                 CGMobileUnionFightReq req = new CGMobileUnionFightReq();
                 req.FromByteArray(msg, 0, msgLen);
                 return JoinFight(req.fightId, SelfUnion());
+            case CGMobileUnionBidReq.wCmd:
+            case CGMobileUnionGetBidListReq.wCmd:
+                lock (Unions) lock (Manors) return Bidding(cmd, msg, msgLen).Select(Blank).ToArray();
             case CGMobileCreateUnionReq.wCmd:
             case CGMobileUnionSearchReq.wCmd:
             case CGMobileUnionApplyReq.wCmd:
@@ -130,20 +175,38 @@ public partial class GameServer
             case CGMobileUnionShopBuyReq.wCmd:
             case CGMobileUnionBossInfoReq.wCmd:
             case CGBuffInfoOfUnionInPlayerReq.wCmd:
+            case CGMobileUnionGetUnionListReq.wCmd:
+            case CGMobileUnionBossFightingReq.wCmd:
+            case CGMobileUnionBossFastestKillInfoReq.wCmd:
+            case CGInventBuffOfUnionReq.wCmd:
+            case CGLevelUpBuffOfUnionReq.wCmd:
+            case CGActivityBuffOfUnionReq.wCmd:
                 lock (Unions) return UnionPanels(cmd, msg, msgLen).Select(Blank).ToArray();
             default:
                 return null;
         }
     }
 
-    /// <summary>The manors, four a page, after the news of the player's fights that have ended.</summary>
+    /// <summary>The manors, four a page, then the news of the player's fights that have ended (for
+    /// the fight overview the pages open).</summary>
     IEnumerable<MsgBase> ManorList(MobileUnionSimpleInfo self)
     {
         List<MsgBase> replies = new List<MsgBase>();
         lock (Manors)
         {
-            SeedManors(self);
+            SeedManors();
+            Enlist(self);
             UpdateFights(DateTime.Now);
+            Manor[] all = Manors.Values.OrderBy(m => m.Info.manorId).ToArray();
+            for (int page = 0; page * 4 < all.Length; page++)
+            {
+                GCMobileUnionGetManorInfoRst rst = new GCMobileUnionGetManorInfoRst();
+                Manor[] part = all.Skip(page * 4).Take(4).ToArray();
+                for (int k = 0; k < part.Length; k++) rst.manors[k] = part[k].Info;
+                rst.realCount = (byte)part.Length;
+                rst.isEnd = (page + 1) * 4 >= all.Length;
+                replies.Add(Blank(rst));
+            }
             foreach (Manor m in Manors.Values)
             {
                 MobileUnionSingleManorInfo i = m.Info;
@@ -157,18 +220,46 @@ public partial class GameServer
                 end.scones[1] = new MobileUnionFightScoreInfo { unionID = i.secondUnionID, unionName = i.secondUnionName, totalScore = i.secondUnionTotalScore };
                 replies.Add(Blank(end));
             }
-            Manor[] all = Manors.Values.OrderBy(m => m.Info.manorId).ToArray();
-            for (int page = 0; page * 4 < all.Length; page++)
-            {
-                GCMobileUnionGetManorInfoRst rst = new GCMobileUnionGetManorInfoRst();
-                Manor[] part = all.Skip(page * 4).Take(4).ToArray();
-                for (int k = 0; k < part.Length; k++) rst.manors[k] = part[k].Info;
-                rst.realCount = (byte)part.Length;
-                rst.isEnd = (page + 1) * 4 >= all.Length;
-                replies.Add(Blank(rst));
-            }
         }
         return replies;
+    }
+
+    /// <summary>A bid on a manor taking bids (by the owner or a vice, once a bidding, paid from the
+    /// union's money), or the bids on a manor, the highest first, ten a page.</summary>
+    IEnumerable<MsgBase> Bidding(ushort cmd, byte[] msg, ushort msgLen)
+    {
+        SeedManors();
+        UpdateFights(DateTime.Now);
+        UnionState mine = MyUnion();
+        Manor m = null;
+        if (cmd == CGMobileUnionBidReq.wCmd)
+        {
+            CGMobileUnionBidReq bid = new CGMobileUnionBidReq();
+            bid.FromByteArray(msg, 0, msgLen);
+            EMobileUnionRst rst = mine == null || !IsManager(mine) ? EMobileUnionRst.EMobileUnionBidNoOwner
+                : !Manors.TryGetValue((byte)bid.manorId, out m) || m.Info.manorState != (int)EMobileUnionManorState.MUMS_BID_STATE ? EMobileUnionRst.EMobileUnionBidInvalidTime
+                : m.Bids.Any(b => b.unionID == mine.Info.unionID) ? EMobileUnionRst.EMobileUnionHaveBid
+                : bid.bidUnionMoney == 0 || mine.Money < bid.bidUnionMoney ? EMobileUnionRst.EMobileUnionBidNoEnoughMoney
+                : EMobileUnionRst.EMobileUnionBidOk;
+            if (rst == EMobileUnionRst.EMobileUnionBidOk)
+            {
+                if (m.Bids.Count == 0) m.BidEnd = DateTime.Now + FightCountdown;
+                mine.Money -= bid.bidUnionMoney;
+                m.Bids.Add(new MobileUnionBidInfo { unionID = mine.Info.unionID, unionName = mine.Info.unionName, bidUnionMoney = bid.bidUnionMoney, bidTime = (uint)DateTimeOffset.Now.ToUnixTimeSeconds() });
+                m.Info.currentBidUnionCount = (uint)m.Bids.Count;
+            }
+            return new MsgBase[] { new GCMobileUnionBidRst { manorId = bid.manorId, rst = (int)rst } };
+        }
+        CGMobileUnionGetBidListReq req = new CGMobileUnionGetBidListReq();
+        req.FromByteArray(msg, 0, msgLen);
+        GCMobileUnionGetBidListRst list = new GCMobileUnionGetBidListRst { manorId = req.manorId, pageIndex = req.pageIndex, isEnd = true };
+        if (Manors.TryGetValue((byte)req.manorId, out m))
+        {
+            MobileUnionBidInfo[] bids = m.Bids.OrderByDescending(b => b.bidUnionMoney).Skip((int)req.pageIndex * 10).ToArray();
+            for (; list.realCount < bids.Length && list.realCount < 10; list.realCount++) list.bids[list.realCount] = bids[list.realCount];
+            list.isEnd = bids.Length <= 10;
+        }
+        return new MsgBase[] { list };
     }
 
     /// <summary>The player joins his union's side of a fight that hasn't started, if it has room;
@@ -179,16 +270,20 @@ public partial class GameServer
         {
             UpdateFights(DateTime.Now);
             Manor m;
-            GCMobileUnionFightRst refused = new GCMobileUnionFightRst { fightId = fightId, rst = 1 };
-            if (!Manors.TryGetValue(fightId, out m) || m.Info.manorState != (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE)
-                return new MsgBase[] { refused };
+            GCMobileUnionFightRst refused = new GCMobileUnionFightRst { fightId = fightId, rst = (int)EMobileUnionRst.EMobileUnionFightInvalidManorId };
+            if (!Manors.TryGetValue(fightId, out m)) return new MsgBase[] { refused };
+            refused.rst = (int)EMobileUnionRst.EMobileUnionFightInvalidFightId;
+            if (m.Info.manorState != (int)EMobileUnionManorState.MUMS_WAIT_FIGHT_STATE) return new MsgBase[] { refused };
+            refused.rst = (int)EMobileUnionRst.EMobileUnionFightBidFail;
             MobileUnionFightJoinedInfo side = m.Joined.FirstOrDefault(j => j.unionId == self.unionID);
             if (side == null) return new MsgBase[] { refused };
-            if (!side.partiList.Any(p => p.roleUID == self.unionID))
+            ulong uid = MyUID();
+            if (!side.partiList.Any(p => p.roleUID == uid))
             {
+                refused.rst = (int)EMobileUnionRst.EMobileUnionFightAchieveMaxNum;
                 MobileUnionFightJoinedMember slot = side.partiList.FirstOrDefault(p => p.roleUID == 0);
                 if (slot == null) return new MsgBase[] { refused };
-                slot.roleUID = self.unionID;
+                slot.roleUID = uid;
                 slot.roleName = Cut(Player, 25);
                 slot.roleLevel = 1;
             }
@@ -219,6 +314,11 @@ public partial class GameServer
         public uint Money;
         public uint BossPassed;
         public uint BossFightsLeft = 3;
+        /// <summary>The boss (Config/unionBoss id) fought until BossFightEnd.</summary>
+        public uint BossFighting;
+        public DateTime BossFightEnd;
+        /// <summary>The blessings (Config/unionBlessing id) the union bought, with their levels.</summary>
+        public readonly Dictionary<ushort, uint> Blessings = new Dictionary<ushort, uint>();
         public readonly MobileUnionShopItemInfo[] Shop =
         {
             new MobileUnionShopItemInfo { itemTypeID = 1001, itemNum = 5, needContribution = 50 },
@@ -231,6 +331,8 @@ public partial class GameServer
     /// <summary>The blessings active for each account: blessing id and seconds left.</summary>
     readonly Dictionary<string, List<BuffInfoOfUnionInPlayer>> m_Blessings = new Dictionary<string, List<BuffInfoOfUnionInPlayer>>();
     uint m_NextApplyID = 1;
+    /// <summary>The unions' boss kills: boss, union and the seconds the kill took.</summary>
+    public readonly List<MobileUnionBossFastestKillInfo> BossKills = new List<MobileUnionBossFastestKillInfo>();
 
     void SeedUnions()
     {
@@ -240,6 +342,8 @@ public partial class GameServer
         rival.Info.unionName = "Rival Union";
         for (int i = 0; i < 2; i++)
             AddMember(rival, null, new MobileUnionMemberSimpleInfo { roleUID = 900 + (ulong)i, roleName = "rival" + i, roleLevel = 30 });
+        rival.BossPassed = 1;
+        BossKills.Add(new MobileUnionBossFastestKillInfo { bossIndex = 1, unionID = RivalUnionID, unionName = rival.Info.unionName, usedTime = 754, killTime = (uint)DateTimeOffset.Now.ToUnixTimeSeconds() });
         Unions[RivalUnionID] = rival;
     }
 
@@ -294,16 +398,6 @@ public partial class GameServer
             MobileUnionApplyInfo a = new MobileUnionApplyInfo { applyRequestID = m_NextApplyID++ };
             a.applyerInfo = new MobileUnionMemberSimpleInfo { roleUID = uid, roleName = Cut(account, 25), roleLevel = level };
             Unions[unionID].Applies.Add(a);
-        }
-    }
-
-    /// <summary>A blessing (Config/unionBlessing id) becomes active for the player for that many seconds.</summary>
-    public void AddBlessing(ushort id, uint seconds)
-    {
-        lock (Unions)
-        {
-            if (!m_Blessings.TryGetValue(Player, out List<BuffInfoOfUnionInPlayer> list)) m_Blessings[Player] = list = new List<BuffInfoOfUnionInPlayer>();
-            list.Add(new BuffInfoOfUnionInPlayer { buffID = id, leftTime = seconds });
         }
     }
 
@@ -399,8 +493,46 @@ public partial class GameServer
                     boss.selfBossFightInfo.roleUID = MyUID();
                     boss.unionBossInfo.passedBossIndex = mine.BossPassed;
                     boss.unionBossInfo.leftFightTimes = mine.BossFightsLeft;
+                    if (DateTime.Now < mine.BossFightEnd)
+                    {
+                        boss.unionBossInfo.currentFightingBossIndex = mine.BossFighting;
+                        boss.unionBossInfo.currentBossFightingLeftTime = (uint)Math.Ceiling((mine.BossFightEnd - DateTime.Now).TotalSeconds);
+                    }
                 }
                 return new MsgBase[] { boss };
+            case CGMobileUnionBossFightingReq.wCmd:
+                CGMobileUnionBossFightingReq fight = new CGMobileUnionBossFightingReq();
+                fight.FromByteArray(msg, 0, msgLen);
+                return new MsgBase[] { new GCMobileUnionBossFightingRst { bossFightingRst = (int)BossFight(fight.bossIndex, mine), bossIndex = fight.bossIndex } };
+            case CGMobileUnionBossFastestKillInfoReq.wCmd:
+                GCMobileUnionBossFastestKillInfoRst kills = new GCMobileUnionBossFastestKillInfoRst();
+                MobileUnionBossFastestKillInfo[] best = BossKills.GroupBy(k => k.bossIndex).Select(g => g.OrderBy(k => k.usedTime).First()).Take(kills.killInfo.Length).ToArray();
+                best.CopyTo(kills.killInfo, 0);
+                return new MsgBase[] { kills };
+            case CGMobileUnionGetUnionListReq.wCmd:
+                CGMobileUnionGetUnionListReq page = new CGMobileUnionGetUnionListReq();
+                page.FromByteArray(msg, 0, msgLen);
+                UnionState[] all = Unions.Values.OrderBy(x => x.Info.unionID).ToArray();
+                GCMobileUnionGetUnionListRst unions = new GCMobileUnionGetUnionListRst { isListStart = page.startIndex == 0, isListEnd = page.startIndex + 3 >= all.Length };
+                unions.unionListGetRst = (int)(page.startIndex < all.Length ? EMobileUnionRst.EMobileUnionGetUnionListSucceed : EMobileUnionRst.EMobileUnionGetUnionListNoProperUnion);
+                foreach (UnionState x in all.Skip((int)page.startIndex).Take(3))
+                    unions.unionList[unions.validEleNum++] = x.Info;
+                return new MsgBase[] { unions };
+            case CGInventBuffOfUnionReq.wCmd:
+                CGInventBuffOfUnionReq invent = new CGInventBuffOfUnionReq();
+                invent.FromByteArray(msg, 0, msgLen);
+                EBuffOfUnionErrorCode invented = BuyBlessing(invent.buffID, true, mine);
+                return new MsgBase[] { new GCInventBuffOfUnionRes { result = (int)invented, unionMoney = mine == null ? 0 : mine.Money } };
+            case CGLevelUpBuffOfUnionReq.wCmd:
+                CGLevelUpBuffOfUnionReq levelUp = new CGLevelUpBuffOfUnionReq();
+                levelUp.FromByteArray(msg, 0, msgLen);
+                EBuffOfUnionErrorCode raised = BuyBlessing(levelUp.buffID, false, mine);
+                return new MsgBase[] { new GCLevelUpBuffOfUnionRes { result = (int)raised, unionMoney = mine == null ? 0 : mine.Money } };
+            case CGActivityBuffOfUnionReq.wCmd:
+                CGActivityBuffOfUnionReq activate = new CGActivityBuffOfUnionReq();
+                activate.FromByteArray(msg, 0, msgLen);
+                EBuffOfUnionErrorCode activated = Activate(activate, mine);
+                return new MsgBase[] { new GCActivityBuffOfUnionRes { result = (int)activated, unionContribution = mine == null ? 0 : Me(mine).Contribution } };
             default:
                 GCBuffInfoOfUnionInPlayerRes buffs = new GCBuffInfoOfUnionInPlayerRes();
                 if (m_Blessings.TryGetValue(Player, out List<BuffInfoOfUnionInPlayer> active))
@@ -508,5 +640,54 @@ public partial class GameServer
             bag.Bag[slot] = new uint[] { item.itemTypeID, want.itemNum };
         }
         return EMobileUnionRst.EMobileUnionShopBuySucceed;
+    }
+
+    /// <summary>The owner (or a vice) opens a fight with a boss not locked (the one after those
+    /// beaten, or one beaten), paying its cost from the union's money; it lasts FightLength.</summary>
+    EMobileUnionBossRst BossFight(uint id, UnionState mine)
+    {
+        UnionBossUI[] bosses = UnionManager.Instance().GetBossConfigs();
+        if (mine == null) return EMobileUnionBossRst.EUnionBossFightingReqNotInUnion;
+        if (id < 1 || id > bosses.Length) return EMobileUnionBossRst.EUnionBossFightingReqInvalidBossIndex;
+        if (!IsManager(mine) || id > mine.BossPassed + 1) return EMobileUnionBossRst.EUnionBossFightingReqFailedPreCond;
+        if (DateTime.Now < mine.BossFightEnd) return EMobileUnionBossRst.EUnionBossFightingReqFightingAlreadyOpen;
+        if (mine.BossFightsLeft == 0) return EMobileUnionBossRst.EUnionBossFightingReqFailedLeftTimes;
+        uint cost = (uint)bosses[id - 1].needCost;
+        if (mine.Money < cost) return EMobileUnionBossRst.EUnionBossFightingReqFailedUnionMoney;
+        mine.Money -= cost;
+        mine.BossFightsLeft--;
+        mine.BossFighting = id;
+        mine.BossFightEnd = DateTime.Now + FightLength;
+        return EMobileUnionBossRst.EUnionBossFightingReqSucceed;
+    }
+
+    /// <summary>The owner (or a vice) buys a blessing of Config/unionBlessing for the union, or raises
+    /// its level, paying its cost times the new level from the union's money; the union keeps it.</summary>
+    EBuffOfUnionErrorCode BuyBlessing(ushort id, bool invent, UnionState mine)
+    {
+        UnionBlessingConfig cfg = UnionManager.Instance().GetBlessingConfig(id);
+        if (mine == null) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_Union_NotFind;
+        if (invent && mine.Blessings.ContainsKey(id)) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_Buff_AlreadyInvented;
+        if (cfg == null || !IsManager(mine) || !invent && !mine.Blessings.ContainsKey(id)) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_Failed;
+        uint level = invent ? 1 : mine.Blessings[id] + 1;
+        if (mine.Money < cfg.Cost * level) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_UnionMoney_NotEnough;
+        mine.Money -= (uint)cfg.Cost * level;
+        mine.Blessings[id] = level;
+        return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_SUCCESS;
+    }
+
+    /// <summary>A blessing the union keeps becomes active for the player, or (by the owner or a vice)
+    /// for all its members, for an hour a level.</summary>
+    EBuffOfUnionErrorCode Activate(CGActivityBuffOfUnionReq req, UnionState mine)
+    {
+        if (mine == null) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_Union_NotFind;
+        if (!mine.Blessings.TryGetValue(req.buffID, out uint level) || req.isAllMember && !IsManager(mine)) return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_Failed;
+        foreach (UnionMember m in mine.Members.Where(x => x.Account != null && (req.isAllMember || x.Account == Player)))
+        {
+            if (!m_Blessings.TryGetValue(m.Account, out List<BuffInfoOfUnionInPlayer> list)) m_Blessings[m.Account] = list = new List<BuffInfoOfUnionInPlayer>();
+            list.RemoveAll(b => b.buffID == req.buffID);
+            list.Add(new BuffInfoOfUnionInPlayer { buffID = req.buffID, leftTime = level * 3600 });
+        }
+        return EBuffOfUnionErrorCode.EBuffOfUnionErrorCode_SUCCESS;
     }
 }

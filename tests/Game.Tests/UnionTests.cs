@@ -11,13 +11,21 @@ public class UnionTests
         return ui.m_accessor.m_MF_detailInfoEX.GetComponentsInChildren<UIVisitor>().First(v => v.Index == index);
     }
 
+    /// <summary>Logs in with another account, as the login screen does: the server answers for him.</summary>
+    static void LogInAs(Play p, string account)
+    {
+        p.LogIn(account);
+        Play.RunUntil(() => p.Server.Player == account);
+    }
+
     [Fact]
     public void ManorFightOverviewEnterWaitAndResult()
     {
         using (Play p = new Play().LogIn())
         {
-            p.Server.CreateUnion("alice Union");
-            p.Server.FightCountdown = TimeSpan.FromSeconds(2);
+            GameServer.UnionState guild = p.Server.CreateUnion("alice Union");
+            guild.ApplyCond = (int)EUnionApplyCond.EUnionApplyAllowAll;
+            p.Server.FightCountdown = TimeSpan.FromSeconds(3);
             p.Server.FightLength = TimeSpan.FromMinutes(10);
             UnionManorFightUI ui = ComponentSingleton<UnionManorFightUI>.Ins;
             GUIGlobalEventHandler.Instance().RequestManorFightMenu();
@@ -49,25 +57,42 @@ public class UnionTests
             Assert.Equal("Rival Union", wacc.m_rightUnionName.text);
             Assert.Equal("1", wacc.m_leftPlayerCount.text);
             Assert.Equal("2", wacc.m_rightPlayerCount.text);
-            Assert.Equal("00:02", wacc.m_tiemerLabel.text);
+            Assert.Equal("00:03", wacc.m_tiemerLabel.text);
             Assert.Contains("alice@mail.com Lv 1", wacc.m_leftPlayerEX.GetComponentsInChildren<UILabel>().Select(l => l.text));
 
+            // Bob and Carol join the union and enter the fight too: each is counted on its side.
+            foreach (string member in new[] { "bob@mail.com", "carol@mail.com" })
+            {
+                LogInAs(p, member);
+                GUIGlobalEventHandler.Instance().SearchUnion(guild.Info.unionID);
+                Play.RunUntil(() => UnionManager.Instance().FoundUnion != null);
+                GUIGlobalEventHandler.Instance().ApplyUnion();
+                GUIGlobalEventHandler.Instance().RequestManorFightMenu();
+                Play.Frames(5);
+                Row(ui, 2).gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => wacc.m_leftPlayerCount.text == guild.Members.Count.ToString());
+            }
+            Assert.Equal("3", wacc.m_leftPlayerCount.text);
+            Assert.Contains("carol@mail.com Lv 1", wacc.m_leftPlayerEX.GetComponentsInChildren<UILabel>().Select(l => l.text));
+
             // The countdown runs out: the room closes and the overview shows the fight going on,
-            // its rows refreshed in place.
-            Thread.Sleep(2100);
+            // its rows refreshed in place; it can't be entered any more.
+            Thread.Sleep(3000);
             Play.RunUntil(() => !waiting.IsShow && Row(ui, 2).labels[2].text == "Fighting");
             Assert.Equal("Fighting", Row(ui, 2).labels[2].text);
             Assert.Equal(6, acc.m_MF_detailInfoEX.GetComponentsInChildren<UIVisitor>().Length);
+            GUIGlobalEventHandler.Instance().RequestEnterManorFight(2);
+            Assert.Equal("That fight can't be entered now.", CloseMsgBox());
 
-            // Once the fight is over the overview shows its result: 100 against the rival's 200.
+            // Once the fight is over the overview shows its result: 300 against the rival's 200.
             p.Server.FightLength = TimeSpan.Zero;
             GUIGlobalEventHandler.Instance().RequestManorFightMenu();
-            Play.RunUntil(() => acc.m_fight_result_root.gameObject.activeSelf && Row(ui, 2).sprites[0].spriteName == "fu");
-            Assert.Equal("Your union lost the fight.", acc.m_FR_resultExplain.text);
-            Assert.Equal("shibai", acc.m_FR_result_Icon.spriteName);
-            Assert.Equal("100", acc.m_FR_leftUnionScore.text);
+            Play.RunUntil(() => acc.m_fight_result_root.gameObject.activeSelf && Row(ui, 2).sprites[0].spriteName == "sheng");
+            Assert.Equal("Your union won the fight.", acc.m_FR_resultExplain.text);
+            Assert.Equal("shenlgi", acc.m_FR_result_Icon.spriteName);
+            Assert.Equal("300", acc.m_FR_leftUnionScore.text);
             Assert.Equal("200", acc.m_FR_rightUnionScore.text);
-            Assert.Equal("Rival Union holds it", Row(ui, 2).labels[4].text);
+            Assert.Equal("alice Union holds it", Row(ui, 2).labels[4].text);
 
             Play.Click(ui, "BackBtnOnClick");
             Assert.False(ui.IsShow);
@@ -171,7 +196,7 @@ public class UnionTests
                 Play.RunUntil(() => ui.m_applyCom.m_unionApply_memberCount.text == "1");
                 UIVisitor bob = ui.m_applyCom.m_unionApplyEX.GetComponentsInChildren<UIVisitor>().Single();
                 Assert.Equal(new[] { "bob", "12" }, bob.labels.Take(2).Select(l => l.text));
-                bob.buttons[0].gameObject.SendMessage("OnClick");
+                GameObject.Find("MenuUnion/m_root_secondMenu/m_unionApplyEX/0/buttons0").SendMessage("OnClick");
                 Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 2);
                 Assert.Equal(new[] { "alice@mail.com", "bob" }, Names(ui.m_accessor.m_union_memberEX));
                 Assert.Equal("2/30", ui.m_accessor.m_union_info.labels[2].text);
@@ -192,6 +217,7 @@ public class UnionTests
                 Play.RunUntil(() => ui.m_donateCom.m_donate_UnionMoney.text == "2500");
                 Assert.Equal(new[] { "250", "1/3" }, new[] { ui.m_donateCom.m_donate_myContribution.text, ui.m_donateCom.m_donate_CountLabel.text });
                 Assert.Equal(50u, p.Server.Mall.Blue);
+                Assert.Equal(new[] { "2500", "250" }, ui.m_accessor.m_botResVi.labels.Take(2).Select(l => l.text));
                 ui.m_donateCom.m_btnDonate[1].gameObject.SendMessage("OnClick");
                 Assert.Equal("Not enough crystals to donate.", CloseMsgBox());
                 Assert.Equal(new[] { "2500", "1/3" }, new[] { ui.m_donateCom.m_donate_UnionMoney.text, ui.m_donateCom.m_donate_CountLabel.text });
@@ -225,13 +251,19 @@ public class UnionTests
                 Assert.Empty(ui.m_bossesCom.m_bossEX.GetComponentsInChildren<UnionBossElement>());
                 ui.Hide();
 
-                p.Server.CreateUnion("Alice Guild").BossPassed = 1;
-                p.Server.AddBlessing(1, 600);
+                GameServer.UnionState guild = p.Server.CreateUnion("Alice Guild");
+                guild.BossPassed = 1;
+                guild.Money = 3000;
                 ui.Show();
+                // A blessing (team copy attack) bought with union money and made active shows its badge.
+                GUIGlobalEventHandler.Instance().InventUnionBlessing(1);
+                GUIGlobalEventHandler.Instance().ActivateUnionBlessing(1);
                 Play.Click(ui, "BossBtnOnClick");
                 UnionBosses page = ui.m_bossesCom;
-                Play.RunUntil(() => page.m_boss_unionName.GetComponentsInChildren<UIVisitor>().Length == 1);
+                Play.RunUntil(() => page.m_boss_unionMoney.text == "2500" && page.m_bossEX.GetComponentsInChildren<UnionBossElement>()[0].m_killrecord.text != "");
+                Play.Frames(10);
                 Assert.Equal(new[] { "Alice Guild", "1/3", "1/30" }, new[] { page.m_boss_unionName.text, page.m_boos_killCount.text, page.m_boss_memberCount.text });
+                Assert.Equal("+10% ATK", page.m_boss_unionName.GetComponentInChildren<UIVisitor>().labels[0].text);
                 UnionBossElement[] bosses = page.m_bossEX.GetComponentsInChildren<UnionBossElement>();
                 Assert.Equal(new[] { 1, 2, 3 }, bosses.Select(b => b.Index));
                 // The first beaten and the second open, the owner's button on them; the third locked.
@@ -240,21 +272,92 @@ public class UnionTests
                 Assert.True(bosses[2].m_lockRoot.gameObject.activeSelf);
                 Assert.Equal("Beat Bone Dragon first.", bosses[2].m_lockExplain.text);
                 Assert.Equal("boss_crimson_lord", bosses[2].m_bossPic.spriteName);
+                Assert.Equal("Fastest kill: Rival Union,12:34", bosses[0].m_killrecord.text);
 
-                // The blessing (team copy attack) shows its badge and gives its buff in a team copy, not in the city.
-                Assert.Equal("+10% ATK", page.m_boss_unionName.GetComponentInChildren<UIVisitor>().labels[0].text);
-                System.Collections.Generic.List<int> added = new System.Collections.Generic.List<int>();
-                GUIGlobalEvent.AddBuffDelegate add = (i, id, t, b) => added.Add(id);
-                GUIGlobalEvent.Instance().OnAddBuff += add;
-                UnionBuffBattle buffs = new GameObject("UnionBuff").AddComponent<UnionBuffBattle>();
+                // The second boss's button opens its fight, paid from the union's money.
+                GameObject.Find("MenuUnion/m_root_boss/m_bossEX/2/m_btn").SendMessage("OnClick");
+                Play.RunUntil(() => ui.m_accessor.m_boss_fightRoot.gameObject.activeSelf);
+                Assert.Equal(new[] { "Bone Dragon", "01:00", "1000" }, new[] { ui.m_accessor.m_boss_fight_Name.text, ui.m_accessor.m_boss_fight_remainTime.text, page.m_boss_unionMoney.text });
+                ui.Hide();
+
+                // The blessing's buff is put on the player in a level of its type (PVE, a team copy).
                 GameInfo.Instance().IsServerControl = true;
-                GameInfo.Instance().LevelType = ELevelType.PVE;
-                buffs.Create();
-                GameInfo.Instance().LevelType = ELevelType.City;
-                buffs.Create();
-                GUIGlobalEvent.Instance().OnAddBuff -= add;
-                Assert.Equal(new[] { 5001 }, added);
-                Assert.False(buffs.gameObject.activeSelf);
+                GameDirector.Instance().ChangeGameState(EGameState.Loading, 101);
+                Play.RunUntil(() => ActorManager.Instance().LocalPlayer != null && ActorManager.Instance().LocalPlayer.BuffHandler.Buffs.Count > 0);
+                Assert.Equal(new[] { 5001 }, ActorManager.Instance().LocalPlayer.BuffHandler.Buffs);
+            }
+            finally { ui.Hide(); }
+        }
+    }
+
+    [Fact]
+    public void JoinListPagesThroughTheUnionsAndARowApplies()
+    {
+        using (Play p = new Play().LogIn())
+        {
+            foreach (string owner in new[] { "dan", "eve", "fay" })
+            {
+                p.Server.Register(owner, "pw");
+                p.Server.Player = owner;
+                p.Server.CreateUnion(owner + " Guild").ApplyCond = (int)EUnionApplyCond.EUnionApplyAllowAll;
+            }
+            p.Server.Player = "alice@mail.com";
+            UnionUI ui = ComponentSingleton<UnionUI>.Ins;
+            try
+            {
+                ui.Show();
+                UnionJionCom list = ui.m_jionCom;
+                Play.RunUntil(() => Names(list.m_joinUnionsEX).Length == 3);
+                Assert.Equal(new[] { "Rival Union", "dan Guild", "eve Guild" }, Names(list.m_joinUnionsEX));
+                Assert.Equal(new[] { false, true }, new[] { list.m_TransFontUnionInfo.isEnabled, list.m_TransBackUnionInfo.isEnabled });
+                list.m_TransBackUnionInfo.gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => Names(list.m_joinUnionsEX).Length == 1);
+                Assert.Equal(new[] { "fay Guild", "2" }, new[] { Names(list.m_joinUnionsEX)[0], list.m_LblRefreshUnionInfo.text });
+                Assert.Equal(new[] { true, false }, new[] { list.m_TransFontUnionInfo.isEnabled, list.m_TransBackUnionInfo.isEnabled });
+
+                // The row's apply joins the union at once (anyone may join it).
+                GameObject.Find("MenuUnion/m_joinUnionsEX/0/buttons0").SendMessage("OnClick");
+                Play.RunUntil(() => ui.m_accessor.m_root_unionInfo.gameObject.activeSelf);
+                Assert.Equal("fay Guild", ui.m_accessor.m_union_info.labels[0].text);
+                Assert.Empty(Names(list.m_joinUnionsEX));
+            }
+            finally { ui.Hide(); }
+        }
+    }
+
+    [Fact]
+    public void ManorBidIsPaidFromUnionMoneyAndRanked()
+    {
+        using (Play p = new Play().LogIn())
+        {
+            p.Server.CreateUnion("Alice Guild").Money = 1000;
+            UnionUI ui = ComponentSingleton<UnionUI>.Ins;
+            try
+            {
+                ui.Show();
+                UnionManorCom map = ui.m_manorCom;
+                Play.Click(ui, "ManorBtnOnClick");
+                Play.RunUntil(() => map.m_mapLevels.GetComponentsInChildren<UIVisitor>().Length == 18);
+                Assert.Equal("Rival Union", map.MapLevelVisitors[2].labels[0].text);
+                GameObject.Find("MenuUnion/m_mapLevels/M_Level_03").SendMessage("OnClick");
+                Play.RunUntil(() => map.m_secondRoot.gameObject.activeSelf);
+                Assert.Equal(new[] { "4", "0" }, new[] { map.m_manorName.text, map.m_stateExplainLabel.text });
+
+                // Three steps of 100 are bid: the bid rank shows the union, its money is paid.
+                map.m_btn.gameObject.SendMessage("OnClick");
+                map.m_bidBoxAddBtn.gameObject.SendMessage("OnClick");
+                map.m_bidBoxAddBtn.gameObject.SendMessage("OnClick");
+                Assert.Equal(new[] { "1000", "300" }, new[] { map.m_bidBox_UnionMoney.text, map.m_bidBox_Count.text });
+                map.m_bidBoxBidBtn.gameObject.SendMessage("OnClick");
+                Play.RunUntil(() => map.m_bidRankEX.GetComponentsInChildren<UIVisitor>().Length == 1 && map.m_stateExplainLabel.text == "1");
+                Assert.Equal(new[] { "1", "Alice Guild", "300" }, map.m_bidRankEX.GetComponentInChildren<UIVisitor>().labels.Take(3).Select(l => l.text));
+                Assert.False(map.m_bidBoxRoot.gameObject.activeSelf);
+                Assert.Equal("700", map.m_bidBox_UnionMoney.text);
+
+                // A union bids once a bidding.
+                map.m_btn.gameObject.SendMessage("OnClick");
+                map.m_bidBoxBidBtn.gameObject.SendMessage("OnClick");
+                Assert.Equal("Your union has bid on this manor already.", CloseMsgBox());
             }
             finally { ui.Hide(); }
         }
