@@ -112,6 +112,12 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 			m_OnTimeOut();
 	}
 
+	/// <summary>The union buff panel: the union's blessings for the level's type.</summary>
+	public void CreateUnionBuff()
+	{
+		AddPanel("UnionBuff").GetComponent<UnionBuffBattle>().Create();
+	}
+
 	public void SetCityOrBattle(E_MainUIType type)
 	{
 		m_MainUIType = type;
@@ -131,11 +137,12 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 		StartCoroutine(FightCountDown());
 	}
 
-	void AddPanel(string name)
+	GameObject AddPanel(string name)
 	{
 		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + name)) as GameObject;
 		panel.name = name;
 		panel.transform.parent = uiCtrlObj.transform;
+		return panel;
 	}
 
 	System.Collections.IEnumerator FightCountDown()

@@ -5,6 +5,7 @@
 // game's other areas from their state.
 // Some answers come later, when their time has come (Later).
 //   dotnet run --project stubs/GameServer -- PORT [--account NAME:PASSWORD[:JOB:LEVEL[:FIGHTING]] [--pet PET_TYPE] ...] [--code CODE ...]
+//     [--fight-countdown SECONDS] [--fight-length SECONDS]
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -194,6 +195,8 @@ public partial class GameServer
         for (int i = 1; i + 1 < args.Length; i += 2)
         {
             if (args[i] == "--code") server.AddActiveCode(args[i + 1]);
+            if (args[i] == "--fight-countdown") server.FightCountdown = TimeSpan.FromSeconds(double.Parse(args[i + 1]));
+            if (args[i] == "--fight-length") server.FightLength = TimeSpan.FromSeconds(double.Parse(args[i + 1]));
             if (args[i] == "--achievement") server.SetAchievementParam(account[0], int.Parse(args[i + 1].Split(':')[0]), int.Parse(args[i + 1].Split(':')[1]));
             if (args[i] == "--pet") server.PetsOf(account[0]).pets[0] = new PetData { petType = ushort.Parse(args[i + 1]), evolutionLevel = 1, petMaxHp = PetConfigManager.Instance().GetPetConfig(uint.Parse(args[i + 1])).hp };
             if (args[i] != "--account") continue;
