@@ -285,7 +285,9 @@ public partial class GameServer
                 if (slot == null) return new MsgBase[] { refused };
                 slot.roleUID = uid;
                 slot.roleName = Cut(Player, 25);
-                slot.roleLevel = 1;
+                slot.roleJob = RoleOf(Player).Job;
+                slot.roleLevel = (byte)RoleOf(Player).Level;
+                slot.roleFighting = (uint)RoleOf(Player).Fighting;
             }
             GCMobileUnionFightJoinedInfo joined = new GCMobileUnionFightJoinedInfo();
             joined.manorId = joined.fightId = fightId;
@@ -382,7 +384,7 @@ public partial class GameServer
         u = new UnionState();
         u.Info.unionID = (uint)MyUID();
         u.Info.unionName = name;
-        AddMember(u, Player, new MobileUnionMemberSimpleInfo { roleUID = MyUID(), roleName = Cut(Player, 25), roleLevel = 1 });
+        AddMember(u, Player, MeAsMember());
         Unions[u.Info.unionID] = u;
         return EMobileUnionRst.EMobileUnionCreateSucceed;
     }
@@ -543,13 +545,20 @@ public partial class GameServer
 
     bool IsManager(UnionState u) { return u.Members[0].Account == Player || (Me(u).Info.infoFlag & (1 << (int)EUnionMemberInfoFlag.EUnionMemberIsViceOwner)) != 0; }
 
+    /// <summary>The player as a union member: his role's job, level and fighting power.</summary>
+    MobileUnionMemberSimpleInfo MeAsMember()
+    {
+        Role role = RoleOf(Player);
+        return new MobileUnionMemberSimpleInfo { roleUID = MyUID(), roleName = Cut(Player, 25), roleJob = role.Job, roleLevel = (byte)role.Level, roleFightCapacity = (uint)role.Fighting };
+    }
+
     /// <summary>Joins at once where anyone may, waits for the owner's agreement where he must agree.</summary>
     EMobileUnionRst Apply(uint unionID, UnionState mine)
     {
         if (!Unions.TryGetValue(unionID, out UnionState u)) return EMobileUnionRst.EMobileUnionEnterNoThisUnion;
         if (mine != null) return EMobileUnionRst.EMobileUnionEnterAlreadyInUnion;
         if (u.Members.Count >= UnionManager.MAX_MEMBERS) return EMobileUnionRst.EMobileUnionEnterFailedApplyFull;
-        MobileUnionMemberSimpleInfo me = new MobileUnionMemberSimpleInfo { roleUID = MyUID(), roleName = Cut(Player, 25), roleLevel = 1 };
+        MobileUnionMemberSimpleInfo me = MeAsMember();
         switch ((EUnionApplyCond)u.ApplyCond)
         {
             case EUnionApplyCond.EUnionApplyAllowAll:

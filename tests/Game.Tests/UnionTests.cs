@@ -60,7 +60,9 @@ public class UnionTests
             Assert.Equal("00:03", wacc.m_tiemerLabel.text);
             Assert.Contains("alice@mail.com Lv 1", wacc.m_leftPlayerEX.GetComponentsInChildren<UILabel>().Select(l => l.text));
 
-            // Bob and Carol join the union and enter the fight too: each is counted on its side.
+            // Bob and Carol join the union and enter the fight too: each is counted on its side,
+            // with his role's level.
+            p.Server.RoleOf("carol@mail.com").Level = 7;
             foreach (string member in new[] { "bob@mail.com", "carol@mail.com" })
             {
                 LogInAs(p, member);
@@ -73,7 +75,7 @@ public class UnionTests
                 Play.RunUntil(() => wacc.m_leftPlayerCount.text == guild.Members.Count.ToString());
             }
             Assert.Equal("3", wacc.m_leftPlayerCount.text);
-            Assert.Contains("carol@mail.com Lv 1", wacc.m_leftPlayerEX.GetComponentsInChildren<UILabel>().Select(l => l.text));
+            Assert.Contains("carol@mail.com Lv 7", wacc.m_leftPlayerEX.GetComponentsInChildren<UILabel>().Select(l => l.text));
 
             // The countdown runs out: the room closes and the overview shows the fight going on,
             // its rows refreshed in place; it can't be entered any more.
