@@ -3,8 +3,9 @@
 /// </summary>
 public class CommonUIManager : TSingleton<CommonUIManager>
 {
-	/// <summary>Clears the manager in front. The client opens no such manager yet, so none is kept to clear.</summary>
+	/// <summary>Clears the manager in front: the open screens close (kept for their next show).</summary>
 	public void ClearCurManager()
 	{
+		MenuPlatform.Ins.CloseAndCacheMenus();
 	}
 }

@@ -107,6 +107,8 @@ public partial class GUIGlobalEventHandler
 	{
 		if (GameInfo.Instance().BeforeBattlePage == GUIMenuConfig.E_UINameType.MenuAbyss)
 			ComponentSingleton<AbyssUI>.Ins.Show();
+		else if (GameInfo.Instance().BeforeBattlePage == GUIMenuConfig.E_UINameType.MenuPet)
+			ComponentSingleton<PetUI>.Ins.Show();
 		// Once shown it is no longer the page to come back to (MenuLogin is never such a page).
 		GameInfo.Instance().BeforeBattlePage = GUIMenuConfig.E_UINameType.MenuLogin;
 	}

@@ -63,6 +63,7 @@ public partial class MsgHandlers
     {
         GCMobilePetInfo msg = new GCMobilePetInfo();
         msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        PetManager.Instance().PetInfo = msg.petInfo;
         PetManager.Instance().ActivePet = MyPlayerInfo.Instance().PetData = PetOneData.Of(msg.petInfo.pets[msg.petInfo.fightingPet]);
     }
 

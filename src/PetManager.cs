@@ -21,6 +21,8 @@ public class PetManager : TSingleton<PetManager>
 		return pet != null && pet.id != 0 && EvolutionLevelReached > pet.evoLevel;
 	}
 
+	/// <summary>The player's pets as the login sent them.</summary>
+	public DBPetInfo PetInfo;
 	/// <summary>The player's fighting pet.</summary>
 	public PetOneData ActivePet;
 	/// <summary>The pets of the opponent in a PVP fight.</summary>

@@ -166,6 +166,8 @@ public class PetRevengeElement : MonoBehaviour {
 		
 		PetManager.Instance().fightingPetUrl = PetManager.Instance().getPetDownloadUrl(petData.petType);
 		
+		// The fight is against this one player alone, as a plunder's is.
+		PlayerInfoManager.Instance().Dict.Clear();
 		PlayerInfoManager.Instance().AddRemotePlayerInfo(remoteInfo, 1f, petData, null);
 		// The current UI is cleared before the fight starts.
 		CommonUIManager.Instance().ClearCurManager();

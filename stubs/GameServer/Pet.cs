@@ -1,6 +1,6 @@
 // The server stand-in's pet part: each account's pets (at first one, an Ember Fox, fighting), its
-// revenge list (the players who plundered its pet souls) and the revenge fights' results,
-// answered from that list.
+// revenge list (the players whose won pet soul plunder found its pet, added at the plunder's end)
+// and the revenge fights' results, answered from that list.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -21,24 +21,42 @@ public partial class GameServer
         });
     }
 
-    /// <summary>A plunder of the account's pet souls: the next seq id, and the plunderer, his pet and the souls he took.</summary>
-    public PetRevengeInfo AddRevenge(string account, string name, ushort petType, byte fragmentId, byte num)
+    /// <summary>The account whose pet each player's plunder found, by the plunderer.</summary>
+    readonly Dictionary<string, string> m_PlunderTargets = new Dictionary<string, string>();
+
+    /// <summary>The player's pet soul plunder found that account's pet.</summary>
+    void PlunderTarget(string account)
     {
+        lock (m_Revenges) m_PlunderTargets[Player ?? string.Empty] = account;
+    }
+
+    /// <summary>The end of the player's plunder: the souls its reward gives (its first fragment) go on
+    /// the target's revenge list with the next seq id, the player's role and fighting pet; a lost
+    /// plunder takes nothing.</summary>
+    void Plundered(GCMobileGeneralRewardNtf reward)
+    {
+        int fragment = System.Array.FindIndex(reward.petSoulFragment, n => n > 0);
+        Role role = RoleOf(Player);
+        DBPetInfo pets = PetsOf(Player);
         lock (m_Revenges)
         {
-            if (!m_Revenges.ContainsKey(account)) m_Revenges[account] = new List<PetRevengeInfo>();
-            PetRevengeInfo info = new PetRevengeInfo
+            string target;
+            if (!m_PlunderTargets.TryGetValue(Player ?? string.Empty, out target)) return;
+            m_PlunderTargets.Remove(Player ?? string.Empty);
+            if (fragment < 0) return;
+            if (!m_Revenges.ContainsKey(target)) m_Revenges[target] = new List<PetRevengeInfo>();
+            m_Revenges[target].Add(new PetRevengeInfo
             {
                 seqId = (uint)(m_Revenges.Values.Sum(l => l.Count) + 1),
-                roleName = name,
-                roleLevel = 30,
-                rolePetType = petType,
-                plunderSoulFragmentId = fragmentId,
-                soulFragmentNum = num,
+                roleName = Player ?? string.Empty,
+                roleClass = role.Job,
+                roleLevel = (byte)role.Level,
+                rolePetType = pets.pets[pets.fightingPet].petType,
+                rolePetEvoLevel = pets.pets[pets.fightingPet].evolutionLevel,
+                plunderSoulFragmentId = (byte)fragment,
+                soulFragmentNum = (byte)reward.petSoulFragment[fragment],
                 isNormalPlunder = true,
-            };
-            m_Revenges[account].Add(info);
-            return info;
+            });
         }
     }
 

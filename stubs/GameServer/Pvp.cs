@@ -67,6 +67,7 @@ public partial class GameServer
                     found.remotePlayerInfo = Opponent(PlunderTargetID, "carol");
                     found.fightingPet.petType = 101;
                     found.fightingPet.petMaxHp = 500;
+                    PlunderTarget(found.remotePlayerInfo.playerRoleName);
                     return new[] { found };
                 case CGMobilePetSoulPlunderEnd.wCmd:
                     CGMobilePetSoulPlunderEnd plunderEnd = new CGMobilePetSoulPlunderEnd();
@@ -77,6 +78,7 @@ public partial class GameServer
                     reward.rewardType = 1;
                     if (plunderEnd.plunderSucc)
                         reward.petSoulFragment[4] = 2;
+                    Plundered(reward);
                     return new[] { reward };
                 default:
                     return null;

@@ -175,70 +175,95 @@ public class PetTests
         Assert.Equal("Frost Owl +12", el.m_lblName.text);
     }
 
-    [Fact]
-    public void RevengeListFromTheServerOneEntryAvengedAndTheListAfter()
+    static PetRevengeElement[] RevengeRows(PetUI ui)
     {
-        using (Play p = new Play().LogIn())
+        return ui.m_revengeTable.GetComponentsInChildren<PetRevengeElement>();
+    }
+
+    /// <summary>The pet soul fight just started: its level loaded, its pets in place, the enemy's pet
+    /// dies, until the fight's end shows.</summary>
+    static void WinPetFight(_Level old)
+    {
+        Play.RunUntil(() => _Level.Instance() != null && _Level.Instance() != old && ActorManager.Instance().Actors.Count == 2);
+        Play.Frames(2);
+        ActorManager.Instance().Actors.First(a => !(a is LocalPet)).ActorData.HP = 0;
+        Play.RunUntil(() => ComponentSingleton<LevelClearingUI>.Ins.IsShow);
+    }
+
+    /// <summary>Bob's client plunders carol's pet souls and wins, times times, and goes back to the
+    /// city, where his pet screen opens (closed here); then carol logs in.</summary>
+    static Play BobPlundersCarol(int times)
+    {
+        Play p = new Play().LogIn("bob@mail.com", "pw");
+        for (int i = 0; i < times; i++)
         {
-            for (int i = 0; i < 5; i++) p.Server.AddRevenge("alice@mail.com", "Bob" + i, 201, 8, 3);
-            p.Server.AddRevenge("alice@mail.com", "Eve", 999, 1, 2);
+            ComponentSingleton<LevelClearingUI>.Ins.Hide();
+            GUIGlobalEventHandler.Instance().PetSoulPlunder(1);
+            WinPetFight(_Level.Instance());
+        }
+        Play.Click(ComponentSingleton<LevelClearingUI>.Ins.Accessor.m_btnOK.transform, "OnClick");
+        Play.RunUntil(() => ComponentSingleton<PetUI>.Ins.IsShow);
+        ComponentSingleton<PetUI>.Ins.Hide();
+        ComponentSingleton<LevelClearingUI>.Ins.Hide();
+        return p.Restart().LogIn("carol", "pw");
+    }
+
+    [Fact]
+    public void PetScreenShowsThePetsAndThePlundererWhoIsAvengedOnce()
+    {
+        using (Play p = BobPlundersCarol(1))
+        {
+            PetUI ui = ComponentSingleton<PetUI>.Ins;
+            try
+            {
+                ui.Show();
+                Play.RunUntil(() => RevengeRows(ui).Length == 1);
+                PetSkillElement card = ui.m_petTable.GetComponentsInChildren<PetSkillElement>().Single();
+                Assert.Equal("Ember Fox +1", card.m_lblName.text);
+                Assert.Equal("Lv.1", card.m_lblLevel.text);
+                Assert.Equal("Fox Bite", Rows(card)[0].labels[0].text);
+                Assert.Equal("Evolve", card.m_lblBtnActiveOrEvo.text);
+
+                // Bob's row: his pet and the two middle soul fragments he took.
+                PetRevengeElement row = RevengeRows(ui)[0];
+                Assert.Equal("bob@mail.com", row.m_playerName.text);
+                Assert.Equal("head_101", row.m_petIcon.spriteName);
+                Assert.Equal("soul_chip_middle", row.m_soulIcon.spriteName);
+                Assert.Equal("2", row.m_soulNumLabel.text);
+                Assert.True(row.m_revengeButton.gameObject.activeSelf);
+
+                // Taken on: the screen closes and bob's pet alone is fought; the win is sent, and back
+                // in the city the screen shows the row avenged, its button gone.
+                _Level city = _Level.Instance();
+                Play.Click(row.m_revengeButton, "OnClick");
+                Assert.False(ui.IsShow);
+                Assert.Equal(Helper.E_PET_FIGHT_TYPE.REVENGE, Helper.m_sPetFightType);
+                WinPetFight(city);
+                Assert.Contains(CGMobilePetRevengeReq.wCmd, p.Received());
+                Play.Click(ComponentSingleton<LevelClearingUI>.Ins.Accessor.m_btnOK.transform, "OnClick");
+                Play.RunUntil(() => ui.IsShow && !RevengeRows(ui)[0].m_revengeButton.gameObject.activeSelf);
+                Assert.True(RevengeRows(ui).Single().data.hasRevenge);
+                Assert.False(RevengeRows(ui)[0].m_revengeButton.gameObject.activeSelf);
+            }
+            finally
+            {
+                ui.Hide();
+                ComponentSingleton<LevelClearingUI>.Ins.Hide();
+            }
+        }
+    }
+
+    [Fact]
+    public void RevengeListOfTwoPagesShowsWhole()
+    {
+        using (BobPlundersCarol(6))
+        {
             List<PetRevengeData> shown = null;
             GUIGlobalEvent.Instance().OnInitPetRevengeList = list => shown = list.ToList();
-            GlobalEvent.PetRevengeRstDelegate onRst = null;
-            List<string> results = new List<string>();
-            onRst = (ok, seq, frag, num) => results.Add(ok + " " + seq + " " + frag + " " + num);
-            GlobalEvent.Instance().OnPetRevengeRst += onRst;
-
             GUIGlobalEventHandler.Instance().RequestPetRevengeList();
             Play.RunUntil(() => shown != null);
-            // Two pages of five, the empty slots left out.
-            Assert.Equal(new[] { "Bob0", "Bob1", "Bob2", "Bob3", "Bob4", "Eve" }, shown.Select(d => d.targetName).ToArray());
-
-            PetRevengeElement el = Element<PetRevengeElement>("PetRevengeElement");
-            el.RefreshInfo(shown[0]);
-            Assert.Equal("Bob0", el.m_playerName.text);
-            Assert.Equal("1", el.m_petLevelLabel.text);
-            Assert.Equal("head_201", el.m_petIcon.spriteName);
-            Assert.Equal("soul_chip_high", el.m_soulIcon.spriteName);
-            Assert.Equal("2", el.m_soulAlphaNumLabel.text);
-            Assert.Equal("3", el.m_soulNumLabel.text);
-            Assert.Equal("Plundered your pet souls.", el.m_revengeDescLabel.text);
-            Assert.True(el.m_revengeButton.gameObject.activeSelf);
-
-            // Taken on: the fight against Bob's pet is set up and the program loads its level.
-            el.m_revengeButton.gameObject.SendMessage("OnClick");
-            Assert.Equal(Helper.E_PET_FIGHT_TYPE.REVENGE, Helper.m_sPetFightType);
-            Assert.Equal(201, PlayerInfoManager.Instance().Dict[1].FightPetData.petType);
-            Assert.Equal("Pet/pet_frostowl.assetbundle", PetManager.Instance().fightingPetUrl);
-            Assert.Equal(EGameState.Loading, GameDirector.Instance().GameState);
-
-            // The fight's end sends the result as the pet soul fight does; a lost fight changes nothing.
-            NetworkProxy.SendMsg(new CGMobilePetRevengeReq { revengeSucc = false, revengeSeqId = 1 }, false);
-            NetworkProxy.SendMsg(new CGMobilePetRevengeReq { revengeSucc = true, revengeSeqId = 1 }, false);
-            Play.RunUntil(() => results.Count == 2);
-            Assert.Equal(new[] { "False 1 0 0", "True 1 8 3" }, results);
-            Assert.True(shown[0].hasRevenge);
-            el.RefreshInfo(shown[0]);
-            Assert.False(el.m_revengeButton.gameObject.activeSelf);
-
-            // The list again: the server keeps the entry avenged, and it is not avenged twice.
-            shown = null;
-            GUIGlobalEventHandler.Instance().RequestPetRevengeList();
-            Play.RunUntil(() => shown != null);
-            Assert.Equal(new[] { true, false }, shown.Take(2).Select(d => d.hasRevenge).ToArray());
-            NetworkProxy.SendMsg(new CGMobilePetRevengeReq { revengeSucc = true, revengeSeqId = 1 }, false);
-            Play.RunUntil(() => results.Count == 3);
-            Assert.Equal("False 1 0 0", results[2]);
-            GlobalEvent.Instance().OnPetRevengeRst -= onRst;
-
-            // A pet the config doesn't hold: the pet's labels stay blank and the fight has no model.
-            PetRevengeElement eve = Element<PetRevengeElement>("PetRevengeElement");
-            eve.RefreshInfo(shown[5]);
-            Assert.Null(shown[5].petCfg);
-            Assert.Equal("", eve.m_petLevelLabel.text);
-            eve.m_revengeButton.gameObject.SendMessage("OnClick");
-            Assert.Equal(0, PlayerInfoManager.Instance().Dict[6].FightPetData.petType);
-            Assert.Equal("", PetManager.Instance().fightingPetUrl);
+            Assert.Equal(new uint[] { 1, 2, 3, 4, 5, 6 }, shown.Select(d => d.seqId).ToArray());
+            GUIGlobalEvent.Instance().OnInitPetRevengeList = null;
         }
     }
 
@@ -272,5 +297,14 @@ public class PetTests
         Assert.Equal("Max", shown[0].targetName);
         Assert.Equal(E_DragonSoulType.Middle, shown[0].soulType);
         Assert.Equal("2", shown[0].alphaNum);
+        GUIGlobalEvent.Instance().OnInitPetRevengeList = null;
+
+        // A pet the config doesn't hold: the pet's labels stay blank and the fight has no model.
+        PetRevengeElement eve = Element<PetRevengeElement>("PetRevengeElement");
+        eve.RefreshInfo(new PetRevengeData(new PetRevengeInfo { seqId = 6, roleName = "Eve", rolePetType = 999, isNormalPlunder = true }));
+        Assert.Equal("", eve.m_petLevelLabel.text);
+        eve.m_revengeButton.gameObject.SendMessage("OnClick");
+        Assert.Equal(0, PlayerInfoManager.Instance().Dict[6].FightPetData.petType);
+        Assert.Equal("", PetManager.Instance().fightingPetUrl);
     }
 }

@@ -30,6 +30,8 @@ public sealed class Play : IDisposable
     {
         MComm.CommIns.Close();
         _Level.Leave();
+        // A new run comes back to no screen after a battle, whichever the last run was in.
+        GameInfo.Instance().BeforeBattlePage = GUIMenuConfig.E_UINameType.MenuLogin;
         Engine.Reset();
         new GameObject("GameStarter").AddComponent<GameStarter>();
         Engine.RunFrame();

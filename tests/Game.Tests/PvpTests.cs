@@ -115,6 +115,9 @@ public class PvpTests
             Assert.Equal(new[] { "Middle_4", "2" }, new[] { Clearing().m_spChip.spriteName, Clearing().m_lblChipCount.text });
             Play.Click(Clearing().m_btnOK.transform, "OnClick");
             Play.RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
+            // Back in the city the pet screen opens again (closed here, as it holds its listeners while open).
+            Assert.True(ComponentSingleton<PetUI>.Ins.IsShow);
+            ComponentSingleton<PetUI>.Ins.Hide();
 
             // The own pet dies and the server doesn't answer: after 3 seconds the pet screen is asked for.
             ComponentSingleton<LevelClearingUI>.Ins.Hide();
