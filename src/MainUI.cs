@@ -10,12 +10,13 @@ public class MainUI : UILogicBase<MainUI>
 	}
 
 	/// <summary>The buttons the guide table names carry their GuideElement, as the prefab holds them;
-	/// the bag button opens the bag.</summary>
+	/// the bag button opens the bag, the pet button the pet screen.</summary>
 	protected override void InitMenuProc()
 	{
 		uiCtrlObj.transform.Find("BtnBag").GetComponent<GuideElement>().m_name = "BtnBag";
 		uiCtrlObj.transform.Find("BtnPet").GetComponent<GuideElement>().m_name = "BtnPet";
 		UIEventListener.Get(uiCtrlObj.transform.Find("BtnBag").gameObject).onClick = go => ComponentSingleton<BagUI>.Ins.Show();
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnPet").gameObject).onClick = go => ComponentSingleton<PetUI>.Ins.Show();
 	}
 
 	/// <summary>Whether the screen shows and its object is active.</summary>

@@ -1,6 +1,6 @@
 // The server stand-in's pet part: each account's pets (at first one, an Ember Fox, fighting), its
-// revenge list (the players who plundered its pet souls) and the revenge fights' results,
-// answered from that list.
+// revenge list (the players whose won pet soul plunder found its pet, added at the plunder's end)
+// and the revenge fights' results, answered from that list.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -21,24 +21,30 @@ public partial class GameServer
         });
     }
 
-    /// <summary>A plunder of the account's pet souls: the next seq id, and the plunderer, his pet and the souls he took.</summary>
-    public PetRevengeInfo AddRevenge(string account, string name, ushort petType, byte fragmentId, byte num)
+    /// <summary>The end of the player's plunder of the target's pet: the souls its reward gives (its
+    /// first fragment) go on the target's revenge list with the next seq id, the player's role and
+    /// fighting pet; a lost plunder takes nothing.</summary>
+    void Plundered(string target, GCMobileGeneralRewardNtf reward)
     {
+        int fragment = System.Array.FindIndex(reward.petSoulFragment, n => n > 0);
+        Role role = RoleOf(Player);
+        DBPetInfo pets = PetsOf(Player);
+        if (fragment < 0) return;
         lock (m_Revenges)
         {
-            if (!m_Revenges.ContainsKey(account)) m_Revenges[account] = new List<PetRevengeInfo>();
-            PetRevengeInfo info = new PetRevengeInfo
+            if (!m_Revenges.ContainsKey(target)) m_Revenges[target] = new List<PetRevengeInfo>();
+            m_Revenges[target].Add(new PetRevengeInfo
             {
                 seqId = (uint)(m_Revenges.Values.Sum(l => l.Count) + 1),
-                roleName = name,
-                roleLevel = 30,
-                rolePetType = petType,
-                plunderSoulFragmentId = fragmentId,
-                soulFragmentNum = num,
+                roleName = Player ?? string.Empty,
+                roleClass = role.Job,
+                roleLevel = (byte)role.Level,
+                rolePetType = pets.pets[pets.fightingPet].petType,
+                rolePetEvoLevel = pets.pets[pets.fightingPet].evolutionLevel,
+                plunderSoulFragmentId = (byte)fragment,
+                soulFragmentNum = (byte)reward.petSoulFragment[fragment],
                 isNormalPlunder = true,
-            };
-            m_Revenges[account].Add(info);
-            return info;
+            });
         }
     }
 

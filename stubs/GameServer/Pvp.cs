@@ -182,6 +182,7 @@ public partial class GameServer
                     // Two fragments of the soul's kind: slot 0, 4 or 8 (low, middle, high) for the soul types 0 to 2.
                     reward.petSoulFragment[plundered.SoulType * 4] = 2;
                 }
+                Plundered(plundered.Target, reward);
                 return new[] { reward };
             default:
                 return null;

@@ -116,7 +116,7 @@ public class PvpTests
         Play.Frames(2);
     }
 
-    static PetData Pet(ushort type) { return new PetData { petType = type, evolutionLevel = 1, petMaxHp = PetConfigManager.Instance().GetPetConfig(type).hp }; }
+    internal static PetData Pet(ushort type) { return new PetData { petType = type, evolutionLevel = 1, petMaxHp = PetConfigManager.Instance().GetPetConfig(type).hp }; }
 
     [Fact]
     public void PetSoulPetsFightAfterTheCountdownTheStrongerWinsAndASendThatTimesOutGoesBack()
@@ -140,6 +140,9 @@ public class PvpTests
             Assert.Equal(new[] { "Middle_4", "2" }, new[] { Clearing().m_spChip.spriteName, Clearing().m_lblChipCount.text });
             Play.Click(Clearing().m_btnOK.transform, "OnClick");
             Play.RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
+            // Back in the city the pet screen opens again (closed here, as it holds its listeners while open).
+            Assert.True(ComponentSingleton<PetUI>.Ins.IsShow);
+            ComponentSingleton<PetUI>.Ins.Hide();
 
             // bob's stronger pet kills the own: the failure, and back to the city.
             p.Server.PetsOf("bob").pets[0] = Pet(103);
