@@ -81,7 +81,7 @@ public class MayaUI : UILogicBase<MayaUI>
 				if (hole.quality > slot.activeQuality)
 					slot.activeQuality = hole.quality;
 		}
-		for (int i = 0; i < m_accessor.m_propSlots.Length; i++)
+		for (int i = 0; i < EProperty.Length; i++)
 			m_accessor.m_propSlots[i].gameObject.name = i.ToString();
 	}
 
