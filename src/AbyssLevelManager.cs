@@ -56,6 +56,12 @@ public class AbyssLevelManager : TSingleton<AbyssLevelManager>
 		Levels = levels.ToArray();
 	}
 
+	/// <summary>The boss force of the table's first row entering that level.</summary>
+	public int BossForceOf(int levelID)
+	{
+		return int.Parse(Rows.Find(r => int.Parse(r["level_id"]) == levelID)["boss_force"]);
+	}
+
 	public bool IsLocked(int index)
 	{
 		return m_Sys.abyssLevel[index].isLock;

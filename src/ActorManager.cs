@@ -47,9 +47,11 @@ public class ActorManager : TSingleton<ActorManager>
 		m_RemotePlayerInfos.Remove(id);
 	}
 
-	/// <summary>Forgets every actor, as the level ends.</summary>
+	/// <summary>Forgets every actor, as the level ends: the other players go as each would leave.</summary>
 	public void Clear()
 	{
+		foreach (uint id in new List<uint>(m_RemotePlayers.Keys))
+			RemoveRemotePlayer(id);
 		Actors.Clear();
 		LocalPlayer = null;
 		RemotePlayers.Clear();

@@ -115,6 +115,14 @@ public partial class GUIGlobalEvent
         }
     }
 
+    public void RefreshBattelMp(int curMp, int allMp)
+    {
+        if (OnRefreshBattelMp != null)
+        {
+            OnRefreshBattelMp(curMp, allMp);
+        }
+    }
+
     public void RegistSkill(MainBattleUI.E_SkillSlotID slotID, int skillID, float skillCD)
     {
         if (OnRegistSkill != null)

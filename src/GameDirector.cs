@@ -82,6 +82,10 @@ public class GameDirector : MonoBehaviour
 		}
 	}
 
-	/// <summary>Back to the first state, as after the start.</summary>
-	public void Restart() { ChangeGameState(EGameState.Login, null); }
+	/// <summary>Back to the first state, as after the start: the screens open close.</summary>
+	public void Restart()
+	{
+		MenuPlatform.Ins.CloseAndCacheMenus();
+		ChangeGameState(EGameState.Login, null);
+	}
 }

@@ -39,15 +39,18 @@ public class GamePolicyAbyss : GamePolicyBase
 	public override void SpawnLoalPlayer()
 	{ }
 
-	/// <summary>The level's boss, with the attack of the abyss level's boss force.</summary>
+	/// <summary>The level's boss, with the attack of the abyss level's boss force (entered from
+	/// elsewhere than the abyss screen, the force of the level's row in the abyss level table).</summary>
 	public override void SpawnMonsters()
 	{
 		base.SpawnMonsters();
-		AbyssLevelData level = AbyssLevelManager.Instance().Levels[AbyssLevelManager.Instance().CurrentLevelIndex];
+		int bossForce = GameInfo.Instance().BeforeBattlePage == GUIMenuConfig.E_UINameType.MenuAbyss
+			? AbyssLevelManager.Instance().Levels[AbyssLevelManager.Instance().CurrentLevelIndex].BossForce
+			: AbyssLevelManager.Instance().BossForceOf(m_LevelConfig.ID);
 		foreach (Actor actor in ActorManager.Instance().Actors)
 		{
 			if (actor.ActorType == EActorType.Monster)
-				actor.Attack = ActorHelper.AttackOf(level.BossForce);
+				actor.Attack = ActorHelper.AttackOf(bossForce);
 		}
 	}
 

@@ -137,8 +137,12 @@ public class MainBattleUI : UILogicBase<MainBattleUI>
 		StartCoroutine(FightCountDown());
 	}
 
+	/// <summary>The screen's panel of that name, added at its first use.</summary>
 	GameObject AddPanel(string name)
 	{
+		Transform old = uiCtrlObj.transform.Find(name);
+		if (null != old)
+			return old.gameObject;
 		GameObject panel = Object.Instantiate(Resources.Load("GUI/" + name)) as GameObject;
 		panel.name = name;
 		panel.transform.parent = uiCtrlObj.transform;

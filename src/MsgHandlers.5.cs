@@ -226,7 +226,17 @@ public partial class MsgHandlers
 
     static void OnObjHpMpRestore(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: COPY_OBJ_HP_MP_RESTORE has no listener");
+        GCMobileObjHpMpRestore msg = new GCMobileObjHpMpRestore();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        Actor actor = ActorManager.Instance().Find(msg.objID);
+        if (actor != null)
+            actor.ActorData.HP = (int)msg.curHp;
+        // The local player's HP and MP show on the battle screen.
+        if (msg.objID == MyPlayerInfo.Instance().ID)
+        {
+            GUIGlobalEvent.Instance().RefreshBattleHp((int)msg.curHp, (int)msg.maxHp);
+            GUIGlobalEvent.Instance().RefreshBattelMp((int)msg.curMp, (int)msg.maxMp);
+        }
     }
 
     static void OnGCAchievementListPageBeginRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
@@ -644,7 +654,11 @@ public partial class MsgHandlers
 
     static void OnGCMobileUnionFightPickRewardRst(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)
     {
-        Logger.Log("HandleMsg: GC_MOBILE_UNION_FIGHT_PICK_REWARD_RST has no listener");
+        GCMobileUnionFightPickRewardRst msg = new GCMobileUnionFightPickRewardRst();
+        msg.FromByteArray(rcvBuf, bufOffset, msgLen);
+        // The manor's reward is taken: it can no longer be picked.
+        if (msg.rst == (int)EMobileUnionRst.EMobileUnionFightPickRewardOk)
+            GUIGlobalEvent.Instance().UnionManorFightCanPickAward(false, msg.manorId);
     }
 
     static void OnGCMobileUnionFightDieDataNtf(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

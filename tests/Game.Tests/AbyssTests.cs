@@ -75,8 +75,13 @@ public class AbyssTests
             Assert.False(levels[0].m_flashBox.activeSelf);
             Assert.False(p.Server.AbyssLevelAt(0).canGetAward);
 
-            // Another account logging in after him has levels of its own: the second is locked.
+            // Entered from elsewhere than the map, the boss has the force of the level's row (1200).
             ComponentSingleton<AbyssUI>.Ins.Hide();
+            GameDirector.Instance().ChangeGameState(EGameState.Loading, 601);
+            Play.RunUntil(() => ActorManager.Instance().LocalPlayer != null);
+            Assert.Equal(60, ActorManager.Instance().Actors.Single(a => a.ActorType == EActorType.Monster).Attack);
+
+            // Another account logging in after him has levels of its own: the second is locked.
             p.Restart().LogIn("bob@mail.com", "pw");
             ComponentSingleton<AbyssUI>.Ins.Show();
             Play.RunUntil(() => ComponentSingleton<AbyssUI>.Ins.Elements.Length == 10);

@@ -38,5 +38,27 @@ public class DispatchTests
         GUIGlobalEvent.Instance().OnRoleTitleInfoDelegate -= onTitles;
         Assert.Equal(2, titles.Count);
         Assert.Equal(5, selected);
+
+        // HP and MP restored: the actor's HP is set; the local player's show on the battle screen.
+        Actor monster = ActorHelper.CreateMonster(777, UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity);
+        Handle(new GCMobileObjHpMpRestore { objID = 777, curHp = 700 }, GCMobileObjHpMpRestore.wCmd);
+        Assert.Equal(700, monster.ActorData.HP);
+        int[] bars = new int[4];
+        GUIGlobalEvent.RefreshBattleHpDelegate onHp = (cur, all) => { bars[0] = cur; bars[1] = all; };
+        GUIGlobalEvent.RefreshBattleMpDelegate onMp = (cur, all) => { bars[2] = cur; bars[3] = all; };
+        GUIGlobalEvent.Instance().OnRefreshBattleHp += onHp;
+        GUIGlobalEvent.Instance().OnRefreshBattelMp += onMp;
+        Handle(new GCMobileObjHpMpRestore { objID = MyPlayerInfo.Instance().ID, curHp = 800, maxHp = 1000, curMp = 30, maxMp = 50 }, GCMobileObjHpMpRestore.wCmd);
+        GUIGlobalEvent.Instance().OnRefreshBattleHp -= onHp;
+        GUIGlobalEvent.Instance().OnRefreshBattelMp -= onMp;
+        Assert.Equal(new[] { 800, 1000, 30, 50 }, bars);
+
+        // The manor fight's reward taken: it can no longer be picked.
+        object[] pick = null;
+        GUIGlobalEvent.UnionManorFightCanPickAwardDelegate onPick = (canPick, manorID) => pick = new object[] { canPick, manorID };
+        GUIGlobalEvent.Instance().OnUnionManorFightCanPickAward += onPick;
+        Handle(new GCMobileUnionFightPickRewardRst { manorId = 2, rst = (int)EMobileUnionRst.EMobileUnionFightPickRewardOk }, GCMobileUnionFightPickRewardRst.wCmd);
+        GUIGlobalEvent.Instance().OnUnionManorFightCanPickAward -= onPick;
+        Assert.Equal(new object[] { false, 2u }, pick);
     }
 }

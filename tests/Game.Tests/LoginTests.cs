@@ -45,6 +45,11 @@ public class LoginTests
             RunUntil(() => GameDirector.Instance().GameState == EGameState.City);
             Assert.Equal(EGameState.City, GameDirector.Instance().GameState);
             Assert.Equal("alice@mail.com", PlayerPrefs.GetString(E_LOCAL_DATA.account.ToString()));
+
+            // Back to login: the city's main screen closes.
+            GameDirector.Instance().Restart();
+            Assert.True(ui.IsShow);
+            Assert.False(ComponentSingleton<MainUI>.Ins.IsShow);
         }
     }
 

@@ -61,7 +61,9 @@ public class PvpTests
             Assert.False(ComponentSingleton<LevelClearingUI>.Ins.IsShow);
 
             // The stronger carol (400 a hit) answers the player's third hit with his death: the loss.
+            // Bob left with his level: carol's is the one plate.
             Challenge(p, "carol", 0);
+            Assert.Equal("carol", ComponentSingleton<NPCBillboardUI>.Ins.m_accessor.playersTfParent.GetComponentsInChildren<UIFollowTarget>().Single().transform.Find("Name").GetComponent<CustomFontMesh>().Text);
             AttackUntil(() => ComponentSingleton<LevelClearingUI>.Ins.IsShow);
             Assert.Equal(new[] { 1000 - 3 * 250, 0 }, new[] { Opponent().ActorData.HP, ActorManager.Instance().LocalPlayer.ActorData.HP });
             Assert.Equal(new[] { "shibai", "-5", "-10" }, new[] { Clearing().m_spResult.spriteName, Clearing().m_lblMedal.text, Clearing().m_lblScore.text });
@@ -144,9 +146,11 @@ public class PvpTests
             Assert.True(ComponentSingleton<PetUI>.Ins.IsShow);
             ComponentSingleton<PetUI>.Ins.Hide();
 
-            // bob's stronger pet kills the own: the failure, and back to the city.
+            // bob's stronger pet kills the own: the failure, and back to the city. The battle
+            // screen's pet soul panel is the first fight's.
             p.Server.PetsOf("bob").pets[0] = Pet(103);
             Plunder();
+            Assert.Single(ComponentSingleton<MainBattleUI>.Ins.GetWinObj().transform.Cast<Transform>(), t => t.name == "PetSoulBattle");
             Play.RunUntil(() => ComponentSingleton<LevelFailureUI>.Ins.IsShow);
             Assert.Equal("failure_PET", ComponentSingleton<LevelFailureUI>.Ins.Accessor.m_spType.spriteName);
             Play.Click(ComponentSingleton<LevelFailureUI>.Ins.Accessor.m_btnOK.transform, "OnClick");
