@@ -115,7 +115,7 @@ public partial class MsgHandlers
             GameDirector.Instance().ChangeGameState(EGameState.SelectRole, msg.playerID);
         }
         else
-            Logger.LogWarning("Login refused: " + msg.errNO);
+            Helper.showOpMsgWithOK(msg.errNO);
     }
 
     static void OnAcquireActiveCode_CMD(MComm inMComm, byte[] rcvBuf, int bufOffset, ushort msgLen)

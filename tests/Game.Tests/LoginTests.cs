@@ -39,6 +39,7 @@ public class LoginTests
             Play.Frames(20);
             Assert.Equal(EGameState.Login, GameDirector.Instance().GameState);
             Assert.True(acc.InputUI.activeSelf);
+            Assert.Equal("The account or its password is wrong.", MsgBoxText());
 
             acc.inputUI_Pwd.value = "s3cret";
             Click(ui, "InputUI_LoginOnClick");

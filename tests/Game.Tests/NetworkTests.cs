@@ -71,15 +71,12 @@ public class NetworkTests
             Start();
             Assert.True(GameDirector.Instance().Net.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port));
             using TcpClient peer = listener.AcceptTcpClient();
-            List<string> warnings = new List<string>();
-            Application.LogCallback log = (c, s, t) => { if (t == LogType.Warning) warnings.Add(c); };
-            Application.logMessageReceived += log;
 
             // Two messages in one write: the refusal, then the accepted login.
             peer.GetStream().Write(LoginRst(1, 0).Concat(LoginRst(0, 5)).ToArray());
             RunUntil(() => GameDirector.Instance().GameState == EGameState.SelectRole);
             Assert.Equal(5u, GameDirector.Instance().StateParam);
-            Assert.Single(warnings);
+            Assert.True(ComponentSingleton<MSGBoxUI>.Ins.IsShow);
 
             // One message over two writes waits for its second part.
             byte[] third = LoginRst(0, 6);
@@ -89,7 +86,6 @@ public class NetworkTests
             peer.GetStream().Write(third, 10, third.Length - 10);
             RunUntil(() => 6u.Equals(GameDirector.Instance().StateParam));
             Assert.Equal(6u, GameDirector.Instance().StateParam);
-            Application.logMessageReceived -= log;
         }
         finally { listener.Stop(); MComm.CommIns.Close(); }
     }
