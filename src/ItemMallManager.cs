@@ -8,7 +8,7 @@ using ProtoBuf;
 public class ItemMallManager : ICommonManager
 {
     /// <summary>
-    /// Lazily created singleton; the constructor subscribes the mall data request, each opening the buy handlers.
+    /// Lazily created singleton; the constructor subscribes the event handlers.
     /// </summary>
     public static ItemMallManager m_instance;
     List<ItemMallData> m_lstStoreData;
@@ -19,6 +19,8 @@ public class ItemMallManager : ICommonManager
 
     public ItemMallManager()
     {
+        GlobalEvent.Instance().OnBuyMallGoodsRst += new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
+        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest += new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
         GUIGlobalEventHandler.Instance().OnMallDataByTypeReq += new GUIGlobalEventHandler.MallDataByTypeReqDelegate(MallDataByTypeReq);
     }
 
@@ -33,18 +35,12 @@ public class ItemMallManager : ICommonManager
 
     public void OnEnter()
     {
-        GlobalEvent.Instance().OnBuyMallGoodsRst += new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
-        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest += new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
         ComponentSingleton<ItemMallUI>.Ins.Show();
         GUIGlobalEvent.Instance().InitMallType(this.m_storeType, this.m_storeSubType, pageIndex);
     }
 
     public void OnExit()
     {
-        // Unsubscribing with a new delegate works because delegate equality compares target and
-        // method. OnMallDataByTypeReq stays subscribed.
-        GlobalEvent.Instance().OnBuyMallGoodsRst -= new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
-        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest -= new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
         ComponentSingleton<ItemMallUI>.Ins.Hide(true);
         // Throws if Init never ran, since the list is only created there.
         m_lstStoreData.Clear();

@@ -7,7 +7,7 @@ public partial class GameServer
     /// <summary>One player's money, bag (item type and count by slot) and Maya holes.</summary>
     public class MallState
     {
-        public uint Red = 100, Blue = 300, Honor = 50, SacredSeal;
+        public uint Red = 100, Blue = 300, Honor = 50, SacredSeal = 100;
         public int Medal;
         public readonly Dictionary<int, uint[]> Bag = new Dictionary<int, uint[]> { { 0, new uint[] { 1001, 3 } }, { 1, new uint[] { 1002, 1 } } };
         /// <summary>Quality by limb group and hole; holes 4 and 5 of each part are locked.</summary>

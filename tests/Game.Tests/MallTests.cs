@@ -61,11 +61,23 @@ public class MallTests
             ItemMallManager.Instance().OnExit();
             Assert.False(ComponentSingleton<ItemMallUI>.Ins.IsShow);
 
-            // Opened again, it buys again.
-            ItemMallManager.Instance().SetStoreType(E_ItemMallType.BlueCrystal);
-            Click(ComponentSingleton<ItemMallUI>.Ins.m_accessor.m_grid.transform.GetChild(0).Find("buy").gameObject);
+            // Opened again by the Sacred Ruins screen's mall button, twice: the sacred seal mall,
+            // where a tap buys once, in seals, until they are too few.
+            SacredRuinsUI sacred = ComponentSingleton<SacredRuinsUI>.Ins;
+            sacred.Show();
+            Play.Click(sacred, "MallBtnOnClick");
+            Play.Click(sacred, "MallBtnOnClick");
+            acc = ComponentSingleton<ItemMallUI>.Ins.m_accessor;
+            Assert.Equal("100", acc.m_moneyLabel.text);
+            Assert.Equal("Frost Owl Soul", acc.m_grid.transform.GetChild(0).Find("name").GetComponent<UILabel>().text);
+            Click(acc.m_grid.transform.GetChild(0).Find("buy").gameObject);
             WaitFor(p, CGMobileBuyMallGoodsReq.wCmd, 4);
-            Assert.Equal(90u, p.Server.Mall.Blue);
+            Assert.Equal(40u, p.Server.Mall.SacredSeal);
+            Assert.Equal("40", acc.m_moneyLabel.text);
+            Click(acc.m_grid.transform.GetChild(0).Find("buy").gameObject);
+            WaitFor(p, CGMobileBuyMallGoodsReq.wCmd, 5);
+            Assert.Equal(5, p.Received().Count(c => c == CGMobileBuyMallGoodsReq.wCmd));
+            Assert.Equal("Not enough sacred seals.", MsgBoxText());
             ItemMallManager.Instance().OnExit();
         }
     }
