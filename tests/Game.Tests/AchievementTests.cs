@@ -124,7 +124,7 @@ public class AchievementTests
             Assert.True(Tab(10).GetComponent<UIToggle>().value);
             Assert.False(Tab(9).GetComponent<UIToggle>().value);
             // The Skill tab lists the achievements of the player's job alone.
-            Assert.Equal("Swipe [afff00]10[-] QTEs as a [afff00]Warrior[-]", Row(4).labels[0].text);
+            Assert.Equal("Swipe [afff00]10[-] QTEs as a [afff00]Mage[-]", Row(4).labels[0].text);
 
             // PVP's rank list and the Temple type count as done or not, not by their progress.
             Tab(7).gameObject.SendMessage("OnClick");
