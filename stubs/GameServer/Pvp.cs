@@ -92,7 +92,7 @@ public partial class GameServer
                     if (target == null)
                     {
                         accepted.rst = (int)EMobileQualifyingRst.E_QUALIFYING_INVALID_CHALLENGE_TARGET;
-                        return new[] { accepted };
+                        return new[] { Blank(accepted) };
                     }
                     if (fight != null)
                         fight.Ended = true;
@@ -158,7 +158,7 @@ public partial class GameServer
                 if (target == null || plunder.soulType < 0 || plunder.soulType >= (int)EMobilePetSoulType.E_PET_SOUL_MAX)
                 {
                     found.rst = -(int)(target == null ? EMobilePetSoulPlunderRst.E_PET_SOUL_PLUNDER_NOT_MATCH : EMobilePetSoulPlunderRst.E_PET_SOUL_PLUNDER_TYPE_INVALID);
-                    return new[] { found };
+                    return new[] { Blank(found) };
                 }
                 lock (m_Plunders) m_Plunders[Player] = new Plunder { Target = target, SoulType = plunder.soulType };
                 found.remotePlayerInfo = PlayerOf(target);

@@ -35,6 +35,12 @@ public class PvpTests
     {
         using (Play p = new Play().LogIn())
         {
+            // A challenge of no one's id and a plunder with no one to plunder are refused and said
+            // so; the login goes on.
+            GUIGlobalEventHandler.Instance().QualifyingChallenge(4242, 0);
+            Assert.Equal("That player can't be challenged.", UnionTests.CloseMsgBox());
+            GUIGlobalEventHandler.Instance().PetSoulPlunder(1);
+            Assert.Equal("No one was found to plunder.", UnionTests.CloseMsgBox());
             p.Server.Register("bob", "pw");
             p.Server.RoleOf("bob").Fighting = 3000;
             p.Server.Register("carol", "pw");

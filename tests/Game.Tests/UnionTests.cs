@@ -147,7 +147,7 @@ public class UnionTests
         return box.IsShow ? box.GetWinObj().GetComponent<MSGBoxAccessor>().m_text.text : null;
     }
 
-    static string CloseMsgBox()
+    internal static string CloseMsgBox()
     {
         Play.RunUntil(() => MsgBoxText() != null);
         string text = MsgBoxText();
