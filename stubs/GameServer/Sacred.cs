@@ -68,6 +68,9 @@ public partial class GameServer
             chg.copyTeamInfoChg.roleUID = PlayerID(name);
             chg.copyTeamInfoChg.roleOpenID = string.Empty;
             chg.copyTeamInfoChg.roleName = name;
+            chg.copyTeamInfoChg.roleJob = RoleOf(name).Job;
+            chg.copyTeamInfoChg.roleLevel = (byte)RoleOf(name).Level;
+            chg.copyTeamInfoChg.scoreMatchInfoOfRole.fightNum = (uint)RoleOf(name).Fighting;
             replies.Add(chg);
         }
         if (team.Count < 2) return replies;
@@ -83,8 +86,7 @@ public partial class GameServer
             if (i > 0)
             {
                 GCPlayerAppear appear = new GCPlayerAppear();
-                appear.playerInfo.playerID = side.playerInfo.playerID;
-                appear.playerInfo.playerRoleName = team[i];
+                appear.playerInfo = PlayerOf(team[i]);
                 appear.playerInfo.crossBattleGroupType = i % 2;
                 replies.Add(appear);
                 m_SacredRivalsIn.Add(appear.playerInfo.playerID);
@@ -100,8 +102,11 @@ public partial class GameServer
         for (int i = 0; i < rows.players.Length; i++)
         {
             rows.players[i].roleName = i < team.Count ? team[i] : string.Empty;
-            rows.players[i].roleLv = 1;
             rows.players[i].groupType = i % 2;
+            if (i >= team.Count) continue;
+            rows.players[i].roleJob = RoleOf(team[i]).Job;
+            rows.players[i].roleLv = (byte)RoleOf(team[i]).Level;
+            rows.players[i].roleFighting = (uint)RoleOf(team[i]).Fighting;
         }
         replies.Add(rows);
         return replies;

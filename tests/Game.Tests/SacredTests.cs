@@ -44,7 +44,7 @@ public class SacredTests
             List<string> seen = new List<string>();
             Action<ECrossBattleStatusType, uint> status = (t, s) => seen.Add(t + " " + s);
             Action<bool> match = show => seen.Add("match " + show);
-            Action<CopyTeamInfoChg> player = c => seen.Add("slot " + c.roleName);
+            Action<CopyTeamInfoChg> player = c => seen.Add("slot " + c.roleName + " " + (E_JOB_TYPE)c.roleJob + " " + c.roleLevel + " " + c.scoreMatchInfoOfRole.fightNum);
             GUIGlobalEvent.Instance().OnSacredRuinsOpenStatus += status;
             GUIGlobalEvent.Instance().OnSacredRuinsMatchResult += match;
             GUIGlobalEvent.Instance().OnSacredRuinsMatchPlayerEnd += player;
@@ -55,15 +55,19 @@ public class SacredTests
                 Play.RunUntil(() => seen.Count == 3);
                 GUIGlobalEventHandler.Instance().RequestSacredRuinsCancelMecth();
                 Play.RunUntil(() => seen.Count == 4);
-                Assert.Equal(new[] { "ECBST_OPENING 3600", "match True", "slot alice@mail.com", "match False" }, seen);
+                Assert.Equal(new[] { "ECBST_OPENING 3600", "match True", "slot alice@mail.com MAGICIAN 1 5000", "match False" }, seen);
 
                 // Two more players wait now: the queue fills both sides and the battle is fought.
+                // Each shows with his role's job, level and fight number.
                 p.Server.Register("bob", "b");
                 p.Server.Register("carol", "c");
+                p.Server.RoleOf("bob").Job = 2;
+                p.Server.RoleOf("bob").Level = 12;
+                p.Server.RoleOf("bob").Fighting = 7000;
                 seen.Clear();
                 GUIGlobalEventHandler.Instance().RequestSacredRuinsMecth();
                 SacredRuinsBattleStatisticAccessor acc = StatisticScreen();
-                Assert.Equal(new[] { "match True", "slot alice@mail.com", "slot bob", "slot carol", "match False" }, seen);
+                Assert.Equal(new[] { "match True", "slot alice@mail.com MAGICIAN 1 5000", "slot bob ARCHER 12 7000", "slot carol MAGICIAN 1 5000", "match False" }, seen);
             }
             finally
             {
@@ -77,7 +81,7 @@ public class SacredTests
             Assert.Equal("shengli", stat.m_ResultIcon.spriteName);
             Assert.Equal("blue_s", stat.m_GroupTypeIcon.spriteName);
             Assert.Equal(3, ShownRows(stat).Length);
-            Assert.Equal(new[] { "alice@mail.com", "bob", "carol" }, ShownRows(stat).OrderBy(n => n));
+            Assert.Equal(new[] { "alice@mail.com MAGICIAN 1 5000", "bob ARCHER 12 7000", "carol MAGICIAN 1 5000" }, stat.m_StatisticInfoWrapAssist.GetComponentsInChildren<UIVisitor>().Where(v => v.gameObject.activeSelf).Select(v => string.Join(" ", v.labels.Take(4).Select(l => l.text))).OrderBy(n => n));
         }
     }
 
