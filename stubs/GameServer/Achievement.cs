@@ -1,8 +1,10 @@
 // The server stand-in's achievements: each account's progress of each achievement condition
 // (seeded with --achievement CONDITION:VALUE after the --account) and the achievements it claimed.
 // An achievement of the client's table Config/achievement is finished when its condition's
-// progress reaches its target; a claimed reward goes into the player's bag.
+// progress reaches its target; a claimed reward goes into the player's bag. Of a condition's tiers
+// the list holds the lowest not claimed.
 using System.Collections.Generic;
+using System.Linq;
 
 public partial class GameServer
 {
@@ -22,10 +24,21 @@ public partial class GameServer
         lock (state) state.Params[condition] = value;
     }
 
-    /// <summary>Whether the achievement is finished: the first positive of param3, param2, param1 is its target.</summary>
+    /// <summary>The achievement's target: the first positive of param3, param2, param1.</summary>
+    static int AchievementTarget(AchievementConfig cfg) { return cfg.param3 > 0 ? cfg.param3 : cfg.param2 > 0 ? cfg.param2 : cfg.param1; }
+
+    /// <summary>The achievements listed: of each condition's tiers (rows alike but for their target),
+    /// the lowest not claimed, or the last once all are claimed.</summary>
+    static IEnumerable<AchievementConfig> ListedTiers(AchievementState state, IEnumerable<AchievementConfig> configs)
+    {
+        return configs.GroupBy(c => new { c.condition, p1 = c.param2 > 0 || c.param3 > 0 ? c.param1 : 0, p2 = c.param3 > 0 ? c.param2 : 0 })
+            .Select(g => g.OrderBy(AchievementTarget).FirstOrDefault(c => !state.Rewarded.Contains(c.id)) ?? g.OrderBy(AchievementTarget).Last());
+    }
+
+    /// <summary>Whether the achievement is finished: its progress has reached its target.</summary>
     static bool AchievementEstablished(AchievementState state, AchievementConfig cfg)
     {
-        int target = cfg.param3 > 0 ? cfg.param3 : cfg.param2 > 0 ? cfg.param2 : cfg.param1;
+        int target = AchievementTarget(cfg);
         int progress;
         state.Params.TryGetValue(cfg.condition, out progress);
         return target > 0 && progress >= target;
@@ -56,7 +69,7 @@ public partial class GameServer
                 case CGMobileAchievementListReq.wCmd:
                     replies.Add(new GCMobileAchievementListPageBeginRst());
                     GCMobileAchievementListPageDataRst page = null;
-                    foreach (AchievementConfig cfg in configs.Values)
+                    foreach (AchievementConfig cfg in ListedTiers(state, configs.Values))
                     {
                         if (page == null || page.page.itemNum == page.page.achievementListPage.Length)
                             replies.Add(page = new GCMobileAchievementListPageDataRst());

@@ -43,7 +43,7 @@ public class AchievementTests
             Assert.True(Tab(9).GetComponent<UIToggle>().value);
             Assert.True(Tab(9).sprites[2].enabled);
 
-            // The finished one comes first; of two with the same condition only the first is listed.
+            // The finished one comes first; of a condition's tiers only the lowest unclaimed is listed.
             AchievementVisitor done = Row(1), open = Row(2);
             Assert.Equal(new[] { 1, 2 }, Rows().Select(r => r.ItemID));
             Assert.Equal("Reach a fighting power of [afff00]1000[-]", done.labels[0].text);
@@ -83,13 +83,15 @@ public class AchievementTests
             Play.Frames(30);
             Assert.True(done.m_OverdueObj.activeSelf);
 
-            // Opened again, the server's list shows it claimed.
+            // Opened again, the claimed tier's row moves on to the next tier.
             Play.Click(ui, "ExitAchievementUIOnClick");
             Assert.False(ui.IsShow);
             AchievementManager.Instance().OnEnter();
             Play.RunUntil(() => Rows().Length == 2);
             Play.Frames(10);
-            Assert.True(Row(1).m_OverdueObj.activeSelf);
+            Assert.Equal(new[] { 3, 2 }, Rows().Select(r => r.ItemID));
+            Assert.Equal("1200 / 5000", Row(3).labels[1].text);
+            Assert.False(Row(3).m_OverdueObj.activeSelf);
             Assert.False(Tab(9).sprites[2].enabled);
             AchievementManager.Instance().OnExit();
 
