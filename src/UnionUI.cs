@@ -303,7 +303,7 @@ public class UnionUI : UILogicBase<UnionUI>
                 row = r;
         if (row == null)
         {
-            row = m_shopCom.m_shop_ItemsEX.Add(string.Empty, true).GetComponent<UnionBuyItemAccessor>();
+            row = m_shopCom.m_shop_ItemsEX.Add(item.index.ToString(), true).GetComponent<UnionBuyItemAccessor>();
             row.m_buyBtn.Index = item.index;
             UIEventListener.Get(row.m_buyBtn.gameObject).onClick = ShopBuyOnClick;
         }

@@ -487,7 +487,10 @@ public partial class GameServer
             case CGMobileUnionShopBuyReq.wCmd:
                 CGMobileUnionShopBuyReq buy = new CGMobileUnionShopBuyReq();
                 buy.FromByteArray(msg, 0, msgLen);
-                return new MsgBase[] { new GCMobileUnionShopBuyRst { unionBuyRst = (int)ShopBuy(buy.unionBuyItemInfo, mine), unionBuyItemInfo = buy.unionBuyItemInfo } };
+                List<MsgBase> bought = new List<MsgBase>();
+                EMobileUnionRst boughtRst = ShopBuy(buy.unionBuyItemInfo, mine, bought);
+                bought.Add(new GCMobileUnionShopBuyRst { unionBuyRst = (int)boughtRst, unionBuyItemInfo = buy.unionBuyItemInfo });
+                return bought;
             case CGMobileUnionBossInfoReq.wCmd:
                 GCMobileUnionBossInfoRst boss = new GCMobileUnionBossInfoRst { bossInfoRst = (int)(mine == null ? EMobileUnionBossRst.EUnionBossInfoReqNotInUnion : EMobileUnionBossRst.EUnionBossInfoReqSucceed) };
                 if (mine != null)
@@ -631,8 +634,9 @@ public partial class GameServer
         }
     }
 
-    /// <summary>One of the shop's goods for contribution, into the player's bag.</summary>
-    EMobileUnionRst ShopBuy(MobileUnionShopItemInfo want, UnionState mine)
+    /// <summary>One of the shop's goods for contribution, into the player's bag as the mall's buy
+    /// puts it (a full bag refused before anything is paid); the changed bag list goes into replies.</summary>
+    EMobileUnionRst ShopBuy(MobileUnionShopItemInfo want, UnionState mine, List<MsgBase> replies)
     {
         if (mine == null) return EMobileUnionRst.EMobileUnionShopBuyFailedNotInUnion;
         MobileUnionShopItemInfo item = mine.Shop.FirstOrDefault(x => x.itemTypeID == want.itemTypeID && x.needContribution == want.needContribution);
@@ -640,13 +644,16 @@ public partial class GameServer
         if (item.itemNum < want.itemNum) return EMobileUnionRst.EMobileUnionShopBuyFailedItemNotEnough;
         UnionMember me = Me(mine);
         if (me.Contribution < item.needContribution * want.itemNum) return EMobileUnionRst.EMobileUnionShopBuyFailedContribution;
-        me.Contribution -= item.needContribution * want.itemNum;
-        item.itemNum -= want.itemNum;
         MallState bag = Mall;
         lock (bag)
         {
-            int slot = Enumerable.Range(0, BagSlots).First(k => !bag.Bag.ContainsKey(k));
-            bag.Bag[slot] = new uint[] { item.itemTypeID, want.itemNum };
+            int slot = BagSlot(bag, item.itemTypeID);
+            // The union's codes have none for a full bag: the operation feedback's.
+            if (slot < 0) return (EMobileUnionRst)EOpFeedback.BagFull;
+            me.Contribution -= item.needContribution * want.itemNum;
+            item.itemNum -= want.itemNum;
+            PutInBag(bag, slot, item.itemTypeID, want.itemNum);
+            replies.Add(BagList(bag, slot / 11));
         }
         return EMobileUnionRst.EMobileUnionShopBuySucceed;
     }

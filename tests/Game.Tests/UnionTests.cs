@@ -224,7 +224,8 @@ public class UnionTests
                 Assert.Equal("Not enough crystals to donate.", CloseMsgBox());
                 Assert.Equal(new[] { "2500", "1/3" }, new[] { ui.m_donateCom.m_donate_UnionMoney.text, ui.m_donateCom.m_donate_CountLabel.text });
 
-                // The shop: a healing potion for 50 of the 250 contribution; its row is refreshed in place.
+                // The shop: a healing potion for 50 of the 250 contribution; its row is refreshed in
+                // place, and the potion goes on the bag's stack of them at once.
                 Play.Click(ui, "ShopBtnOnClick");
                 Play.RunUntil(() => ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length == 2);
                 UnionBuyItemAccessor potion = ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Single(r => r.itemName.text == "Healing Potion");
@@ -233,7 +234,16 @@ public class UnionTests
                 Play.RunUntil(() => potion.count.text == "4");
                 Assert.Equal("200", ui.m_shopCom.m_shop_contribution.text);
                 Assert.Equal(2, ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length);
-                Assert.Contains(p.Server.Mall.Bag.Values, i => i[0] == 1001 && i[1] == 1);
+                Assert.Equal(4u, BagManager.Instance().GetBagItem(0).itemDurableOrNum);
+                Assert.Equal(4, BagManager.Instance().getItemTotalNum(1001));
+
+                // With the bag full a soul stone is refused before anything is paid.
+                for (int k = 1; k < GameServer.BagSlots; k++) p.Server.Mall.Bag[k] = new uint[] { 2, 1 };
+                UnionBuyItemAccessor stone = ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Single(r => r.itemName.text == "Pet Soul Stone");
+                stone.m_buyBtn.gameObject.SendMessage("OnClick");
+                Assert.Equal("The bag is full.", CloseMsgBox());
+                Assert.Equal(new[] { "2", "200" }, new[] { stone.count.text, ui.m_shopCom.m_shop_contribution.text });
+                Assert.Equal(200u, p.Server.Unions.Values.Single(u => u.Info.unionName == "Alice Guild").Members[0].Contribution);
             }
             finally { ui.Hide(); }
         }
