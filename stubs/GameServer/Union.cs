@@ -22,7 +22,8 @@ public partial class GameServer
         public MobileUnionSingleManorInfo Info = new MobileUnionSingleManorInfo();
         public DateTime FightAt;
         public MobileUnionFightJoinedInfo[] Joined = { new MobileUnionFightJoinedInfo(), new MobileUnionFightJoinedInfo() };
-        public bool EndNoticed;
+        /// <summary>The accounts that have seen the end of the fight.</summary>
+        public readonly HashSet<string> EndNoticed = new HashSet<string>();
         /// <summary>The bids of the running bidding, which ends at BidEnd.</summary>
         public readonly List<MobileUnionBidInfo> Bids = new List<MobileUnionBidInfo>();
         public DateTime BidEnd;
@@ -119,7 +120,7 @@ public partial class GameServer
         i.firstUnionTotalScore = i.secondUnionTotalScore = 0;
         m.Joined = new[] { new MobileUnionFightJoinedInfo { unionId = i.firstUnionID }, new MobileUnionFightJoinedInfo { unionId = i.secondUnionID } };
         m.FightAt = m.BidEnd + FightCountdown;
-        m.EndNoticed = false;
+        m.EndNoticed.Clear();
     }
 
     static void Hold(Manor m, uint unionID, string name)
@@ -211,8 +212,8 @@ public partial class GameServer
             {
                 MobileUnionSingleManorInfo i = m.Info;
                 bool mine = i.firstUnionID == self.unionID || i.secondUnionID == self.unionID;
-                if (!mine || m.EndNoticed || m.FightAt == default(DateTime) || i.occupyUnionID == 0 || i.manorState != (int)EMobileUnionManorState.MUMS_WAIT_BID_STATE) continue;
-                m.EndNoticed = true;
+                if (!mine || m.EndNoticed.Contains(Player) || m.FightAt == default(DateTime) || i.occupyUnionID == 0 || i.manorState != (int)EMobileUnionManorState.MUMS_WAIT_BID_STATE) continue;
+                m.EndNoticed.Add(Player);
                 GCMobileUnionFightEndNtf end = new GCMobileUnionFightEndNtf();
                 end.manorId = end.fightId = i.manorId;
                 end.winUnionId = i.occupyUnionID;

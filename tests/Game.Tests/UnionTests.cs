@@ -98,6 +98,19 @@ public class UnionTests
 
             Play.Click(ui, "BackBtnOnClick");
             Assert.False(ui.IsShow);
+
+            // Bob, who fought beside her, sees the result too, once.
+            System.Collections.Generic.List<string> results = new System.Collections.Generic.List<string>();
+            GUIGlobalEvent.RefershFightResultDataDelegate seen = (win, my, myScore, opp, oppScore) => results.Add(win + " " + myScore + " " + oppScore);
+            GUIGlobalEvent.Instance().OnRefershFightResultData += seen;
+            LogInAs(p, "bob@mail.com");
+            GUIGlobalEventHandler.Instance().RequestManorFightMenu();
+            Play.RunUntil(() => results.Count == 1);
+            GUIGlobalEventHandler.Instance().RequestManorFightMenu();
+            Play.Frames(20);
+            GUIGlobalEvent.Instance().OnRefershFightResultData -= seen;
+            Assert.Equal(new[] { "True 300 200" }, results);
+            Play.Click(ui, "BackBtnOnClick");
         }
     }
 
