@@ -189,23 +189,26 @@ public class UnionUI : UILogicBase<UnionUI>
         v.labels[4].text = data.desc;
     }
 
-    /// <summary>The member rows (labels: name, level, job) are made anew for each list.</summary>
+    /// <summary>The member rows, named by their place (labels: name, level, job), are made anew for each list.</summary>
     private void AddMyUnionMember(UnionMemberData[] datas, UnionMemberData.Union_Job myJob, int memberCount, int maxCount)
     {
         ClearRows(m_accessor.m_union_memberEX);
-        foreach (UnionMemberData d in datas)
+        for (int i = 0; i < datas.Length; i++)
         {
-            UIVisitor v = m_accessor.m_union_memberEX.Add(string.Empty, true).GetComponent<UIVisitor>();
-            v.roleId = d.uid;
-            v.labels[0].text = d.name;
-            v.labels[1].text = d.level.ToString();
-            v.labels[2].text = d.job.ToString();
+            UIVisitor v = m_accessor.m_union_memberEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
+            v.roleId = datas[i].uid;
+            v.labels[0].text = datas[i].name;
+            v.labels[1].text = datas[i].level.ToString();
+            v.labels[2].text = datas[i].job.ToString();
         }
         m_accessor.m_union_info.labels[2].text = memberCount + "/" + maxCount;
-        // Only the owner and his vices handle applications and settings.
+        // Only the owner and his vices handle applications and settings: their widgets share the
+        // second menu with the donations and the shop, which every member uses.
         bool manager = myJob != UnionMemberData.Union_Job.MEMBER;
-        GUIHelper.ShowActive(m_applyCom.transform, manager);
-        GUIHelper.ShowActive(m_settingCom.transform, manager);
+        GUIHelper.ShowActive(m_applyCom.m_unionApplyEX.transform, manager);
+        GUIHelper.ShowActive(m_applyCom.m_unionApply_memberCount.transform, manager);
+        for (int i = 0; i < m_settingCom.m_settingToggles.Length; i++)
+            GUIHelper.ShowActive(m_settingCom.m_settingToggles[i].transform, manager);
     }
 
     private static void ClearRows(UITableEX table)
@@ -293,8 +296,8 @@ public class UnionUI : UILogicBase<UnionUI>
         m_shopCom.m_shop_refreshTime.text = GUIHelper.FormatTimeSpanMS(GUIHelper.ConvertTimeToTS(updateTime));
     }
 
-    /// <summary>A shop row (UnionBuyItemAccessor) by its place in the shop, made when missing and
-    /// refreshed in place; its buy button buys one.</summary>
+    /// <summary>A shop row (UnionBuyItemAccessor) by its place in the shop, made when missing (named
+    /// by that place) and refreshed in place; its buy button buys one.</summary>
     private void RefreshUnionShopItem(UnionItem item)
     {
         UnionBuyItemAccessor row = null;
@@ -303,7 +306,7 @@ public class UnionUI : UILogicBase<UnionUI>
                 row = r;
         if (row == null)
         {
-            row = m_shopCom.m_shop_ItemsEX.Add(string.Empty, true).GetComponent<UnionBuyItemAccessor>();
+            row = m_shopCom.m_shop_ItemsEX.Add(item.index.ToString(), true).GetComponent<UnionBuyItemAccessor>();
             row.m_buyBtn.Index = item.index;
             UIEventListener.Get(row.m_buyBtn.gameObject).onClick = ShopBuyOnClick;
         }

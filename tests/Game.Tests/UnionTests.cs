@@ -213,8 +213,18 @@ public class UnionTests
                 Assert.False(toggles[(int)EUnionApplyCond.EUnionApplyNeedAgree].value);
                 Assert.Equal((int)EUnionApplyCond.EUnionApplyAllowAll, guild.ApplyCond);
 
+                // Bob, a plain member, has no applications or settings, but donates and buys as the
+                // owner does; his row and the shop's rows are reached by their index.
+                ui.Hide();
+                LogInAs(p, "bob");
+                ui.Show();
+                Play.RunUntil(() => Names(ui.m_accessor.m_union_memberEX).Length == 2);
+                Assert.Equal("bob", GameObject.Find("MenuUnion/m_union_memberEX/1").GetComponent<UIVisitor>().labels[0].text);
+                Assert.False(ui.m_applyCom.m_unionApplyEX.gameObject.activeInHierarchy || ui.m_settingCom.m_settingToggles[0].gameObject.activeInHierarchy);
+
                 // Donating the high tier (250 of the 300 crystals), then the middle one: too few crystals left.
                 Assert.Equal("250", ui.m_donateCom.m_donate_high_visitor.labels[0].text);
+                Assert.True(ui.m_donateCom.m_btnDonate[2].gameObject.activeInHierarchy);
                 ui.m_donateCom.m_btnDonate[2].gameObject.SendMessage("OnClick");
                 Play.RunUntil(() => ui.m_donateCom.m_donate_UnionMoney.text == "2500");
                 Assert.Equal(new[] { "250", "1/3" }, new[] { ui.m_donateCom.m_donate_myContribution.text, ui.m_donateCom.m_donate_CountLabel.text });
@@ -227,8 +237,9 @@ public class UnionTests
                 // The shop: a healing potion for 50 of the 250 contribution; its row is refreshed in place.
                 Play.Click(ui, "ShopBtnOnClick");
                 Play.RunUntil(() => ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Length == 2);
-                UnionBuyItemAccessor potion = ui.m_shopCom.m_shop_ItemsEX.GetComponentsInChildren<UnionBuyItemAccessor>().Single(r => r.itemName.text == "Healing Potion");
-                Assert.Equal(new[] { "5", "50", "250" }, new[] { potion.count.text, potion.costPer.text, ui.m_shopCom.m_shop_contribution.text });
+                UnionBuyItemAccessor potion = GameObject.Find("MenuUnion/m_root_secondMenu/m_shop_ItemsEX/0").GetComponent<UnionBuyItemAccessor>();
+                Assert.Equal(new[] { "Healing Potion", "5", "50", "250" }, new[] { potion.itemName.text, potion.count.text, potion.costPer.text, ui.m_shopCom.m_shop_contribution.text });
+                Assert.True(potion.m_buyBtn.gameObject.activeInHierarchy);
                 potion.m_buyBtn.gameObject.SendMessage("OnClick");
                 Play.RunUntil(() => potion.count.text == "4");
                 Assert.Equal("200", ui.m_shopCom.m_shop_contribution.text);
