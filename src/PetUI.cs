@@ -67,6 +67,11 @@ public class PetUI : UILogicBase<PetUI>
 			m_revengeTable.Add(data.seqId.ToString(), true).GetComponent<PetRevengeElement>().RefreshInfo(data);
 	}
 
+	private void BackBtnOnClick()
+	{
+		Hide(true);
+	}
+
 	private static void ClearRows(UITableEX table)
 	{
 		foreach (Transform row in table.transform)

@@ -246,6 +246,13 @@ public class PetTests
                 Play.RunUntil(() => ui.IsShow && !RevengeRows(ui)[0].m_revengeButton.gameObject.activeSelf);
                 Assert.True(RevengeRows(ui).Single().data.hasRevenge);
                 Assert.False(RevengeRows(ui)[0].m_revengeButton.gameObject.activeSelf);
+
+                // The screen closes, and the main screen's pet button opens it again.
+                Play.Click(ui, "BackBtnOnClick");
+                Assert.False(ui.IsShow);
+                GameObject.Find("MenuMainUI/BtnPet").SendMessage("OnClick");
+                Play.RunUntil(() => RevengeRows(ui).Length == 1);
+                Assert.True(ui.IsShow);
             }
             finally
             {
