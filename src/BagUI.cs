@@ -1,3 +1,5 @@
+using UnityEngine;
+
 public class BagUI : UILogicBase<BagUI>
 {
 	public enum E_Tag
@@ -28,6 +30,11 @@ public class BagUI : UILogicBase<BagUI>
 		CurOperationType = E_OperationType.NORMAL;
 		uiCtrlObj.transform.Find("BtnTidy").GetComponent<GuideElement>().m_name = "BtnTidy";
 		uiCtrlObj.transform.Find("BtnDecompose").GetComponent<GuideElement>().m_name = "BtnDecompose";
-		UIEventListener.Get(uiCtrlObj.transform.Find("BtnDecompose").gameObject).onClick = go => CurOperationType = E_OperationType.DESCOMPOSE;
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnDecompose").gameObject).onClick = BtnDecomposeOnClick;
+	}
+
+	private void BtnDecomposeOnClick(GameObject go)
+	{
+		CurOperationType = E_OperationType.DESCOMPOSE;
 	}
 }

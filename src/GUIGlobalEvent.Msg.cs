@@ -7,79 +7,105 @@ public partial class GUIGlobalEvent
 {
     public void BroadcastWorldBossStatus(uint bossID, int status, ulong time)
     {
-        if (OnBroadcastWorldBossStatus != null)
+        if (null != OnBroadcastWorldBossStatus)
+        {
             OnBroadcastWorldBossStatus(bossID, status, time);
+        }
     }
 
     public void PetCompositeRst(bool rst, int soulType)
     {
-        if (OnPetCompositeRst != null)
+        if (null != OnPetCompositeRst)
+        {
             OnPetCompositeRst(rst, soulType);
+        }
     }
 
     public void RefreshFightingRanks(List<FightingRankListItem> items)
     {
-        if (OnRefreshFightingRanksDelegate != null)
+        if (null != OnRefreshFightingRanksDelegate)
+        {
             OnRefreshFightingRanksDelegate(items);
+        }
     }
 
     public void RefreshLevelRank(List<LevelRankListItem> items)
     {
-        if (OnRefreshLevelRankDelegate != null)
+        if (null != OnRefreshLevelRankDelegate)
+        {
             OnRefreshLevelRankDelegate(items);
+        }
     }
 
     public void RefreshUnionRank(List<UnionRankListItem> items)
     {
-        if (OnRefreshUnionRankDelegate != null)
+        if (null != OnRefreshUnionRankDelegate)
+        {
             OnRefreshUnionRankDelegate(items);
+        }
     }
 
     public void RefreshNewRank(int rankListType, List<NewRankListItemStruct> items)
     {
-        if (OnRefreshNewRankDelegate != null)
+        if (null != OnRefreshNewRankDelegate)
+        {
             OnRefreshNewRankDelegate(rankListType, items);
+        }
     }
 
     public void RefreshQualifyPlayerEquipment(uint rank, RemotePlayerInfo remoteInfo, bool isranklistitem)
     {
-        if (OnRefreshQualifyPlayerEquipment != null)
+        if (null != OnRefreshQualifyPlayerEquipment)
+        {
             OnRefreshQualifyPlayerEquipment(rank, remoteInfo, isranklistitem);
+        }
     }
 
     public void RefreshGuardianAutoResume(bool active)
     {
-        if (OnRefreshGuardianAutoResume != null)
+        if (null != OnRefreshGuardianAutoResume)
+        {
             OnRefreshGuardianAutoResume(active);
+        }
     }
 
     public void RefreshGuardianInfo(bool active, int type)
     {
-        if (OnRefreshGuardianInfo != null)
+        if (null != OnRefreshGuardianInfo)
+        {
             OnRefreshGuardianInfo(active, type);
+        }
     }
 
     public void RefreshAstrologyChirpInfo(int curEquip, int allLimit)
     {
-        if (OnRefreshAstrologyChirpInfo != null)
+        if (null != OnRefreshAstrologyChirpInfo)
+        {
             OnRefreshAstrologyChirpInfo(curEquip, allLimit);
+        }
     }
 
     public void ActiveSkillPageRst()
     {
-        if (OnActiveSkillPageRst != null)
+        if (null != OnActiveSkillPageRst)
+        {
             OnActiveSkillPageRst();
+        }
     }
 
     public void NewMailTip(bool visible)
     {
-        if (OnNewMailTip != null)
+        if (null != OnNewMailTip)
+        {
             OnNewMailTip(visible);
+        }
     }
 
     public void ShowWorldBossCountDown(int seconds)
     {
-        if (OnShowWorldBossCountDown != null)
+        if (null != OnShowWorldBossCountDown)
+        {
             OnShowWorldBossCountDown(seconds);
+        }
     }
 }

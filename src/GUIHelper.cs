@@ -20,6 +20,14 @@ public static class GUIHelper
 
 	public static void ShowActive(Transform t, bool show) { t.gameObject.SetActive(show); }
 
+	/// <summary>Destroys a table's rows, all but its template.</summary>
+	public static void ClearRows(UITableEX table)
+	{
+		foreach (Transform row in table.transform)
+			if (row.gameObject != table.m_template)
+				Object.Destroy(row.gameObject);
+	}
+
 	/// <summary>The text of an operation message id, from the string table.</summary>
 	public static string ParseStringTable(int id) { return StringTable.GetString(EStrCategory.OperationFeedback, id); }
 

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 public class MainUI : UILogicBase<MainUI>
 {
 	public enum E_QUICK_ENTER_TYPE
@@ -15,8 +17,18 @@ public class MainUI : UILogicBase<MainUI>
 	{
 		uiCtrlObj.transform.Find("BtnBag").GetComponent<GuideElement>().m_name = "BtnBag";
 		uiCtrlObj.transform.Find("BtnPet").GetComponent<GuideElement>().m_name = "BtnPet";
-		UIEventListener.Get(uiCtrlObj.transform.Find("BtnBag").gameObject).onClick = go => ComponentSingleton<BagUI>.Ins.Show();
-		UIEventListener.Get(uiCtrlObj.transform.Find("BtnPet").gameObject).onClick = go => ComponentSingleton<PetUI>.Ins.Show();
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnBag").gameObject).onClick = BtnBagOnClick;
+		UIEventListener.Get(uiCtrlObj.transform.Find("BtnPet").gameObject).onClick = BtnPetOnClick;
+	}
+
+	private void BtnBagOnClick(GameObject go)
+	{
+		ComponentSingleton<BagUI>.Ins.Show();
+	}
+
+	private void BtnPetOnClick(GameObject go)
+	{
+		ComponentSingleton<PetUI>.Ins.Show();
 	}
 
 	/// <summary>Whether the screen shows and its object is active.</summary>

@@ -42,7 +42,7 @@ public class PetUI : UILogicBase<PetUI>
 	/// pet of the pet table has none), and the revenge list asked for.</summary>
 	private void ClickPetUIBtn(EButtonType btn)
 	{
-		ClearRows(m_petTable);
+		GUIHelper.ClearRows(m_petTable);
 		DBPetInfo info = PetManager.Instance().PetInfo;
 		if (info != null)
 		{
@@ -62,7 +62,7 @@ public class PetUI : UILogicBase<PetUI>
 	/// <summary>A row for each entry, named by its seq id, made anew for each list.</summary>
 	private void InitPetRevengeList(List<PetRevengeData> lstData)
 	{
-		ClearRows(m_revengeTable);
+		GUIHelper.ClearRows(m_revengeTable);
 		foreach (PetRevengeData data in lstData)
 			m_revengeTable.Add(data.seqId.ToString(), true).GetComponent<PetRevengeElement>().RefreshInfo(data);
 	}
@@ -70,13 +70,6 @@ public class PetUI : UILogicBase<PetUI>
 	private void BackBtnOnClick()
 	{
 		Hide(true);
-	}
-
-	private static void ClearRows(UITableEX table)
-	{
-		foreach (Transform row in table.transform)
-			if (row.gameObject != table.m_template)
-				Destroy(row.gameObject);
 	}
 
 	/// <summary>The sprite of the fragment's number: a soul type's sprite with the fragment's index.</summary>

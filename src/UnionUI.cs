@@ -20,9 +20,11 @@ public class UnionUI : UILogicBase<UnionUI>
     public UnionJionCom m_jionCom;
     public UnionManorCom m_manorCom;
 
-    /// <summary>The unions a page of the join list holds, and the bid box's step.</summary>
+    /// <summary>The unions a page of the join list holds, the bid box's step, and the manors' levels
+    /// the map holds.</summary>
     private const int JOIN_PAGE = 3;
     private const int BID_STEP = 100;
+    private const int MAP_LEVELS = 18;
 
     private List<UnionMemberData> m_applies = new List<UnionMemberData>();
     private Dictionary<int, UnionItem> m_shopItems = new Dictionary<int, UnionItem>();
@@ -88,6 +90,9 @@ public class UnionUI : UILogicBase<UnionUI>
         UIEventListener.Get(m_jionCom.m_TransFontUnionInfo.gameObject).onClick = JoinPageOnClick;
         UIEventListener.Get(m_jionCom.m_TransBackUnionInfo.gameObject).onClick = JoinPageOnClick;
         m_manorCom.OnLevelClickEvent = ManorLevelOnClick;
+        // The map's levels, M_Level_00 on, as its prefab holds them, before MapLevelVisitors reads them.
+        for (int i = 0; i < MAP_LEVELS; i++)
+            m_manorCom.m_mapLevels.transform.Find(string.Format("M_Level_{0:D2}", i)).GetComponent<UIVisitor>();
         UIEventListener.Get(m_manorCom.m_btn.gameObject).onClick = BidOnClick;
         UIEventListener.Get(m_manorCom.m_bidBoxAddBtn.gameObject).onClick = BidCountOnClick;
         UIEventListener.Get(m_manorCom.m_bidBoxMinusBtn.gameObject).onClick = BidCountOnClick;
@@ -143,7 +148,7 @@ public class UnionUI : UILogicBase<UnionUI>
         else
         {
             m_findCom.m_find_apply.isEnabled = false;
-            ClearRows(m_jionCom.m_joinUnionsEX);
+            GUIHelper.ClearRows(m_jionCom.m_joinUnionsEX);
         }
     }
 
@@ -153,7 +158,7 @@ public class UnionUI : UILogicBase<UnionUI>
     {
         m_joinStart = curIndex;
         m_joinUnions = data;
-        ClearRows(m_jionCom.m_joinUnionsEX);
+        GUIHelper.ClearRows(m_jionCom.m_joinUnionsEX);
         for (int i = 0; i < data.Length; i++)
         {
             UIVisitor v = m_jionCom.m_joinUnionsEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
@@ -192,7 +197,7 @@ public class UnionUI : UILogicBase<UnionUI>
     /// <summary>The member rows, named by their place (labels: name, level, job), are made anew for each list.</summary>
     private void AddMyUnionMember(UnionMemberData[] datas, UnionMemberData.Union_Job myJob, int memberCount, int maxCount)
     {
-        ClearRows(m_accessor.m_union_memberEX);
+        GUIHelper.ClearRows(m_accessor.m_union_memberEX);
         for (int i = 0; i < datas.Length; i++)
         {
             UIVisitor v = m_accessor.m_union_memberEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
@@ -209,13 +214,6 @@ public class UnionUI : UILogicBase<UnionUI>
         GUIHelper.ShowActive(m_applyCom.m_unionApply_memberCount.transform, manager);
         for (int i = 0; i < m_settingCom.m_settingToggles.Length; i++)
             GUIHelper.ShowActive(m_settingCom.m_settingToggles[i].transform, manager);
-    }
-
-    private static void ClearRows(UITableEX table)
-    {
-        foreach (Transform row in table.transform)
-            if (row.gameObject != table.m_template)
-                Destroy(row.gameObject);
     }
 
     private void RefreshUnionFindData(UnionInfoData data)
@@ -236,7 +234,7 @@ public class UnionUI : UILogicBase<UnionUI>
         if (refresh)
         {
             m_applies.Clear();
-            ClearRows(m_applyCom.m_unionApplyEX);
+            GUIHelper.ClearRows(m_applyCom.m_unionApplyEX);
         }
         foreach (UnionMemberData d in datas)
         {
@@ -319,7 +317,7 @@ public class UnionUI : UILogicBase<UnionUI>
     /// <summary>The bosses' rows (UnionBossElement), made anew for each list.</summary>
     private void SetUnionBossList(UnionBossUI[] bosses, UnionMemberData.Union_Job myunionjob, bool isUnionBossOpen)
     {
-        ClearRows(m_bossesCom.m_bossEX);
+        GUIHelper.ClearRows(m_bossesCom.m_bossEX);
         for (int i = 0; i < bosses.Length; i++)
         {
             UnionBossElement e = m_bossesCom.m_bossEX.Add(string.Empty, true).GetComponent<UnionBossElement>();
@@ -454,17 +452,12 @@ public class UnionUI : UILogicBase<UnionUI>
         GUIGlobalEventHandler.Instance().RequestManorBids(m_manorID);
     }
 
-    /// <summary>A manor of the server's list: its level on the map (named and indexed as
-    /// MapLevelVisitors does) shows its holder and selects it. The selected manor's page shows it
-    /// (labels name, holder, the unions bidding) and its bid button while it takes bids and the union
-    /// doesn't fight for it.</summary>
+    /// <summary>A manor of the server's list: its level on the map (MapLevelVisitors) shows its
+    /// holder and selects it. The selected manor's page shows it (labels name, holder, the unions
+    /// bidding) and its bid button while it takes bids and the union doesn't fight for it.</summary>
     private void RefreshUnionManorInfo(uint manorID, string manor, EMobileUnionManorState tiemState, bool hadBid, bool hasFight, string unionName, UIItem[] awards, int bidUnionCount)
     {
-        UIVisitor level = m_manorCom.m_mapLevels.transform.Find(string.Format("M_Level_{0:D2}", manorID - 1)).GetComponent<UIVisitor>();
-        level.indexStr = "M_Level_";
-        level.Index = (int)manorID - 1;
-        level.labels[0].text = unionName;
-        UIEventListener.Get(level.gameObject).onClick = m_manorCom.OnLevelClickEvent;
+        m_manorCom.MapLevelVisitors[manorID - 1].labels[0].text = unionName;
         if (manorID != m_manorID)
             return;
         GUIHelper.ShowActive(m_manorCom.m_secondRoot, true);
@@ -480,7 +473,7 @@ public class UnionUI : UILogicBase<UnionUI>
         if (manorID != m_manorID)
             return;
         GUIHelper.ShowActive(m_manorCom.m_bidRankRoot, true);
-        ClearRows(m_manorCom.m_bidRankEX);
+        GUIHelper.ClearRows(m_manorCom.m_bidRankEX);
         for (int i = 0; i < datas.Length; i++)
         {
             UIVisitor v = m_manorCom.m_bidRankEX.Add(i.ToString(), true).GetComponent<UIVisitor>();
@@ -506,7 +499,7 @@ public class UnionUI : UILogicBase<UnionUI>
 
     private void SetBidMoney(int money)
     {
-        m_bidMoney = System.Math.Clamp(money, 0, m_unionMoney);
+        m_bidMoney = Mathf.Clamp(money, 0, m_unionMoney);
         m_manorCom.m_bidBox_Count.text = m_bidMoney.ToString();
         m_manorCom.m_bidBox_Slider.value = m_unionMoney > 0 ? (float)m_bidMoney / m_unionMoney : 0f;
         m_manorCom.m_bidBoxBidBtn.isEnabled = m_bidMoney > 0;

@@ -193,6 +193,7 @@ namespace UnityEngine
         /// <summary>Unity's Lerp: t is clamped to 0..1.</summary>
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float Clamp(float value, float min, float max) { return value < min ? min : value > max ? max : value; }
+        public static int Clamp(int value, int min, int max) { return value < min ? min : value > max ? max : value; }
         public static float Clamp01(float value) { return Clamp(value, 0f, 1f); }
         public static int Max(int a, int b) { return a > b ? a : b; }
         public static float Ceil(float f) { return (float)System.Math.Ceiling(f); }

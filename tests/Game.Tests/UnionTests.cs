@@ -350,7 +350,7 @@ public class UnionTests
                 ui.Show();
                 UnionManorCom map = ui.m_manorCom;
                 Play.Click(ui, "ManorBtnOnClick");
-                Play.RunUntil(() => map.m_mapLevels.GetComponentsInChildren<UIVisitor>().Length == 18);
+                Play.RunUntil(() => map.MapLevelVisitors[2].labels[0].text != "");
                 Assert.Equal("Rival Union", map.MapLevelVisitors[2].labels[0].text);
                 GameObject.Find("MenuUnion/m_mapLevels/M_Level_03").SendMessage("OnClick");
                 Play.RunUntil(() => map.m_secondRoot.gameObject.activeSelf);
