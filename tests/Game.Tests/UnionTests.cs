@@ -267,7 +267,7 @@ public class UnionTests
                 stone.m_buyBtn.gameObject.SendMessage("OnClick");
                 Assert.Equal("The bag is full.", CloseMsgBox());
                 Assert.Equal(new[] { "2", "200" }, new[] { stone.count.text, ui.m_shopCom.m_shop_contribution.text });
-                Assert.Equal(200u, p.Server.Unions.Values.Single(u => u.Info.unionName == "Alice Guild").Members[0].Contribution);
+                Assert.Equal(200u, guild.Members.Single(m => m.Account == "bob").Contribution);
             }
             finally { ui.Hide(); }
         }
