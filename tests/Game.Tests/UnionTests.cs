@@ -67,7 +67,7 @@ public class UnionTests
             {
                 LogInAs(p, member);
                 GUIGlobalEventHandler.Instance().SearchUnion(guild.Info.unionID);
-                Play.RunUntil(() => UnionManager.Instance().FoundUnion != null);
+                Play.RunUntil(() => UnionManager.Instance().FoundUnion?.unionID == guild.Info.unionID);
                 GUIGlobalEventHandler.Instance().ApplyUnion();
                 GUIGlobalEventHandler.Instance().RequestManorFightMenu();
                 Play.Frames(5);
