@@ -32,7 +32,8 @@ public partial class GameServer
     static IEnumerable<AchievementConfig> ListedTiers(AchievementState state, IEnumerable<AchievementConfig> configs)
     {
         return configs.GroupBy(c => new { c.condition, p1 = c.param2 > 0 || c.param3 > 0 ? c.param1 : 0, p2 = c.param3 > 0 ? c.param2 : 0 })
-            .Select(g => g.OrderBy(AchievementTarget).FirstOrDefault(c => !state.Rewarded.Contains(c.id)) ?? g.OrderBy(AchievementTarget).Last());
+            .Select(g => g.OrderBy(AchievementTarget).ToList())
+            .Select(tiers => tiers.FirstOrDefault(c => !state.Rewarded.Contains(c.id)) ?? tiers.Last());
     }
 
     /// <summary>Whether the achievement is finished: its progress has reached its target.</summary>

@@ -68,9 +68,10 @@ public partial class GameServer
             chg.copyTeamInfoChg.roleUID = PlayerID(name);
             chg.copyTeamInfoChg.roleOpenID = string.Empty;
             chg.copyTeamInfoChg.roleName = name;
-            chg.copyTeamInfoChg.roleJob = RoleOf(name).Job;
-            chg.copyTeamInfoChg.roleLevel = (byte)RoleOf(name).Level;
-            chg.copyTeamInfoChg.scoreMatchInfoOfRole.fightNum = (uint)RoleOf(name).Fighting;
+            Role role = RoleOf(name);
+            chg.copyTeamInfoChg.roleJob = role.Job;
+            chg.copyTeamInfoChg.roleLevel = (byte)role.Level;
+            chg.copyTeamInfoChg.scoreMatchInfoOfRole.fightNum = (uint)role.Fighting;
             replies.Add(chg);
         }
         if (team.Count < 2) return replies;
@@ -104,9 +105,10 @@ public partial class GameServer
             rows.players[i].roleName = i < team.Count ? team[i] : string.Empty;
             rows.players[i].groupType = i % 2;
             if (i >= team.Count) continue;
-            rows.players[i].roleJob = RoleOf(team[i]).Job;
-            rows.players[i].roleLv = (byte)RoleOf(team[i]).Level;
-            rows.players[i].roleFighting = (uint)RoleOf(team[i]).Fighting;
+            Role player = RoleOf(team[i]);
+            rows.players[i].roleJob = player.Job;
+            rows.players[i].roleLv = (byte)player.Level;
+            rows.players[i].roleFighting = (uint)player.Fighting;
         }
         replies.Add(rows);
         return replies;

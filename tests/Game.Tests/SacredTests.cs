@@ -31,9 +31,10 @@ public class SacredTests
         return acc;
     }
 
-    static string[] ShownRows(SacredRuinsBattleStatisticAccessor acc)
+    /// <summary>The shown rows' first labels, joined by spaces (the name alone by default).</summary>
+    static string[] ShownRows(SacredRuinsBattleStatisticAccessor acc, int labels = 1)
     {
-        return acc.m_StatisticInfoWrapAssist.GetComponentsInChildren<UIVisitor>().Where(v => v.gameObject.activeSelf).Select(v => v.labels[0].text).ToArray();
+        return acc.m_StatisticInfoWrapAssist.GetComponentsInChildren<UIVisitor>().Where(v => v.gameObject.activeSelf).Select(v => string.Join(" ", v.labels.Take(labels).Select(l => l.text))).ToArray();
     }
 
     [Fact]
@@ -81,7 +82,7 @@ public class SacredTests
             Assert.Equal("shengli", stat.m_ResultIcon.spriteName);
             Assert.Equal("blue_s", stat.m_GroupTypeIcon.spriteName);
             Assert.Equal(3, ShownRows(stat).Length);
-            Assert.Equal(new[] { "alice@mail.com MAGICIAN 1 5000", "bob ARCHER 12 7000", "carol MAGICIAN 1 5000" }, stat.m_StatisticInfoWrapAssist.GetComponentsInChildren<UIVisitor>().Where(v => v.gameObject.activeSelf).Select(v => string.Join(" ", v.labels.Take(4).Select(l => l.text))).OrderBy(n => n));
+            Assert.Equal(new[] { "alice@mail.com MAGICIAN 1 5000", "bob ARCHER 12 7000", "carol MAGICIAN 1 5000" }, ShownRows(stat, 4).OrderBy(n => n));
         }
     }
 
