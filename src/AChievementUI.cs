@@ -193,12 +193,16 @@ public class AChievementUI : UILogicBase<AChievementUI>
         GUIGlobalEvent.Instance().OnRefreshAchievementList -= RefreshAchievementList;
         GUIGlobalEvent.Instance().OnRefreshAchievementitem -= RefreshAchievementitem;
 
-        StopCoroutine("RefreshList");
+        StopAllCoroutines();
 
 
 
         ClearList();
 
+        foreach (GameObject go in bntList.Values)
+        {
+            Destroy(go);
+        }
         bntList.Clear();
 
         canChange = true;
@@ -384,6 +388,10 @@ public class AChievementUI : UILogicBase<AChievementUI>
     /// </summary>
     private AchievementItem[] UpdateGridSort(AchievementItem[] items,int indexer)
     {
+        if (items == null)
+        {
+            return new AchievementItem[0];
+        }
 
         List<AchievementItem> ha = new List<AchievementItem>();
         List<AchievementItem> la = new List<AchievementItem>();
