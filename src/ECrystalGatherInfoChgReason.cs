@@ -8,5 +8,5 @@ public enum ECrystalGatherInfoChgReason
     ECCR_GATHER_END = 2,         // 采集结束
     ECCR_GATHER_BREAK = 3,       // 采集振断
     ECCR_MODE_SWITCH = 4,        // 模式切换
-    ECCR_Max = 3,
+    ECCR_Max,
 }
