@@ -360,19 +360,22 @@ public class GamePolicyAutoPVP : GamePolicyBase
 			}
 			// The time limit uses unscaled time, so slow motion or pause does not extend it, while
 			// the elapsed counter below uses scaled time.
-			GameInfo.Instance().LevelTimeLimit -= Time.unscaledDeltaTime;
-			// A timeout counts as a loss but leaves m_bWin unchanged, so the later callback uses
-			// whatever value m_bWin already had.
-			if (GameInfo.Instance().LevelTimeLimit <= 0)
+			if (GameInfo.Instance().LevelTimeLimit != 0)
 			{
-				m_bCountDown = true;
-				this.ShowResult(false);
+				GameInfo.Instance().LevelTimeLimit -= Time.unscaledDeltaTime;
+				// A timeout counts as a loss but leaves m_bWin unchanged, so the later callback uses
+				// whatever value m_bWin already had.
+				if (!m_bCountDown && GameInfo.Instance().LevelTimeLimit <= 0)
+				{
+					m_bCountDown = true;
+					this.ShowResult(false);
+				}
 			}
 			
 			m_fTimeElapsed += Time.deltaTime;
 			// With no remote player after 10 seconds the local player wins by default; the delay
 			// gives the opponent time to spawn.
-			if(ActorManager.Instance().RemotePlayers.Count < 1 && m_fTimeElapsed > 10f)
+			if(!m_bCountDown && ActorManager.Instance().RemotePlayers.Count < 1 && m_fTimeElapsed > 10f)
 			{
 				m_bCountDown = true;
 				this.ShowResult(true);
