@@ -404,7 +404,7 @@ public class GamePolicyPetSoul : GamePolicyBase
         }
 
         pet.ActorData.SkillSlots[0] = attackSkillId;
-        for (int i = 1; i < 4; ++i)
+        for (int i = 1; i < 4 && skillIds != null; ++i)
         {
             pet.ActorData.SkillSlots[i] = skillIds[i - 1];
         }
