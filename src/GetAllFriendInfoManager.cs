@@ -65,9 +65,11 @@ public class GetAllFriendInfoManager
             HttpWebRequest myWebRequest = (HttpWebRequest)Ias.AsyncState; //这里进行了强制类型转换。  
             HttpWebResponse response = (HttpWebResponse)myWebRequest.EndGetResponse(Ias);
             Handle_MSDKResponse( response);
+            response.Close();
         }
-        catch (Exception)
+        catch (Exception e)
         {
+            Debug.LogException(e);
         }
     }
     private string GetMSDKSig(string appkey,ref int timestamp)
@@ -129,8 +131,9 @@ public class GetAllFriendInfoManager
                 return reader.ReadToEnd();
             }      
         }
-        catch (Exception)
+        catch (Exception e)
         {
+            Debug.LogException(e);
         }
         // Any failure also ends here, so an empty result cannot be told apart from an empty reply
         // body.
@@ -153,8 +156,9 @@ public class GetAllFriendInfoManager
             //开始异步请求 加了回调方法  
             myWebRequest.BeginGetResponse(new AsyncCallback(MSDKResponse), myWebRequest);
         }
-        catch (Exception)
+        catch (Exception e)
         {
+            Debug.LogException(e);
         }
 
     }
@@ -175,7 +179,7 @@ public class GetAllFriendInfoManager
     {
         BinaryFormatter binFormatter = new BinaryFormatter();
 
-        using (MemoryStream mStream = new MemoryStream())
+        using (MemoryStream mStream = new MemoryStream(source))
         {
             return binFormatter.Deserialize(mStream);
         }
