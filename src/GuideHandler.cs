@@ -646,9 +646,11 @@ public class GuideHandler : TSingleton<GuideHandler>
         {
             // The equip-skill listener is added only while such a step is active.
             // HandleOnEquipSkill removes it again on success.
+            GlobalEvent.Instance().OnEquipSkill -= this.HandleOnEquipSkill;
             GlobalEvent.Instance().OnEquipSkill += new GlobalEvent.EquipSkillHandler(HandleOnEquipSkill);
         }else if (step.CompleteCond == EGuideCompleteCond.WeaponEquiped)
         {
+            GUIGlobalEventHandler.Instance().OnItemPositionChange -= this.HandleOnItemPositionChange;
             GUIGlobalEventHandler.Instance().OnItemPositionChange += new GUIGlobalEventHandler.ItemPositionChangeDelegate(HandleOnItemPositionChange);
         }
 
