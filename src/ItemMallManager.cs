@@ -35,12 +35,20 @@ public class ItemMallManager : ICommonManager
 
     public void OnEnter()
     {
+        GlobalEvent.Instance().OnBuyMallGoodsRst -= new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
+        GlobalEvent.Instance().OnBuyMallGoodsRst += new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
+        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest -= new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
+        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest += new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
         ComponentSingleton<ItemMallUI>.Ins.Show();
         GUIGlobalEvent.Instance().InitMallType(this.m_storeType, this.m_storeSubType, pageIndex);
     }
 
     public void OnExit()
     {
+        // Unsubscribing with a new delegate works because delegate equality compares target and
+        // method. OnMallDataByTypeReq stays subscribed.
+        GlobalEvent.Instance().OnBuyMallGoodsRst -= new GlobalEvent.BuyMallGoodsRstDelegate(HandlerBuyMallGoodsRst);
+        GUIGlobalEventHandler.Instance().OnBuyMallGoodsRequest -= new GUIGlobalEventHandler.BuyMallGoodsRequestDelegate(HandlerBuyMallGoodsRequest);
         ComponentSingleton<ItemMallUI>.Ins.Hide(true);
         // Throws if Init never ran, since the list is only created there.
         m_lstStoreData.Clear();
