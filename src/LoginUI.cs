@@ -270,10 +270,13 @@ public class LoginUI : UILogicBase<LoginUI>
         // -1 and shows nothing.
         SetBlock(serverNames, stateArray, blockCount - 1);
         SelectIndex = selectIndex;
-        // The recommended server is always the last one in the list; an empty array throws here.
-        m_UIAccessor.RecommondServer.NameLabel.text = serverNames[serverNames.Length - 1];
-        m_UIAccessor.RecommondServer.index = serverNames.Length - 1;
-        m_UIAccessor.RecommondServer.Callback = SelectSever;
+        // The recommended server is always the last one in the list; an empty array leaves it unset.
+        if (serverNames.Length > 0)
+        {
+            m_UIAccessor.RecommondServer.NameLabel.text = serverNames[serverNames.Length - 1];
+            m_UIAccessor.RecommondServer.index = serverNames.Length - 1;
+            m_UIAccessor.RecommondServer.Callback = SelectSever;
+        }
 
     }
 
@@ -698,9 +701,11 @@ public class LoginUI : UILogicBase<LoginUI>
             return;
         }
 
-        // Throws if the Facebook helper instance is null, unlike the Facebook login button, which
-        // checks for it.
-        ThailandFaceBook.instance.isBindPlatform = false;
+        // Like the Facebook login button, this checks that the Facebook helper instance exists.
+        if (ThailandFaceBook.instance != null)
+        {
+            ThailandFaceBook.instance.isBindPlatform = false;
+        }
         GUIGlobalEventHandler.Instance().RegisterAccountRet(LOGINUISTATE.LOGIN);
     }
 
