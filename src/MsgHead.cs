@@ -810,6 +810,7 @@ public partial class MsgHead
         if (!build_md5(sAcc, sPwd, sKey, ref cliRst))
         {
             Logger.LogError("hash_passwd, build_md5 failed ");
+            return false;
         }
         md5_trans_unchar(cliRst, ref outRst);
 
