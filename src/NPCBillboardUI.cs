@@ -374,7 +374,11 @@ public class NPCBillboardUI : UILogicBase<NPCBillboardUI> {
         vip_tf = panel.transform.FindChild("VIP");
         if (vip_tf != null && !string.IsNullOrEmpty(vipLv))
         {
-            SetVipStr(vipLv, vip_tf);
+            CustomSprite vipSprite = vip_tf.GetComponentInChildren<CustomSprite>();
+            if (vipSprite != null)
+                vipSprite.spriteName = vipLv.Replace("v", "V");
+            else
+                SetVipStr(vipLv, vip_tf);
             // VIP sits 7 units below its slot; e.g. with name and guild shown it lands at y = 40 -
             // 7 = 33.
             vip_tf.localPosition = parallelOffset - new Vector3(0, 7, 0);
@@ -611,6 +615,7 @@ public class NPCBillboardUI : UILogicBase<NPCBillboardUI> {
                     }
                 }
             }
+            deleteNpcs.Clear();
         }
         //删除无用目标
         if (_playerNames != null)
