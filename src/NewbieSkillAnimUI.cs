@@ -101,6 +101,11 @@ public class NewbieSkillAnimUI : UILogicBase<NewbieSkillAnimUI>
 
     private void showBtnico()
     {
+        foreach (object old in m_btns)
+        {
+            if (old is GameObject)
+                UnityEngine.Object.Destroy((GameObject)old);
+        }
         m_btns.Clear();
 
         for (int i = 0; i < m_BtnNum; i++)
@@ -177,8 +182,8 @@ public class NewbieSkillAnimUI : UILogicBase<NewbieSkillAnimUI>
 
                     TweenPosition.Begin(go, times[index], m_accessor.m_Ponts[i].localPosition);
 
-                    if (i + 1 < m_accessor.m_Ponts.Length)
-                        m_accessor.m_Ponts[i + 1].localPosition = m_accessor.m_Ponts[i].localPosition + new Vector3(0, getpontheight(times[i]), 0);
+                    if (i + 1 < m_accessor.m_Ponts.Length && i + 1 < times.Length)
+                        m_accessor.m_Ponts[i + 1].localPosition = m_accessor.m_Ponts[i].localPosition + new Vector3(0, getpontheight(times[i + 1]), 0);
                 }
                
                 StartCoroutine(btnAnim());
@@ -189,9 +194,10 @@ public class NewbieSkillAnimUI : UILogicBase<NewbieSkillAnimUI>
     IEnumerator btnAnim()
     {
         // Waits for the tween plus 0.1 s before hiding the button of the current step.
-        yield return new WaitForSeconds(times[currstage]+0.1f);
+        int stage = currstage;
+        yield return new WaitForSeconds(times[stage]+0.1f);
 
-        GameObject go = m_btns[currstage] as GameObject;
+        GameObject go = m_btns[stage] as GameObject;
 
         GUIHelper.PlayVFXByName("ui_flash_04", m_accessor.m_Ponts[0], new Vector3(200, 200, 1), Vector3.zero, 0.5f);
 
