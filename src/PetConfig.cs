@@ -74,9 +74,9 @@ public class PetConfigManager
             }
             last_pet_id = temp.id;
 
-            // group_count is never set to the current group id, so this test compares a count with
-            // an id. Group ids of 90 and above are never counted.
-            if (group_count != temp.group_id && temp.group_id < 90)
+            // Each group counts once, when its first row follows a row of another group.
+            // Group ids of 90 and above are never counted.
+            if (last_group_id != temp.group_id && temp.group_id < 90)
             {
                 group_count++;
             }
