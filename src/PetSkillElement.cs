@@ -56,15 +56,15 @@ public class PetSkillElement : UIIndex
         m_expSlider.value = ((float)data.curExp)*1f / ((float)data.cfg.exp);
         m_slider_flash.width = ((int)(m_expSlider.value * m_expSlider.foregroundWidget.width)) - 2;
 
-        // The flash plays only when the same pet, identified by uiIndex, is refreshed again. Both
-        // branches use the no-level curve, so m_slider_curve_level is never applied here.
+        // The flash plays only when the same pet, identified by uiIndex, is refreshed again. A
+        // level change uses the level curve, otherwise the no-level curve is used.
         if (dragon != null)
         {
             if (dragon.uiIndex == data.uiIndex )
             {
                 if (data.cfg.level != dragon.cfg.level)
                 {
-                    m_slider_flash_tween.animationCurve = m_slider_curve_no_level;
+                    m_slider_flash_tween.animationCurve = m_slider_curve_level;
                     m_slider_flash_tween.ResetToBeginning();
                     m_slider_flash_tween.PlayForward();
                 }
@@ -105,6 +105,8 @@ public class PetSkillElement : UIIndex
         //Normal
         uint normalId = data.cfg.attack_id;
         ReactSkillConfig normalSkill = SkillConfigManager.Instance().GetSkillConfig(normalId);
+        if (m_skillVisitorList[0] != null)
+            m_skillVisitorList[0].gameObject.SetActive(normalSkill != null);
         if (normalSkill != null)
         {
             // Slot 0 holds the normal attack. Slots 1 to 3 hold the skill list. The four-entry
@@ -140,6 +142,7 @@ public class PetSkillElement : UIIndex
                 continue;
             }
             ReactSkillConfig tempSkill = SkillConfigManager.Instance().GetSkillConfig(tmpID);
+            vistor.gameObject.SetActive(tempSkill != null);
             if (tempSkill != null)
             {
                 vistor.sprites[0].atlas = GUIHelper.GetSkillAtlas(tempSkill.Icon);
