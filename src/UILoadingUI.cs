@@ -12,7 +12,6 @@ public class UILoadingUI : UILogicBase<UILoadingUI>
     private bool m_forceShow;
     private int m_loadingTime;
     private UILoadingAccessor m_accessor;
-    private bool m_inited;
     private float waitloadingEnd;
 
     public bool forceShow
@@ -49,13 +48,8 @@ public class UILoadingUI : UILogicBase<UILoadingUI>
 
         m_accessor.m_vfxMR.material.shader = Shader.Find("Particles/AdditiveNGUI_Upper");
 
-        // The info label is enabled only on the first init; later inits just clear its text.
-        if (!m_inited)
-        {
-            m_accessor.m_lableInfo.enabled = true;
-            m_inited = true;
-        }
-
+        // The info label is enabled on every init and its text is cleared.
+        m_accessor.m_lableInfo.enabled = true;
         m_accessor.m_lableInfo.text = string.Empty;
     }
 
