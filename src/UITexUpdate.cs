@@ -57,4 +57,10 @@ public class UITexUpdate : MonoBehaviour
         if (amount > 1f)
             amount = 1f;
     }
+
+    private void OnDestroy()
+    {
+        if (m_UITexMt != null)
+            Destroy(m_UITexMt);
+    }
 }
