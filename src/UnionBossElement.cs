@@ -58,8 +58,7 @@ public class UnionBossElement : UIIndex {
                 GUIHelper.ShowActive(m_btn, true);
 
                 // While the guild boss is closed the button stays visible but is greyed out.
-                if(!isUnionBossOpen)
-                    GUIHelper.SetButtonBlack(false, m_btn.GetComponent<UIButton>());
+                GUIHelper.SetButtonBlack(isUnionBossOpen, m_btn.GetComponent<UIButton>());
 
                 GUIHelper.RegistButtonEvent(m_btn.gameObject, BtnOnClickEvent);
             }
