@@ -165,7 +165,7 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
 
     /// <summary>
     /// Reuses detail rows by their 1-based index and creates them only when missing. Rows beyond
-    /// the group's count are not hidden or cleared.
+    /// the group's count are hidden.
     /// </summary>
     private void RefreshGroupDataByID(int groupID)
     {
@@ -188,6 +188,10 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
             }
 
             SetDetailInfo(aDetail[i - 1], visitor);
+        }
+        foreach (UIVisitor v in unionDetailVisitors)
+        {
+            v.gameObject.SetActive(v.Index <= aDetail.Count);
         }
     }
 
@@ -240,13 +244,13 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
     }
 
     /// <summary>
-    /// Looks up the row by umfd.ID alone, so the update lands on whichever currently shown row has
-    /// that index, whatever its group.
+    /// Looks up the row by umfd.ID; updates for a group other than the selected one are not
+    /// drawn.
     /// </summary>
     private void RefreshUnionManorFightDetail(UnionManorFightDetail umfd)
     {
         UIVisitor visitor = GetDetailVisitor(umfd.ID);
-        if (visitor != null)
+        if (visitor != null && umfd.GroupID == m_lastGroupID)
         {
             SetDetailInfo(umfd, visitor);
         }
@@ -268,6 +272,7 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
         visitor.labels[0].text = umfd.fihgtScore.ToString();
         visitor.labels[1].text = string.Format("[FFC766]{0}[-][FFECB4]{1}",
             umfd.siteExplain, umfd.state == E_Union_Manor_FightState.Enter ? umfd.alreadyJoinNum.ToString() + "/" + umfd.joinNum.ToString() : string.Empty);
+        visitor.labels[4].text = string.Empty;
 
         // While a countdown is running, the prefix text comes only from the WAITING or Enter
         // state; any other state shows the bare time.
@@ -289,7 +294,7 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
         else
         {
             // This branch covers finished states with no countdown: a finished text plus the
-            // winner name. Labels [2] and [4] are not reset in other states, so old text can
+            // winner name. Label [2] is not reset in other states, so old text can
             // remain on reused rows.
             if(umfd.state != E_Union_Manor_FightState.FIGHTING && umfd.state != E_Union_Manor_FightState.Enter && umfd.state !=E_Union_Manor_FightState.WAITING)
             {
