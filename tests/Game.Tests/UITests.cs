@@ -52,6 +52,12 @@ public class UITests
         Assert.True(ui.IsShow);
         ui.ClearEndTime();
         Assert.False(ui.IsShow);
+
+        // A reply's arrival hides it and keeps its object; shown again, its info line shows.
+        ui.Show();
+        ui.Hide(false);
+        ui.Show();
+        Assert.True(InfoLabel(ui).enabled);
     }
 
     [Fact]
