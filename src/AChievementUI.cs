@@ -231,7 +231,7 @@ public class AChievementUI : UILogicBase<AChievementUI>
    /// </summary>
    private  IEnumerator updateBntsort()
     {
-        GameObject ngo = null;
+        GameObject currentTab = null;
         foreach (GameObject go in bntList.Values)
         {
             UIVisitor vis = go.GetComponent<UIVisitor>();
@@ -241,10 +241,10 @@ public class AChievementUI : UILogicBase<AChievementUI>
             }
             else
             {
-                if (ngo==null)
+                if (currentTab==null)
                 {
-                    ngo = go;
-                    UIVisitor uv = ngo.GetComponent<UIVisitor>();
+                    currentTab = go;
+                    UIVisitor uv = currentTab.GetComponent<UIVisitor>();
                     m_CurrentBntindex = uv.Index;
                 }
 
@@ -267,15 +267,15 @@ public class AChievementUI : UILogicBase<AChievementUI>
         m_accessor.m_BntTable.GetComponent<UITable>().repositionNow = true;
         // Short wait so the table has settled before the toggle is switched and the list is built.
         yield return new WaitForSeconds(0.1f);
-        if (ngo!=null)
+        if (currentTab!=null)
         {
-            ngo.GetComponent<UIToggle>().value = true;
+            currentTab.GetComponent<UIToggle>().value = true;
         }
         else
         {
-            ngo = bntList[9];
-            ngo.GetComponent<UIToggle>().value = true;
-            UIVisitor uv = ngo.GetComponent<UIVisitor>();
+            currentTab = bntList[9];
+            currentTab.GetComponent<UIToggle>().value = true;
+            UIVisitor uv = currentTab.GetComponent<UIVisitor>();
             m_CurrentBntindex = uv.Index;
         }
         showAcItemList();
@@ -393,8 +393,8 @@ public class AChievementUI : UILogicBase<AChievementUI>
             return new AchievementItem[0];
         }
 
-        List<AchievementItem> ha = new List<AchievementItem>();
-        List<AchievementItem> la = new List<AchievementItem>();
+        List<AchievementItem> sorted = new List<AchievementItem>();
+        List<AchievementItem> others = new List<AchievementItem>();
         int curjob = MyPlayerInfo.Instance().JobID;
         int Skill = (int)ActBntType.Skill;
         foreach (AchievementItem item in items)
@@ -409,18 +409,18 @@ public class AChievementUI : UILogicBase<AChievementUI>
             }
             if (item.isEstablished && !item.isRewarded)
             {
-                ha.Add(item);
+                sorted.Add(item);
             }
             else
             {
-                la.Add(item);
+                others.Add(item);
             }
         }
-        foreach (AchievementItem item in la)
+        foreach (AchievementItem item in others)
         {
-            ha.Add(item);
+            sorted.Add(item);
         }
-        return ha.ToArray();
+        return sorted.ToArray();
     }
     #endregion
 

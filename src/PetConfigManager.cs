@@ -442,14 +442,14 @@ public class PetConfigManager
         m_petSoulDrawList = new PetSoulDrawConfig[3];
 
         int index = 0;
-        PetSoulDrawConfig tt = null;
+        PetSoulDrawConfig config = null;
         uint lastSoulType = 0;
         for (int i = 0; i < length; i++) {
-            tt = AnalyzePetSoulDrawConfig(srcs[i]);
-            if (tt.soul_type != lastSoulType) {
-                m_petSoulDrawList[index] = tt;
+            config = AnalyzePetSoulDrawConfig(srcs[i]);
+            if (config.soul_type != lastSoulType) {
+                m_petSoulDrawList[index] = config;
                 ++index;
-                lastSoulType = tt.soul_type;
+                lastSoulType = config.soul_type;
             }
         }
     }

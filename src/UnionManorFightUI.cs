@@ -371,11 +371,11 @@ public class UnionManorFightUI : UILogicBase<UnionManorFightUI>
     /// </summary>
     private void DetailClickEvent(GameObject go)
     {
-        UIVisitor ving = go.GetComponent<UIVisitor>();
-        if (ving!=null)
+        UIVisitor visitor = go.GetComponent<UIVisitor>();
+        if (visitor!=null)
         {
             lastEnterFightGroudIndex = m_lastGroupID;
-            GUIGlobalEventHandler.Instance().RequestEnterManorFight(ving.Index + (m_lastGroupID - 1)*6);
+            GUIGlobalEventHandler.Instance().RequestEnterManorFight(visitor.Index + (m_lastGroupID - 1)*6);
         }
     }
     
