@@ -101,10 +101,9 @@ public class NewbieSkillAnimUI : UILogicBase<NewbieSkillAnimUI>
 
     private void showBtnico()
     {
-        foreach (object old in m_btns)
+        foreach (GameObject old in m_btns)
         {
-            if (old is GameObject)
-                UnityEngine.Object.Destroy((GameObject)old);
+            UnityEngine.Object.Destroy(old);
         }
         m_btns.Clear();
 
