@@ -273,7 +273,7 @@ public class AChievementUI : UILogicBase<AChievementUI>
         }
         else
         {
-            currentTab = bntList[9];
+            currentTab = bntList[(int)ActBntType.Exp];
             currentTab.GetComponent<UIToggle>().value = true;
             UIVisitor uv = currentTab.GetComponent<UIVisitor>();
             m_CurrentBntindex = uv.Index;

@@ -63,7 +63,7 @@ public class BagManager : TSingleton<BagManager>
 	{
 		for (int i = 0; i < list.itemList.Length; i++)
 		{
-			int slot = (int)list.ListNumber * 11 + i;
+			int slot = (int)list.ListNumber * BAG_SIZE + i;
 			if (list.itemList[i].itemType == 0)
 				m_BagItems.Remove(slot);
 			else

@@ -251,7 +251,7 @@ public class GamePolicyAutoPVP : GamePolicyBase
             }
             else if(m_LevelConfig.ID == GamePlayConfig.RANK_PVP_LEVEL)
             {
-                if(genrwd!=null&&genrwd.rewardType == 2)
+                if(genrwd!=null&&genrwd.rewardType == (int)EMobileGeneralRewardType.MGRT_QUALIFYING_CHALLENGE)
                 {
                     GUIGlobalEvent.Instance().SetQualifyWinDatas((int)genrwd.gold,(int)genrwd.honour);
                 }
@@ -262,7 +262,7 @@ public class GamePolicyAutoPVP : GamePolicyBase
             }
             else if(m_LevelConfig.ID == GamePlayConfig.PET_SOUL_PVP_LEVEL)
             {
-                if (genrwd != null && genrwd.rewardType == 1)
+                if (genrwd != null && genrwd.rewardType == (int)EMobileGeneralRewardType.MGRT_PET_SOUL_PLUNDER)
                 {
                     // Scans the 12 fragment slots and shows only the first non-zero one: slots 0-2
                     // Unkown, 3-6 Middle, 7-11 High. For example, if slot 4 holds 3 and slot 9

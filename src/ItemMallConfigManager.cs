@@ -41,7 +41,7 @@ public class ItemMallConfigManager : TSingleton<ItemMallConfigManager>
     public ItemMallConfig GetItemMallConfigByBuyType(int itemId)
     {
         foreach (ItemMallConfig cfg in m_IndexDict.Values)
-            if (cfg.ItemId == itemId && cfg.BuyType == 2)
+            if (cfg.ItemId == itemId && cfg.BuyType == (int)E_BuyType.SystemSeal)
                 return cfg;
         return null;
     }

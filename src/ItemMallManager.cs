@@ -87,7 +87,7 @@ public class ItemMallManager : ICommonManager
         for (int i = 0; i < lstSale.Count; ++i)
         {
             // Entries with BuyType 2 are never listed in the shop.
-            if (lstSale[i].BuyType == 2)
+            if (lstSale[i].BuyType == (int)E_BuyType.SystemSeal)
                 continue;
             ItemConfig ic = ItemConfigManager.Instance().GetItemConfigFromCSV((uint)lstSale[i].ItemId);
 

@@ -106,7 +106,7 @@ public partial class GameServer
                             if (slot >= 0)
                             {
                                 PutInBag(bag, slot, (uint)claimed.reward, (uint)claimed.rewardNum);
-                                replies.Add(BagList(bag, slot / 11));
+                                replies.Add(BagList(bag, slot / BagManager.BAG_SIZE));
                             }
                         }
                     }

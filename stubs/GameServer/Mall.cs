@@ -39,7 +39,7 @@ public partial class GameServer
                     if (code == EBuyMallGoodsResponseCode.E_BMGRC_SUCCESS)
                     {
                         replies.Add(RoleDetail(s));
-                        replies.Add(BagList(s, slot / 11));
+                        replies.Add(BagList(s, slot / BagManager.BAG_SIZE));
                     }
                     replies.Add(new GCMobileBuyMallGoodsRst { responseCode = (int)code, autoBuyGoods = buy.autoBuyGoods, goodsId = buy.goodsId, goodsCount = buy.goodsCount });
                     return replies;
@@ -156,10 +156,10 @@ public partial class GameServer
     public GCReceiveBagItemList BagList(MallState s, int list)
     {
         GCReceiveBagItemList msg = new GCReceiveBagItemList { ListNumber = (uint)list };
-        for (int i = 0; i < 11; i++)
+        for (int i = 0; i < BagManager.BAG_SIZE; i++)
         {
             uint[] item;
-            if (!s.Bag.TryGetValue(list * 11 + i, out item)) continue;
+            if (!s.Bag.TryGetValue(list * BagManager.BAG_SIZE + i, out item)) continue;
             msg.itemList[i].itemType = (ushort)item[0];
             msg.itemList[i].itemDurableOrNum = item[1];
         }

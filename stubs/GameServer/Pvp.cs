@@ -176,7 +176,7 @@ public partial class GameServer
                 if (!PlunderEndAnswered || plundered == null)
                     return new MsgBase[0];
                 GCMobileGeneralRewardNtf reward = new GCMobileGeneralRewardNtf();
-                reward.rewardType = 1;
+                reward.rewardType = (int)EMobileGeneralRewardType.MGRT_PET_SOUL_PLUNDER;
                 if (plunderEnd.plunderSucc)
                 {
                     // Two fragments of the soul's kind: slot 0, 4 or 8 (low, middle, high) for the soul types 0 to 2.

@@ -56,7 +56,7 @@ public partial class GameServer
                 lock (m_Accounts) id = m_PlayerIDs[Player];
                 replies.Add(RoleDetail(Mall));
                 replies.Add(new GCUpdatePlayerFightNum { curFightNum = RoleOf(Player).Fighting, curDisplayFightNum = RoleOf(Player).Fighting });
-                for (int list = 0; list * 11 < BagSlots; list++)
+                for (int list = 0; list * BagManager.BAG_SIZE < BagSlots; list++)
                     replies.Add(BagList(Mall, list));
                 replies.Add(new GCMobilePetInfo { petInfo = PetsOf(Player) });
                 replies.Add(new GCEnterMap { playerID = id, mapID = CityMap, openID = Player, playerPetId = PetsOf(Player).pets[PetsOf(Player).fightingPet].petType });

@@ -654,7 +654,7 @@ public partial class GameServer
             me.Contribution -= item.needContribution * want.itemNum;
             item.itemNum -= want.itemNum;
             PutInBag(bag, slot, item.itemTypeID, want.itemNum);
-            replies.Add(BagList(bag, slot / 11));
+            replies.Add(BagList(bag, slot / BagManager.BAG_SIZE));
         }
         return EMobileUnionRst.EMobileUnionShopBuySucceed;
     }
