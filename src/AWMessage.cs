@@ -165,7 +165,7 @@ public class AW_ShutdownGameServerRst : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 4 + 60 + 25 + 64 + 20 = 173 bytes.
-		return (ushort)(4 + 60 + 25 + 64 + 20);
+		return 4 + 60 + 25 + 64 + 20;
 	}
 
 	override public bool IsTcp()
@@ -277,7 +277,7 @@ public class AW_StartupGameServerRst : MsgBase
 
 	override public ushort GetMsgLen()
 	{
-		return (ushort)(4 + 60 + 25 + 64 + 20);
+		return 4 + 60 + 25 + 64 + 20;
 	}
 
 	override public bool IsTcp()
@@ -337,7 +337,7 @@ public class WA_DownloadGameServerReq : MsgBase
 	override public ushort GetMsgLen()
 	{
         // 128 + 210 + 1 + 32 + 22 + 60 + 25 + 1 + 1 + 20 = 500 bytes.
-        return (ushort)(128 + 210 + 1 + 32 + 22 + 60 + 25 +
+        return (128 + 210 + 1 + 32 + 22 + 60 + 25 +
                         1 + 1 + 20);
 	}
 
@@ -402,7 +402,7 @@ public class AW_DownloadGameServerRst : MsgBase
 
 	override public ushort GetMsgLen()
 	{
-		return (ushort)(4 + 60 + 25 + 64 + 20);
+		return 4 + 60 + 25 + 64 + 20;
 	}
 
 	override public bool IsTcp()
@@ -458,7 +458,7 @@ public class WA_DeployGameServerReq : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 60 + 128 + 64 + 25 + 1 + 1 + 20 = 299 bytes.
-		return (ushort)(60 + 128 + 64 + 25 + 1 + 1 + 20);
+		return 60 + 128 + 64 + 25 + 1 + 1 + 20;
 	}
 
 	override public bool IsTcp()
@@ -513,7 +513,7 @@ public class AW_DeployGameServerRst : MsgBase
 
 	override public ushort GetMsgLen()
 	{
-		return (ushort)(4 + 60 + 25 + 64 + 20);
+		return 4 + 60 + 25 + 64 + 20;
 	}
 
 	override public bool IsTcp()
@@ -625,7 +625,7 @@ public class AW_CreateBroadcastRst : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 4 + 60 + 25 + 4 + 4 + 20 = 117 bytes, with boardcast_id written before sequence.
-		return (ushort)(4 + 60 + 25 + 4 + 4 + 20);
+		return 4 + 60 + 25 + 4 + 4 + 20;
 	}
 
 	override public bool IsTcp()
@@ -679,7 +679,7 @@ public class WA_QueryBroadcastReq : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 4 + 4 + 60 + 25 + 20 = 113 bytes, and each time bound is a 4-byte uint.
-		return (ushort)(4 + 4 + 60 + 25 + 20);
+		return 4 + 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -733,7 +733,7 @@ public class AW_QueryBroadcastRst : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 4 + 60 + 25 + 20 = 109 bytes.
-		return (ushort)(4 + 60 + 25 + 20);
+		return 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -839,7 +839,7 @@ public class WA_DeleteBroadcastReq : MsgBase
 
 	override public ushort GetMsgLen()
 	{
-		return (ushort)(4 + 60 + 25 + 20);
+		return 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -891,7 +891,7 @@ public class AW_DeleteBroadcastRst : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// GetMsgLen lists the two 4-byte fields together: 4 + 4 + 60 + 25 + 20 = 113 bytes.
-		return (ushort)(4 + 4 + 60 + 25 + 20);
+		return 4 + 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -943,7 +943,7 @@ public class WA_KickAllPlayerReq : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// Only the two strings travel: 60 + 25 + 20 = 105 bytes.
-		return (ushort)(60 + 25 + 20);
+		return 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -989,7 +989,7 @@ public class AW_KickAllPlayerRst : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 4 + 60 + 25 + 20 = 109 bytes, the same layout as the kick-one reply.
-		return (ushort)(4 + 60 + 25 + 20);
+		return 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -1043,7 +1043,7 @@ public class WA_KickOnePlayerReq : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// 60 + 4 + 4 + 64 + 25 + 20 = 177 bytes; pszReason is 64 bytes wide.
-		return (ushort)(60 + 4 + 4 + 64 + 25 + 20);
+		return 60 + 4 + 4 + 64 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -1095,7 +1095,7 @@ public class AW_KickOnePlayerRst : MsgBase
 
 	override public ushort GetMsgLen()
 	{
-		return (ushort)(4 + 60 + 25 + 20);
+		return 4 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()
@@ -1146,7 +1146,7 @@ public class WA_QueryAccountInfoReq : MsgBase
 	override public ushort GetMsgLen()
 	{
 		// web_user and target_account are both 60 bytes wide: 60 + 60 + 25 + 20 = 165 bytes.
-		return (ushort)(60 + 60 + 25 + 20);
+		return 60 + 60 + 25 + 20;
 	}
 
 	override public bool IsTcp()

@@ -15,7 +15,7 @@ public class CGCancelSelectEscortReq : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(4+20);	
+		return 4+20;	
 	}
 
 	public override bool IsTcp()

@@ -15,7 +15,7 @@ public class CGGetCanBePlunderListReq : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(1+20);	
+		return 1+20;	
 	}
 
 	public override bool IsTcp()

@@ -14,7 +14,7 @@ public class CGGetPlunderEscortInfoReq : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// An 8-byte owner id plus a name in a fixed 26-byte field gives 8 + 26 + 20 = 54 bytes.
-		return (ushort)(8+26+20);	
+		return 8+26+20;	
 	}
 
 	public override bool IsTcp()

@@ -16,7 +16,7 @@ public class CGGetSelfEscortInfoReq : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(1+20);	
+		return 1+20;	
 	}
 
 	public override bool IsTcp()

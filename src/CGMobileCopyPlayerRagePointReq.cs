@@ -16,7 +16,7 @@ public class CGMobileCopyPlayerRagePointReq : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// The 1 is the bool's width and has to change if the field's type changes.
-		return (ushort)(1+20);	
+		return 1+20;	
 	}
 
 	public override bool IsTcp()

@@ -16,7 +16,7 @@ public class CGMobileExchangeItemReq : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// The 1 is the bool's width and must follow the field's type.
-		return (ushort)(1+20);	
+		return 1+20;	
 	}
 
 	public override bool IsTcp()

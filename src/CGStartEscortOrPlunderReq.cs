@@ -17,7 +17,7 @@ public class CGStartEscortOrPlunderReq : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(1+1+8+20);	
+		return 1+1+8+20;	
 	}
 
 	public override bool IsTcp()

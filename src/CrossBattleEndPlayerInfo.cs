@@ -20,6 +20,6 @@ public class CrossBattleEndPlayerInfo
 	public static ushort GetMsgLen()
 	{
 		// 26 (13-char name) + 4 + 1 + 4 + 4 × 2 + 4 = 47 bytes, with no padding after roleLv.
-		return (UInt16)(13 * sizeof(char)+ sizeof(int)+ sizeof(byte)+ sizeof(uint)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(int)); 
+		return 13 * sizeof(char)+ sizeof(int)+ sizeof(byte)+ sizeof(uint)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(UInt16)+ sizeof(int); 
 	}
 }

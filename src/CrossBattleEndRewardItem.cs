@@ -12,6 +12,6 @@ public class CrossBattleEndRewardItem
 	public static ushort GetMsgLen()
 	{ 
 		// 2 + 4 = 6 bytes, packed with no alignment padding counted.
-		return (UInt16)(sizeof(UInt16)+ sizeof(uint)); 
+		return sizeof(UInt16)+ sizeof(uint); 
 	}
 }

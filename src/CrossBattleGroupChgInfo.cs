@@ -12,6 +12,6 @@ public class CrossBattleGroupChgInfo
 	public static ushort GetMsgLen()
 	{
 		// 4 + 4 = 8 bytes.
-		return (UInt16)(sizeof(int)+ sizeof(uint)); 
+		return sizeof(int)+ sizeof(uint); 
 	}
 }

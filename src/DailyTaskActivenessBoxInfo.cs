@@ -12,6 +12,6 @@ public class DailyTaskActivenessBoxInfo
 	public static ushort GetMsgLen()
 	{
 		// 4 + 2 = 6. The terms are not in field order, but the sum is the same.
-		return (UInt16)(sizeof(int)+ sizeof(UInt16)); 
+		return sizeof(int)+ sizeof(UInt16); 
 	}
 }

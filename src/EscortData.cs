@@ -26,6 +26,6 @@ public class EscortData
 		// 4 (currentProgress) + 4 (currentEscortId) + 5 * 4 (five counts) + 4 (countLastResetTime) +
 		// 4 (progressLastResetTime) + 5 (progressRewardPickedInfos) + 4 (progressRewardId) +
 		// 4 (getEscortLevel) + 1 (isCrystalEscort) + 1 (unuseArg) + 1 (unuseArg2) = 52.
-		return (ushort)(4 + 4 + 4 + 4 + 4 + 4 + 4 + 4 + 4 + 5 + 4 + 4 + 1 + 1 + 1);
+		return 4 + 4 + 4 + 4 + 4 + 4 + 4 + 4 + 4 + 5 + 4 + 4 + 1 + 1 + 1;
 	}
 }

@@ -123,7 +123,7 @@ public class AW_AddOperationActionTaskRes : MsgBase
     public override ushort GetMsgLen()
     {
         // 20 header + 60 + 25 + 2 + 4 = 111 bytes.
-        return (ushort)(20 + 60 + 25 + 2 + 4);
+        return 20 + 60 + 25 + 2 + 4;
     }
     public override bool IsTcp()
     {
@@ -183,7 +183,7 @@ public class WA_DeleteOperationActionTaskReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 2);
+        return 20 + 60 + 25 + 2;
     }
     public override bool IsTcp()
     {
@@ -242,7 +242,7 @@ public class AW_DeleteOperationActionTaskRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 2 + 4);
+        return 20 + 60 + 25 + 2 + 4;
     }
     public override bool IsTcp()
     {
@@ -333,7 +333,7 @@ public class AW_UploadRechargeInfo : MsgBase
     {
         // These are the slot sizes in GetBytes order: header 20, then 26, 20, 26, 60, 1, 26, 64,
         // 1, 2, 6, 2, 26, 26, 26, 4, 64, totalling 400.
-        return (ushort)(20 + 26 + 20 + 26 + 60 + 1 + 26 + 64 + 1 + 2 + 6 + 2 + 26 + 26 + 26 + 4 + 64);
+        return 20 + 26 + 20 + 26 + 60 + 1 + 26 + 64 + 1 + 2 + 6 + 2 + 26 + 26 + 26 + 4 + 64;
     }
     public override bool IsTcp()
     {
@@ -517,7 +517,7 @@ public class AW_AddCarnivalTaskRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 2 + 4);
+        return 20 + 60 + 25 + 2 + 4;
     }
     public override bool IsTcp()
     {
@@ -576,7 +576,7 @@ public class WA_DeleteCarnivalTaskReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 2);
+        return 20 + 60 + 25 + 2;
     }
     public override bool IsTcp()
     {
@@ -635,7 +635,7 @@ public class AW_DeleteCarnivalTaskRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 2 + 4);
+        return 20 + 60 + 25 + 2 + 4;
     }
     public override bool IsTcp()
     {
@@ -705,7 +705,7 @@ public class WA_AddManualOrderReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 60 + 8 + 4 + 4);
+        return 20 + 60 + 25 + 60 + 8 + 4 + 4;
     }
     public override bool IsTcp()
     {
@@ -769,7 +769,7 @@ public class AW_AddManualOrderRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4);
+        return 20 + 60 + 25 + 4;
     }
     public override bool IsTcp()
     {
@@ -829,7 +829,7 @@ public class WA_RestoreRoleReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 60 + 26);
+        return 20 + 60 + 25 + 60 + 26;
     }
     public override bool IsTcp()
     {
@@ -889,7 +889,7 @@ public class AW_RestoreRoleRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4);
+        return 20 + 60 + 25 + 4;
     }
     public override bool IsTcp()
     {
@@ -949,7 +949,7 @@ public class WA_ReloadConfigReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4 + 4);
+        return 20 + 60 + 25 + 4 + 4;
     }
     public override bool IsTcp()
     {
@@ -1009,7 +1009,7 @@ public class AW_ReloadConfigRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4);
+        return 20 + 60 + 25 + 4;
     }
     public override bool IsTcp()
     {
@@ -1070,7 +1070,7 @@ public class WA_SetTraceTgtInfoReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 8 + 60);
+        return 20 + 60 + 25 + 8 + 60;
     }
     public override bool IsTcp()
     {
@@ -1129,7 +1129,7 @@ public class AW_SetTraceTgtInfoRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4);
+        return 20 + 60 + 25 + 4;
     }
     public override bool IsTcp()
     {
@@ -1191,7 +1191,7 @@ public class WA_GMToolRechargeReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 8 + 4);
+        return 20 + 60 + 25 + 8 + 4;
     }
     public override bool IsTcp()
     {
@@ -1251,7 +1251,7 @@ public class AW_GMToolRechargeRes : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 60 + 25 + 4);
+        return 20 + 60 + 25 + 4;
     }
     public override bool IsTcp()
     {
@@ -1307,7 +1307,7 @@ public class CGMobileSendFeedBackReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 210);
+        return 20 + 210;
     }
 
     public override bool IsTcp()
@@ -1360,7 +1360,7 @@ public class GCMobileSendFeedBackRst : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 1);
+        return 20 + 1;
     }
 
     public override bool IsTcp()
@@ -1413,7 +1413,7 @@ public class GCMobileNoticeLockLogin : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 4);
+        return 20 + 4;
     }
 
     public override bool IsTcp()
@@ -1463,7 +1463,7 @@ public class GCMobileAcquireActiveCode : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 4);
+        return 20 + 4;
     }
 
     public override bool IsTcp()
@@ -1516,7 +1516,7 @@ public class CGMobileVerifyActiveCodeReq : MsgBase
 
     public override ushort GetMsgLen()
     {
-        return (ushort)(20 + 16);
+        return 20 + 16;
     }
 
     public override bool IsTcp()

@@ -16,7 +16,7 @@ public class GCCancelSelectEscortRst : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(4+4+20);	
+		return 4+4+20;	
 	}
 
 	public override bool IsTcp()

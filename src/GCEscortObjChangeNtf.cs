@@ -16,7 +16,7 @@ public class GCEscortObjChangeNtf : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// Four uints make the message 4 × 4 + 20 = 36 bytes.
-		return (ushort)(4*4+20);	
+		return 4*4+20;	
 	}
 
 	public override bool IsTcp()

@@ -15,7 +15,7 @@ public class GCEscortResultNtf : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// The 12 covers result, exp and gold at 4 bytes each, so the total is 12 + 20 = 32 bytes.
-		return (ushort)(12+20);	
+		return 12+20;	
 	}
 
 	public override bool IsTcp()

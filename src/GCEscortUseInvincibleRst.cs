@@ -16,7 +16,7 @@ public class GCEscortUseInvincibleRst : MsgBase
 	public override ushort GetMsgLen()
 	{
 		// The 4 is rst's width and must follow its type.
-		return (ushort)(4+20);	
+		return 4+20;	
 	}
 
 	public override bool IsTcp()

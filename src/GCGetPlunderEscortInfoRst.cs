@@ -20,7 +20,7 @@ public class GCGetPlunderEscortInfoRst : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(4+4+4+4+4+4+20);	
+		return 4+4+4+4+4+4+20;	
 	}
 
 	public override bool IsTcp()

@@ -18,7 +18,7 @@ public class GCMobileCopyPlayerRagePoint : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(4+20);	
+		return 4+20;	
 	}
 
 	public override bool IsTcp()

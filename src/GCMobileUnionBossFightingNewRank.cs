@@ -30,7 +30,7 @@ public class GCMobileUnionBossFightingNewRank : MsgBase
     {
         // 16 covers the four 4-byte fields, then one rank entry for self and five for the list.
         // Example: a 20-byte entry gives 16 + 20 + 100 = 136 before the head.
-        return (ushort)(16 + MobileFightingRankInfo.GetMsgLen() + (ushort)(5 * MobileFightingRankInfo.GetMsgLen()) + (ushort)MsgHead.Size());
+        return (ushort)(16 + MobileFightingRankInfo.GetMsgLen() + (ushort)(5 * MobileFightingRankInfo.GetMsgLen()) + MsgHead.Size());
     }
     
     public override bool IsTcp()

@@ -16,7 +16,7 @@ public class GCPetSoulQuickPlunderRst : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(4+1+20);	
+		return 4+1+20;	
 	}
 
 	public override bool IsTcp()

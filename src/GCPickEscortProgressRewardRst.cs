@@ -16,7 +16,7 @@ public class GCPickEscortProgressRewardRst : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(1+4+20);	
+		return 1+4+20;	
 	}
 
 	public override bool IsTcp()

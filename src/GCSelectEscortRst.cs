@@ -17,7 +17,7 @@ public class GCSelectEscortRst : MsgBase
 	}
 	public override ushort GetMsgLen()
 	{
-		return (ushort)(1+4+4+20);	
+		return 1+4+4+20;	
 	}
 
 	public override bool IsTcp()

@@ -11,7 +11,7 @@ public class GCGetMobileRedEnvelopeRewardRes : MsgBase {
     /// order. Adding, removing or retyping a field without changing this number puts the header
     /// length out of step with the body.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)30; }
+    public override ushort GetMsgLen() { return 30; }
     public override bool IsTcp() { return isTCP; }
     public ushort tagID; // GameDefine_Globe:: g_GoodsEffectUITagIDList中的标签ID，指定翻牌领取的哪个ID，ID取值参考GameDefine_Globe::GOODS_EFFECT_UI_的宏，并对应g_GoodsEffectUITagIDList当前活动中的位置
     public int redEnvelopeStatusType; // e_goods_effect_ui_type
@@ -62,7 +62,7 @@ public class GCOpenGoldenBoxRst : MsgBase {
     /// <summary>
     /// 24 = 20 + 4 for errorCode.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)24; }
+    public override ushort GetMsgLen() { return 24; }
     public override bool IsTcp() { return isTCP; }
     public int errorCode; // 0-成功,-1已领取
     public MsgHead msgHead = new MsgHead();
@@ -94,7 +94,7 @@ public class CGMobileRoleTitleListReq : MsgBase {
     /// 21 = 20 + 1. unuse carries no data, but it is still written and read so the body is one byte
     /// long.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public byte unuse; // 无
     public MsgHead msgHead = new MsgHead();
@@ -126,7 +126,7 @@ public class GCMobileRoleTitleListRstBegin : MsgBase {
     /// </summary>
     public const ushort wCmd = 2039; //2039 0x07E7
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     /// <summary>
     /// A one-byte placeholder, so the length is 21 like the other empty messages.
@@ -207,7 +207,7 @@ public class GCMobileRoleTitleListRst : MsgBase {
 public class GCMobileRoleTitleListRstEnd : MsgBase {
     public const ushort wCmd = 2041; //2041 0x07E9
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     /// <summary>
     /// Only the end packet carries the active title, so it is known only after the list has
@@ -242,7 +242,7 @@ public class CGMobileRoleActiveTitleReq : MsgBase {
     /// <summary>
     /// 22 = 20 + 1 (titleID) + 1 (isActive).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)22; }
+    public override ushort GetMsgLen() { return 22; }
     public override bool IsTcp() { return isTCP; }
     public byte titleID; //称号ID,=0时,取消激活
     public byte isActive; //0, 取消使用, 1.使用称号
@@ -276,7 +276,7 @@ public class GCMobileRoleActiveTitleRst : MsgBase {
     /// <summary>
     /// 25 = 20 + 4 (errorCode) + 1 (curTitleID).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)25; }
+    public override ushort GetMsgLen() { return 25; }
     public override bool IsTcp() { return isTCP; }
     public int errorCode; //结果ID,RET_SUCCESS为成功,其他失败
     public byte curTitleID; //激活的称号
@@ -309,7 +309,7 @@ public class GCMobileRoleActiveTitleRst : MsgBase {
 public class GCMobileRoleNewTitleNoti : MsgBase {
     public const ushort wCmd = 2044; //2044 0x07EC
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public byte titleID; //称号ID
     public MsgHead msgHead = new MsgHead();
@@ -337,7 +337,7 @@ public class GCMobileRoleNewTitleNoti : MsgBase {
 public class CGMobileGetArtifactInfoReq : MsgBase {
     public const ushort wCmd = 2045; //2045 0x07ED
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public byte unuse; // 无
     public MsgHead msgHead = new MsgHead();
@@ -401,7 +401,7 @@ public class CGMobileElemenBagReq : MsgBase {
     /// </summary>
     public const ushort wCmd = 3090; //3090 0x0C12
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     /// <summary>
     /// A bool goes on the wire as one byte here: 21 = 20 + 1.
@@ -486,7 +486,7 @@ public class GCMobileElemenBagRst : MsgBase {
 public class CGMobileArtifactUpReq : MsgBase {
     public const ushort wCmd = 2048; //2048 0x07F0
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public byte unuse; // 无
     public MsgHead msgHead = new MsgHead();
@@ -517,7 +517,7 @@ public class GCMobileArtifactUpRst : MsgBase {
     /// <summary>
     /// 26 = 20 + 4 (errorCode) + 2 (newArtifactID).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)26; }
+    public override ushort GetMsgLen() { return 26; }
     public override bool IsTcp() { return isTCP; }
     public int errorCode; //结果
     public ushort newArtifactID;//提升等级后的圣器ID
@@ -548,7 +548,7 @@ public class GCMobileArtifactUpRst : MsgBase {
 public class CGMobileArtifactRankUpReq : MsgBase {
     public const ushort wCmd = 2050; //2050 0x07F2
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public byte unuse; // 无
     public MsgHead msgHead = new MsgHead();
@@ -579,7 +579,7 @@ public class GCMobileArtifactRankUpRst : MsgBase {
     /// <summary>
     /// 26 = 20 + 4 (errorCode) + 2 (newArtifactRank).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)26; }
+    public override ushort GetMsgLen() { return 26; }
     public override bool IsTcp() { return isTCP; }
     public int errorCode; //结果
     public ushort newArtifactRank; // 提升后的星级
@@ -613,7 +613,7 @@ public class CGMobileArtifactSignetEquipElementReq : MsgBase {
     /// <summary>
     /// 29 = 20 + 2 (elementPos) + 2 (elementID) + 4 (signetType) + 1 (isUnEquip).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)29; }
+    public override ushort GetMsgLen() { return 29; }
     public override bool IsTcp() { return isTCP; }
     public ushort elementPos; //精华，陨石在背包里的位置
     public ushort elementID; //gem或陨石的id
@@ -701,7 +701,7 @@ public class CGMobileArtifactSignetAddExpReq : MsgBase {
     /// <summary>
     /// 28 = 20 + 4 (uint exp) + 4 (signetType).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)28; }
+    public override ushort GetMsgLen() { return 28; }
     public override bool IsTcp() { return isTCP; }
     public uint exp; //经验值
     public int signetType; //圣印类型:	GameDefine_Globe::ARTIFACT_ITEM_TYPE, 当前只有1代表能量暴击
@@ -770,7 +770,7 @@ public class CGMobileArtifactSignetCompoundReq : MsgBase {
     /// 26 = 20 + 3 × 2 for the three ushort ids. The three ids are separate fields rather than an
     /// array, so the count is fixed at three.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)26; }
+    public override ushort GetMsgLen() { return 26; }
     public override bool IsTcp() { return isTCP; }
     public ushort elementID1; //合成的第一个精化石ID
     public ushort elementID2; //合成的第二个精化石ID
@@ -810,7 +810,7 @@ public class GCMobileArtifactSignetCompoundRst : MsgBase {
     /// 25 = 20 + 4 (errorCode) + 1 (isSuccess). errorCode and isSuccess are separate fields, so the
     /// request can return a code and a failed compound independently.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)25; }
+    public override ushort GetMsgLen() { return 25; }
     public override bool IsTcp() { return isTCP; }
     public int errorCode;
     public bool isSuccess; //是否合成成功, true则成功, false则否
@@ -846,7 +846,7 @@ public class CGGetWingInfoReq : MsgBase {
     /// <summary>
     /// 21 = 20 + 1 for the bool unable, which only fills the body.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public bool unable;
     public MsgHead msgHead = new MsgHead();
@@ -881,7 +881,7 @@ public class CGBuffInfoOfUnionReq : MsgBase {
     /// <summary>
     /// 24 = 20 + 4 for the uint unionID.
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)24; }
+    public override ushort GetMsgLen() { return 24; }
     public override bool IsTcp() { return isTCP; }
     public uint unionID; //家族ID
     public MsgHead msgHead = new MsgHead();
@@ -955,7 +955,7 @@ public class CGBuffInfoOfUnionInPlayerReq : MsgBase {
     /// </summary>
     public const ushort wCmd = 3079; //3079 0x0C07
     public const bool isTCP = true;
-    public override ushort GetMsgLen() { return (ushort)21; }
+    public override ushort GetMsgLen() { return 21; }
     public override bool IsTcp() { return isTCP; }
     public bool unable;
     public MsgHead msgHead = new MsgHead();
@@ -1027,7 +1027,7 @@ public class CGActivityBuffOfUnionReq : MsgBase {
     /// <summary>
     /// 35 = 20 + 4 (unionID) + 2 (buffID) + 8 (ulong roleUID) + 1 (isAllMember).
     /// </summary>
-    public override ushort GetMsgLen() { return (ushort)35; }
+    public override ushort GetMsgLen() { return 35; }
     public override bool IsTcp() { return isTCP; }
     public uint unionID; //家族ID
     public ushort buffID; //buffID

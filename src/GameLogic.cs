@@ -31,7 +31,7 @@ public class CGUnequipSkillReq : MsgBase
     {
         // 4 (skillID) + 4 (position) + 1 (skillPage) + 20 = 29 bytes. The Byte adds one byte, with
         // no padding in this sum.
-        return (ushort)(sizeof(UInt32) + sizeof(UInt32) * 1 + sizeof(Byte)+20);
+        return sizeof(UInt32) + sizeof(UInt32) * 1 + sizeof(Byte)+20;
     }
     public override bool IsTcp()
     {
@@ -83,7 +83,7 @@ public class GCUnequipSkillRes : MsgBase
     }
     public override ushort GetMsgLen()
     {
-        return (ushort)(sizeof(Int32)+20);
+        return sizeof(Int32)+20;
     }
     public override bool IsTcp()
     {
@@ -136,7 +136,7 @@ public class CGSwapSkillReq : MsgBase
     public override ushort GetMsgLen()
     {
         // 4 + 3 * 4 + 1 + 20 = 37 bytes.
-        return (ushort)(sizeof(UInt32) + sizeof(UInt32) * 3 + sizeof(Byte)+20);
+        return sizeof(UInt32) + sizeof(UInt32) * 3 + sizeof(Byte)+20;
     }
     public override bool IsTcp()
     {
@@ -196,7 +196,7 @@ public class GCSwapSkillRes : MsgBase
     public override ushort GetMsgLen()
     {
         // 4 + 12 + 4 (result) + 1 (skillPage) + 20 = 41 bytes.
-        return (ushort)(sizeof(UInt32) + sizeof(UInt32) * 3 + sizeof(Int32) + sizeof(Byte)+20);
+        return sizeof(UInt32) + sizeof(UInt32) * 3 + sizeof(Int32) + sizeof(Byte)+20;
     }
     public override bool IsTcp()
     {
@@ -255,7 +255,7 @@ public class CGCleanBagNewReq : MsgBase
     public override ushort GetMsgLen()
     {
         // 64 * 4 + 4 (bagType) + 20 = 280 bytes.
-        return (ushort)(sizeof(Int32) * 64 + sizeof(Int32)+20);
+        return sizeof(Int32) * 64 + sizeof(Int32)+20;
     }
     public override bool IsTcp()
     {
@@ -300,7 +300,7 @@ public class GCCleanBagNewRes : MsgBase
     }
     public override ushort GetMsgLen()
     {
-        return (ushort)(sizeof(Int32)+20);
+        return sizeof(Int32)+20;
     }
     public override bool IsTcp()
     {
@@ -431,7 +431,7 @@ public class CGMobileSelfUnionInfoReq : MsgBase
     public override ushort GetMsgLen()
     {
         // 4 + 20 = 24 bytes.
-        return (ushort)(sizeof(UInt32)+20);
+        return sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {
@@ -739,7 +739,7 @@ public class CGMobileUnionSearchReq : MsgBase
     public override ushort GetMsgLen()
     {
         // Only unionID: 24 bytes.
-        return (ushort)(sizeof(UInt32)+20);
+        return sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {
@@ -843,7 +843,7 @@ public class CGMobileUnionGetUnionListReq : MsgBase
     public override ushort GetMsgLen()
     {
         // Only startIndex: 24 bytes.
-        return (ushort)(sizeof(UInt32)+20);
+        return sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {
@@ -957,7 +957,7 @@ public class CGMobileUnionApplyListReq : MsgBase
     public override ushort GetMsgLen()
     {
         // Only startIndex: 24 bytes.
-        return (ushort)(sizeof(UInt32)+20);
+        return sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {
@@ -1073,7 +1073,7 @@ public class CGMobileUnionOpReq : MsgBase
     {
         // 4 + 4 + 4 + 8 (tgtRoleUID) + 4 + 91 (description field) + 20 = 135 bytes for every
         // request, whatever operation unionOpType selects.
-        return (ushort)(sizeof(Int32) + sizeof(UInt32) + sizeof(Int32) + sizeof(UInt64) + sizeof(UInt32) + 91 + 20);
+        return sizeof(Int32) + sizeof(UInt32) + sizeof(Int32) + sizeof(UInt64) + sizeof(UInt32) + 91 + 20;
     }
     public override bool IsTcp()
     {
@@ -1205,7 +1205,7 @@ public class CGMobileUnionDonateReq : MsgBase
     {
         // 4 + 4 + 4 + 4 + 20 = 36 bytes. donateMoneyNum and donateDiamondNum are both sent
         // whatever unionDonateType is.
-        return (ushort)(sizeof(UInt32) + sizeof(Int32) + sizeof(UInt32) + sizeof(UInt32)+20);
+        return sizeof(UInt32) + sizeof(Int32) + sizeof(UInt32) + sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {
@@ -1300,7 +1300,7 @@ public class CGMobileUnionShopInfoReq : MsgBase
     public override ushort GetMsgLen()
     {
         // Only unionID: 24 bytes.
-        return (ushort)(sizeof(UInt32)+20);
+        return sizeof(UInt32)+20;
     }
     public override bool IsTcp()
     {

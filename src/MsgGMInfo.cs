@@ -50,7 +50,7 @@ public class WA_QueryRoleInfoReq : MsgBase
     {
         // 139 = 60 (web_user) + 26 (targetRole) + 8 (roleUid) + 25 (sn_code) + 20. The widths
         // summed here must equal the widths given to Write and Read below.
-        return (ushort)139;	
+        return 139;	
     }
     public override bool IsTcp()
     {
@@ -1211,7 +1211,7 @@ public class AW_QueryRoleInfoRst_End : MsgBase
     {
         // 117 = 60 + 8 + 25 + 4 + 20. Because it is a literal, it must be recomputed by hand if a
         // field is added.
-        return (ushort)117;	
+        return 117;	
     }
     public override bool IsTcp()
     {
@@ -1334,7 +1334,7 @@ public class AW_SendSysMailRst : MsgBase
     public override ushort GetMsgLen()
     {
         // 109 = 60 (web_user) + 4 (response_code) + 25 (sn_code) + 20.
-        return (ushort)109;	
+        return 109;	
     }
     public override bool IsTcp()
     {

@@ -707,7 +707,7 @@ public class DevilSquareRewardInfo
     /// Must stay 8, the two uint fields. GCMobileDevilSquareFightRewardRst multiplies it by 5 and
     /// by 24, so a change here moves every field after the rewards.
     /// </summary>
-    public static ushort GetMsgLen() { return (ushort)(4+4); }
+    public static ushort GetMsgLen() { return 4+4; }
 }
 
 /// 手游请求开始恶魔广场挑战奖励信息

@@ -1215,7 +1215,7 @@ public class CGNewLogicRgnHurt : MsgBase
 
     public override UInt16 GetMsgLen()
     {
-        return (UInt16)(4 + 20);
+        return 4 + 20;
     }
 
     public override bool IsTcp()
@@ -1272,7 +1272,7 @@ public class CGNewLogicBuffReq : MsgBase
 
     public override UInt16 GetMsgLen()
     {
-        return (UInt16)(4 + 4 + 2 + 1 + 1 + 2 + 20);
+        return 4 + 4 + 2 + 1 + 1 + 2 + 20;
     }
 
     public override bool IsTcp()
@@ -1339,7 +1339,7 @@ public class GCNewLogicBuffStart : MsgBase
 
     public override UInt16 GetMsgLen()
     {
-        return (UInt16)(4 + 4 + 2 + 4 + 20);
+        return 4 + 4 + 2 + 4 + 20;
     }
 
     public override bool IsTcp()
