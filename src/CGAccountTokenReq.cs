@@ -33,7 +33,7 @@ public class CGAccountTokenReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// isStart comes first, so the token always starts one byte after the head.
 		msgHead.Write(isStart);
 		msgHead.Write( 256, token );

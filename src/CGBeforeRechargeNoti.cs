@@ -32,7 +32,7 @@ public class CGBeforeRechargeNoti : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(cardID);
 
 		return msgHead.innerBuf;

@@ -32,7 +32,7 @@ public class CGCarnivalRewardReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(carnivalID);
 
 		return msgHead.innerBuf;

@@ -35,7 +35,7 @@ public class CGDepositFundReq : MsgBase
 	{
 		// The head takes its length from GetMsgLen. A body change that skips GetMsgLen puts a
 		// wrong length in the head.
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(fundType);
 
 		return msgHead.innerBuf;

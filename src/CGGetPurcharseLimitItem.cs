@@ -32,7 +32,7 @@ public class CGGetPurcharseLimitItem : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(unable);
 
 		return msgHead.innerBuf;

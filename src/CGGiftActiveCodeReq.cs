@@ -32,7 +32,7 @@ public class CGGiftActiveCodeReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The 16 here, the 16 in Read and the 16 in GetMsgLen must stay equal.
 		msgHead.Write( 16, activeCode );
 

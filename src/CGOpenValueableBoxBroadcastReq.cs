@@ -36,7 +36,7 @@ public class CGOpenValueableBoxBroadcastReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The single write after SetHead. FromByteArray reads the same byte back.
 		msgHead.Write(unable);
 

@@ -36,7 +36,7 @@ public class CGOpenValueableBoxInfoReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The only write after SetHead. Nothing follows it in the body.
 		msgHead.Write(unable);
 

@@ -37,7 +37,7 @@ public class CGOpenValueableBoxReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// oneTime then paper. FromByteArray must read them in this order.
 		msgHead.Write(oneTime);
 		msgHead.Write(paper);

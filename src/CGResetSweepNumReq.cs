@@ -36,7 +36,7 @@ public class CGResetSweepNumReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(worldMapID);
 
 		return msgHead.innerBuf;

@@ -39,7 +39,7 @@ public class GCAccountServerNotiClient : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// Widths here, in FromByteArray and in GetMsgLen must agree, or every later field shifts.
 		msgHead.Write( 60, account );
 		msgHead.Write(60, name);

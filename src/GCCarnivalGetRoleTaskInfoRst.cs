@@ -37,7 +37,7 @@ public class GCCarnivalGetRoleTaskInfoRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The list first, then setType. FromByteArray reads in the same order.
 		msgHead.Write(taskInfoList);
 		msgHead.Write(setType);

@@ -45,7 +45,7 @@ public class GCCarnivalGetTaskListRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(isListStart);
 		msgHead.Write(isListEnd);
 		msgHead.Write(validEleNum);

@@ -36,7 +36,7 @@ public class GCCarnivalRewardRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// FromByteArray uses the same order: errorCode, taskInfo, carnivalID, setType.
 		msgHead.Write(errorCode);
 		msgHead.Write(taskInfo);

@@ -33,7 +33,7 @@ public class GCDepositFundRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(resCode);
 
 		return msgHead.innerBuf;

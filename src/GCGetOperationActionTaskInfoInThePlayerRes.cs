@@ -43,7 +43,7 @@ public class GCGetOperationActionTaskInfoInThePlayerRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(allActionTask);
 
 		return msgHead.innerBuf;

@@ -34,7 +34,7 @@ public class GCGetPurcharseLimitItem : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(26, tagName);
 		msgHead.Write(item);
 		msgHead.Write(isFirstDay);

@@ -27,7 +27,7 @@ public class GCMobileVerifyActiveCodeRst : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(response_code);
 		return msgHead.innerBuf;
 	}

@@ -36,7 +36,7 @@ public class GCOpenValueableBoxInfoRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// All of nextClickTime comes before all of todayOpenTimes, with no pairing per box on the
 		// wire.
 		msgHead.Write(nextClickTime);

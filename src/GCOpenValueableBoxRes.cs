@@ -48,7 +48,7 @@ public class GCOpenValueableBoxRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The array goes first here even though it is declared after nextClickTime.
 		msgHead.Write(itemList);
 		msgHead.Write(nextClickTime);

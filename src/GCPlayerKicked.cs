@@ -28,7 +28,7 @@ public class GCPlayerKicked : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// This 64, the 64 in FromByteArray and the 64 counted in GetMsgLen must stay equal.
 		msgHead.Write(64, kickReason);
 		msgHead.Write(errorCode);

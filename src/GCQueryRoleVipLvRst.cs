@@ -37,7 +37,7 @@ public class GCQueryRoleVipLvRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(datas);
 
 		return msgHead.innerBuf;

@@ -32,7 +32,7 @@ public class GCResetSweepNumRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(result);
 
 		return msgHead.innerBuf;

@@ -32,7 +32,7 @@ public class GCRevPurcharseItem : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(result);
 
 		return msgHead.innerBuf;

@@ -24,7 +24,7 @@ public class GCSecurityInfo : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(eventType);
 		return msgHead.innerBuf;
 	}

@@ -36,7 +36,7 @@ public class GCServerGroupInfo : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(groupID);
 
 		return msgHead.innerBuf;

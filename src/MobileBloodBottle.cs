@@ -25,7 +25,7 @@ public class CGMobileResetBloodBottlePriceReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -73,7 +73,7 @@ public class GCMobileResetBloodBottlePriceRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// result comes before curPrice on the wire, and FromByteArray reads them in the same
 		// order.
 		msgHead.Write(result);

@@ -28,7 +28,7 @@ public class CGFindUnionNameByUnionIDReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(unionIDList);
 		return msgHead.innerBuf;
 	}
@@ -77,7 +77,7 @@ public class GCFindUnionNameByUnionIDRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(resultList);
 		return msgHead.innerBuf;
 	}
@@ -127,7 +127,7 @@ public class CGUseGoldenHandReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(useNum);
 		msgHead.Write(init);
 		msgHead.Write(isFree);
@@ -186,7 +186,7 @@ public class GCUseGoldenHandRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// Field order here fixes the byte layout: remainUseNum, resultList, loopNum, init.
 		msgHead.Write(remainUseNum);
 		msgHead.Write(resultList);
@@ -237,7 +237,7 @@ public class GCPlayerSceneLoadedAck : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(reserved);
 		return msgHead.innerBuf;
 	}
@@ -290,7 +290,7 @@ public class GCPlayerQteRewardList : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(raceItemArr);
 		msgHead.Write(genralItemArr);
 		return msgHead.innerBuf;
@@ -339,7 +339,7 @@ public class CGBroadcastWorldBossStatus : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -385,7 +385,7 @@ public class GCBroadcastWorldBossStatus : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(worldBossID);
 		msgHead.Write(worldBossStatus);
 		// time is the only 8-byte field. Changing its type changes the 36 above.
@@ -433,7 +433,7 @@ public class CGAddActionPointByCrystal : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -476,7 +476,7 @@ public class GCAddActionPointByCrystal : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(result);
 		return msgHead.innerBuf;
 	}
@@ -519,7 +519,7 @@ public class CGGetAddActionPointStatusReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -561,7 +561,7 @@ public class GCGetAddActionPointStatusRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(alreadyUseNum);
 		return msgHead.innerBuf;
 	}
@@ -604,7 +604,7 @@ public class CGGetSignDailySysInfoReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -647,7 +647,7 @@ public class GCGetSignDailySysInfoRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(signDailySys);
 		return msgHead.innerBuf;
 	}
@@ -690,7 +690,7 @@ public class CGGetSignGiftReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -738,7 +738,7 @@ public class GCGetSignGiftRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(alreadyReceiveBaseGift);
 		msgHead.Write(alreadyReceiveVipGift);
 		msgHead.Write(result);
@@ -785,7 +785,7 @@ public class CGGetRewardToReachLevelInfo : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -827,7 +827,7 @@ public class GCGetRewardToReachLevelInfo : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(info);
 		return msgHead.innerBuf;
 	}
@@ -870,7 +870,7 @@ public class CGReceiveReachLevelGiftReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(giftID);
 		return msgHead.innerBuf;
 	}
@@ -913,7 +913,7 @@ public class GCReceiveReachLevelGiftRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(result);
 		return msgHead.innerBuf;
 	}
@@ -959,7 +959,7 @@ public class CGCopyLevelStatusReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -1007,7 +1007,7 @@ public class GCCopyLevelStatusRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// Wire order is all twenty IDs first, then all twenty states. FromByteArray reads in the
 		// same order.
 		msgHead.Write(playerCopyLevelID);
@@ -1054,7 +1054,7 @@ public class CGAddCopyChallnegeNumReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(playerCopyLevelIDInLevelList);
 		return msgHead.innerBuf;
 	}
@@ -1097,7 +1097,7 @@ public class GCAddCopyChallnegeNumRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(isSuccess);
 		return msgHead.innerBuf;
 	}
@@ -1140,7 +1140,7 @@ public class CGGetDailyTaskListReq : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(other);
 		return msgHead.innerBuf;
 	}
@@ -1187,7 +1187,7 @@ public class GCGetDailyTaskListRes : MsgBase
 
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(dailyTaskList);
 		msgHead.Write(result);
 		return msgHead.innerBuf;
