@@ -1,7 +1,7 @@
 public class CGAccountTokenReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1960;
+	public const ushort wCmd = 1960;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class CGBeforeRechargeNoti : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1966;
+	public const ushort wCmd = 1966;
 
 	public const bool isTCP = true;
 

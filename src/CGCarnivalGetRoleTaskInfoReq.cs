@@ -1,7 +1,7 @@
 public class CGCarnivalGetRoleTaskInfoReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1956;
+	public const ushort wCmd = 1956;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class CGCarnivalGetTaskListReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1954;
+	public const ushort wCmd = 1954;
 
 	public const bool isTCP = true;
 

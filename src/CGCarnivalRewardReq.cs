@@ -1,7 +1,7 @@
 public class CGCarnivalRewardReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1958;
+	public const ushort wCmd = 1958;
 
 	public const bool isTCP = true;
 

@@ -5,7 +5,7 @@
 public class CGDepositFundReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1933;
+	public const ushort wCmd = 1933;
 
 	public const bool isTCP = true;
 

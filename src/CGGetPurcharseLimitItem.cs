@@ -1,7 +1,7 @@
 public class CGGetPurcharseLimitItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1963;
+	public const ushort wCmd = 1963;
 
 	public const bool isTCP = true;
 

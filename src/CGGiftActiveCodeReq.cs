@@ -1,7 +1,7 @@
 public class CGGiftActiveCodeReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1939;
+	public const ushort wCmd = 1939;
 
 	public const bool isTCP = true;
 

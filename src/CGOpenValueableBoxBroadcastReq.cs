@@ -5,7 +5,7 @@
 public class CGOpenValueableBoxBroadcastReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1969;
+	public const ushort wCmd = 1969;
 
 	public const bool isTCP = true;
 

@@ -5,7 +5,7 @@
 public class CGOpenValueableBoxInfoReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1971;
+	public const ushort wCmd = 1971;
 
 	public const bool isTCP = true;
 

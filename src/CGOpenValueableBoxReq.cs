@@ -5,7 +5,7 @@
 public class CGOpenValueableBoxReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1967;
+	public const ushort wCmd = 1967;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class CGQueryRoleVipLvReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1935;
+	public const ushort wCmd = 1935;
 
 	public const bool isTCP = true;
 

@@ -5,7 +5,7 @@
 public class CGResetSweepNumReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1937;
+	public const ushort wCmd = 1937;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class CGRevPurcharseItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1964;
+	public const ushort wCmd = 1964;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class CGUseScoopMineBuffReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1941;
+	public const ushort wCmd = 1941;
 
 	public const bool isTCP = true;
 

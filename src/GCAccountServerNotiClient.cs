@@ -1,7 +1,7 @@
 public class GCAccountServerNotiClient : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1961;
+	public const ushort wCmd = 1961;
 
 	public const bool isTCP = true;
 

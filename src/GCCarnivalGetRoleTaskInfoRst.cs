@@ -1,7 +1,7 @@
 public class GCCarnivalGetRoleTaskInfoRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1957;
+	public const ushort wCmd = 1957;
 
 	public const bool isTCP = true;
 

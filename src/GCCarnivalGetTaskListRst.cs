@@ -1,7 +1,7 @@
 public class GCCarnivalGetTaskListRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1955;
+	public const ushort wCmd = 1955;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCCarnivalRewardRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1959;
+	public const ushort wCmd = 1959;
 
 	public const bool isTCP = true;
 

@@ -5,7 +5,7 @@
 public class GCDepositFundRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1934;
+	public const ushort wCmd = 1934;
 
 	public const bool isTCP = true;
 

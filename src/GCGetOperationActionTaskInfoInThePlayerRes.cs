@@ -5,7 +5,7 @@
 public class GCGetOperationActionTaskInfoInThePlayerRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1932;
+	public const ushort wCmd = 1932;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCGetPurcharseLimitItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1962;
+	public const ushort wCmd = 1962;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCGiftActiveCodeRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1940;
+	public const ushort wCmd = 1940;
 
 	public const bool isTCP = true;
 

@@ -5,7 +5,7 @@
 public class GCOpenValueableBoxInfoRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1972;
+	public const ushort wCmd = 1972;
 
 	public const bool isTCP = true;
 

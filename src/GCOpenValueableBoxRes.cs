@@ -5,7 +5,7 @@
 public class GCOpenValueableBoxRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1968;
+	public const ushort wCmd = 1968;
 
 	public const bool isTCP = true;
 

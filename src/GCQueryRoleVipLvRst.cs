@@ -1,7 +1,7 @@
 public class GCQueryRoleVipLvRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1936;
+	public const ushort wCmd = 1936;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCResetSweepNumRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1938;
+	public const ushort wCmd = 1938;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCRevPurcharseItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1965;
+	public const ushort wCmd = 1965;
 
 	public const bool isTCP = true;
 

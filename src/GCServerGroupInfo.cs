@@ -5,7 +5,7 @@
 public class GCServerGroupInfo : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1953;
+	public const ushort wCmd = 1953;
 
 	public const bool isTCP = true;
 

@@ -1,7 +1,7 @@
 public class GCUseScoopMineBuffRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1942;
+	public const ushort wCmd = 1942;
 
 	public const bool isTCP = true;
 
