@@ -576,7 +576,7 @@ public class AChievementUI : UILogicBase<AChievementUI>
                 visitor.labels[1].text = j + " / " + k;
                 // For example, current 3 and target 10 give "3 / 10" and 0.3. Values above the
                 // target are clamped to 1.
-                visitor.m_UiSilder.value = Mathf.Clamp((float)j / (float)k, 0f, 1f);
+                visitor.m_UiSilder.value = Mathf.Clamp((float)j / k, 0f, 1f);
             }
               
         }

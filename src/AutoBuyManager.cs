@@ -57,12 +57,12 @@ public sealed class AutoBuyManager
         // Packs are bought whole: the needed amount is divided by the pack size and rounded up, so
         // span 7 with Num 5 buys 2 packs costing 2 * UnitPrice. No discount is applied on this
         // path.
-        float num = (float)span / (float)itemMallConfig.Num;
+        float num = (float)span / itemMallConfig.Num;
         num = Mathf.Ceil(num);
         int num2 = itemMallConfig.UnitPrice * (int)num;
         // Only the total of both currencies is checked here; when it falls short the callback is
         // not stored, so the caller never hears back.
-        if ((long)num2 > (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.totalCrystal))
+        if (num2 > (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.totalCrystal))
         {
             Helper.ShowOpMsgWithOkAndCancel(1000001, new Action(this.OnGotoCharge), null, null);
         }
@@ -97,16 +97,16 @@ public sealed class AutoBuyManager
         this.imc = itemMallConfigByBuyType;
         // Same whole-pack rounding as the silent path, but the result is kept in fields because
         // AutoBuyFlow runs later, after the player confirms.
-        this.buyNum = (float)span / (float)this.imc.Num;
+        this.buyNum = (float)span / this.imc.Num;
         this.buyNum = Mathf.Ceil(this.buyNum);
         float num = 1f;
         if (this.imc.Marke == 1)
         {
             // When Marke is 1, Discount is a percentage: Discount 80 with UnitPrice 50 and 2 packs
             // costs (uint)(50 * 0.8 * 2) = 80. The float product is truncated, not rounded.
-            num = (float)this.imc.Discount / 100f;
+            num = this.imc.Discount / 100f;
         }
-        this.costCrystal = (uint)((float)this.imc.UnitPrice * num * this.buyNum);
+        this.costCrystal = (uint)(this.imc.UnitPrice * num * this.buyNum);
         // The shared callback is overwritten by each new purchase, so only the latest request's
         // callback can fire.
         this.m_callBack = callback;
@@ -156,7 +156,7 @@ public sealed class AutoBuyManager
         // same item is then looked up in the blue-currency mall and paid with blue only.
         if (this.imc.StoreType == 3)
         {
-            if ((long)this.imc.VipLev > (long)((ulong)VipManager.Instance().VipLevel))
+            if (this.imc.VipLev > (long)((ulong)VipManager.Instance().VipLevel))
             {
                 ItemMallConfig itemMallConfigByMallType = ItemMallConfigManager.Instance().GetItemMallConfigByMallType(E_ItemMallType.BlueCrystal, this.imc.ItemId);
                 if (null != itemMallConfigByMallType)
@@ -221,7 +221,7 @@ public sealed class AutoBuyManager
         }
         // Tries the red-currency mall first and the blue one second. The cost has no discount, and
         // 0 means nothing is needed or the item is not in either mall.
-        float num = (float)span / (float)itemMallConfigRed.Num;
+        float num = (float)span / itemMallConfigRed.Num;
         num = Mathf.Ceil(num);
         int costCrystalTrue = itemMallConfigRed.UnitPrice * (int)num;
         return costCrystalTrue;
@@ -306,7 +306,7 @@ public sealed class AutoBuyManager
                 // Items with a zero amount are skipped and keep 0 packs in the array. The cost
                 // total has no discount.
                 itemMallConfig = this.getItemMallConfig(itemIDList[i]);
-                num2 = (float)spanList[i] / (float)itemMallConfig.Num;
+                num2 = (float)spanList[i] / itemMallConfig.Num;
                 num2 = Mathf.Ceil(num2);
                 costCrystal += itemMallConfig.UnitPrice * (int)num2;
                 array[i] = (int)num2;
@@ -314,7 +314,7 @@ public sealed class AutoBuyManager
         }
         Helper.ShowOpMsgWithOkAndCancel(msgId, delegate
         {
-            if ((long)costCrystal > (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.totalCrystal))
+            if (costCrystal > (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.totalCrystal))
             {
                 Helper.ShowOpMsgWithOkAndCancel(1000001, new Action(this.OnGotoCharge), null, null);
             }
@@ -378,7 +378,7 @@ public sealed class AutoBuyManager
     {
         // Balance is sampled once, when the dialog opens. If it changes before the player
         // confirms, the stale result is still used.
-        bool isBlueEnough = (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.blue_crystal) >= (long)blue;
+        bool isBlueEnough = (long)((ulong)MyPlayerInfo.Instance().MyAssetProperty.blue_crystal) >= blue;
         if(isIngnore)
             Helper.ShowOpMsgWithOkAndCancelIgnore(opID, delegate
             {
@@ -411,7 +411,7 @@ public sealed class AutoBuyManager
     {
         // Red plus blue together can pay. As above, this is checked when the dialog opens, not
         // when the player confirms.
-        bool isEnough = (long)(MyPlayerInfo.Instance().MyAssetProperty.blue_crystal + MyPlayerInfo.Instance().MyAssetProperty.red_crystal) >= (long)crystal;
+        bool isEnough = (long)(MyPlayerInfo.Instance().MyAssetProperty.blue_crystal + MyPlayerInfo.Instance().MyAssetProperty.red_crystal) >= crystal;
         if (isIngnore)
             Helper.ShowOpMsgWithOkAndCancelIgnore(opID, delegate
             {

@@ -53,7 +53,7 @@ public class PetSkillElement : UIIndex
         // If curExp exceeds cfg.exp, the ratio goes above 1 and the slider decides the result. A
         // cfg.exp of 0 makes the float division produce infinity or NaN. The flash sprite is 2
         // pixels narrower than the filled part, so a half-filled 200-pixel foreground gives 98.
-        m_expSlider.value = ((float)data.curExp)*1f / ((float)data.cfg.exp);
+        m_expSlider.value = ((float)data.curExp)*1f / data.cfg.exp;
         m_slider_flash.width = ((int)(m_expSlider.value * m_expSlider.foregroundWidget.width)) - 2;
 
         // The flash plays only when the same pet, identified by uiIndex, is refreshed again. A

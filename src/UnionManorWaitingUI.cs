@@ -91,7 +91,7 @@ public class UnionManorWaitingUI : UILogicBase<UnionManorWaitingUI>
         // the value is the fraction of time remaining.
         if (Time.frameCount % 20 == 0 && tcd != null && tcd.enabled && m_leftTime != 0)
         {
-            float sliderValue = (float)tcd.CountTimeSpan.TotalSeconds / (float)m_leftTime;
+            float sliderValue = (float)tcd.CountTimeSpan.TotalSeconds / m_leftTime;
             m_accessor.m_timeSlider.value = sliderValue;
         }
     }
