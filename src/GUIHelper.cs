@@ -9,7 +9,7 @@ public static class GUIHelper
 	public static GameObject LoadGUIPrefab(GUIMenuConfig.E_UINameType type)
 	{
 		GameObject prefab = Resources.Load(GUIMenuConfig.GetPrefabPath(type)) as GameObject;
-		GameObject go = Object.Instantiate(prefab) as GameObject;
+		GameObject go = Object.Instantiate(prefab);
 		go.name = type.ToString();
 		return go;
 	}
@@ -157,7 +157,7 @@ public static class GUIHelper
 	/// <summary>Loads an effect prefab and puts a copy of it into the scene.</summary>
 	public static VFX LoadGUIPrefab(string path)
 	{
-		GameObject go = Object.Instantiate(Resources.Load(path) as GameObject) as GameObject;
+		GameObject go = Object.Instantiate(Resources.Load(path) as GameObject);
 		return go.GetComponent<VFX>() ?? go.AddComponent<VFX>();
 	}
 

@@ -57,7 +57,7 @@ public class GameStarter : MonoBehaviour
 			GameObject goPrefab = obj as GameObject;
 			if (goPrefab != null)
 			{
-				GameObject go = Instantiate(goPrefab) as GameObject;
+				GameObject go = Instantiate(goPrefab);
 				go.name = "AudioController";
 				// Parents the audio controller under the object named "GameStarter"; if this
 				// object has another name it stays unparented and an error is logged.
@@ -83,7 +83,7 @@ public class GameStarter : MonoBehaviour
             GameObject goPrefab = obj as GameObject;
             if (goPrefab != null)
             {
-                GameObject go = Instantiate(goPrefab) as GameObject;
+                GameObject go = Instantiate(goPrefab);
                 go.name = "BgMusic";
             }
             else

@@ -18,7 +18,7 @@ public class ItemMallSlot : MonoBehaviour
             if (_itemInfo == null)
             {
                 GameObject prefab = GUIHelper.LoadMenuPrefab("ItemInfoPrab");
-                GameObject go = Object.Instantiate(prefab.gameObject) as GameObject;
+                GameObject go = Object.Instantiate(prefab.gameObject);
                 if (go != null)
                 {
                     Transform trans = go.transform;

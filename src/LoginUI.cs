@@ -239,7 +239,7 @@ public class LoginUI : UILogicBase<LoginUI>
         // page 2 lands at y 0 and page 0 at y -160.
         for (int i = blockCount - 1; i >= 0; i--)
         {
-            GameObject obj = UnityEngine.Object.Instantiate(m_UIAccessor.blockTemplate.gameObject) as GameObject;
+            GameObject obj = UnityEngine.Object.Instantiate(m_UIAccessor.blockTemplate.gameObject);
             obj.SetActive(true);
             obj.transform.parent = m_UIAccessor.blockParent.transform;
             obj.transform.localScale = Vector3.one;

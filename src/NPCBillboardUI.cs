@@ -219,7 +219,7 @@ public class NPCBillboardUI : UILogicBase<NPCBillboardUI> {
         if (m_accessor == null || m_accessor.NpcTagTemplate == null)
             return null;
         
-        GameObject go = GameObject.Instantiate(m_accessor.NpcTagTemplate) as GameObject;
+        GameObject go = GameObject.Instantiate(m_accessor.NpcTagTemplate);
         if (go != null)
         {
             go.SetActive(true);
@@ -285,7 +285,7 @@ public class NPCBillboardUI : UILogicBase<NPCBillboardUI> {
 
     Transform GetClone()
     {
-        Transform clone = GameObject.Instantiate(m_accessor.m_NPCBillboardPrototype) as Transform;
+        Transform clone = GameObject.Instantiate(m_accessor.m_NPCBillboardPrototype);
         clone.gameObject.SetActive(true);
         clone.parent = m_accessor.m_ViewRoot;
         // Starts far off to the side, presumably until the element positions itself; only the
@@ -323,7 +323,7 @@ public class NPCBillboardUI : UILogicBase<NPCBillboardUI> {
         {
             //如果不是添加面板
             isCreate = true;
-            GameObject clone = GameObject.Instantiate(m_accessor.playerNameTemplate) as GameObject;
+            GameObject clone = GameObject.Instantiate(m_accessor.playerNameTemplate);
             if (clone != null)
             {
                 clone.SetActive(true);

@@ -22,7 +22,7 @@ public class UITexUpdate : MonoBehaviour
         m_UITexMt = m_UITex.material;
         // The material is copied so this bar's blood value does not change other textures that
         // share it.
-        m_UITexMt = Object.Instantiate(m_UITexMt) as Material;
+        m_UITexMt = Object.Instantiate(m_UITexMt);
         m_UITex.material = m_UITexMt;
 
         speed = 0.02f;

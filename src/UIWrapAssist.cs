@@ -19,7 +19,7 @@ public class UIWrapAssist : MonoBehaviour
         int n = count < showCount ? count : showCount;
         for (int i = 0; i < n; i++)
         {
-            Transform item = (Instantiate(prototype.gameObject) as GameObject).transform;
+            Transform item = Instantiate(prototype.gameObject).transform;
             item.parent = transform;
             item.gameObject.SetActive(true);
             item.name = i.ToString();

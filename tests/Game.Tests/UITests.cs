@@ -70,7 +70,7 @@ public class UITests
         UIPressChangeSprite template = prefab.AddComponent<UIPressChangeSprite>();
         template.m_sprite = spriteGo.AddComponent<UISprite>();
 
-        GameObject button = Object.Instantiate(prefab) as GameObject;
+        GameObject button = Object.Instantiate(prefab);
         UISprite sprite = button.GetComponent<UIPressChangeSprite>().m_sprite;
         Assert.False(sprite.gameObject.activeSelf);
         button.SendMessage("OnPress", true);
