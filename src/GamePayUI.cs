@@ -30,7 +30,7 @@ public class GamePayUI : UILogicBase<GamePayUI>
         GlobalEvent.Instance().OnRechargeListUpdateDelegate += updateRechargeList;
         GlobalEvent.Instance().OnRechargeSysInfoRstDelegate += RechargeSysInfoRst;
         GlobalEvent.Instance().OnVipTotalChargeChangeDelegate += setVipInfo;
-        UIPanel panel = ((Component)m_accessor).GetComponent<UIPanel>();
+        UIPanel panel = m_accessor.GetComponent<UIPanel>();
         GUIHelper.SetRenderQueue(panel, GUIMenuConfig.E_RenderQueueStartAt.NewBie);
         GUIHelper.SetSepicelDepth(GetWinObj().transform, panel, 7);
         // Every pay button shares one handler, which reads the pack id from the parent UIVisitor's

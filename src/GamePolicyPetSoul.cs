@@ -56,7 +56,7 @@ public class GamePolicyPetSoul : GamePolicyBase
 
         if (my_data == null)
         {
-            Helper.showOpMsg((uint)1000018);
+            Helper.showOpMsg(1000018);
             ComponentSingleton<MSGBoxUI>.Ins.delegateOnOK = _Restart;
             return;
         }
@@ -66,7 +66,7 @@ public class GamePolicyPetSoul : GamePolicyBase
             my_data.cfg = PetManager.Instance().ActivePet.cfg;
             if (my_data.cfg == null)
             {
-                Helper.showOpMsg((uint)1000018);
+                Helper.showOpMsg(1000018);
                 ComponentSingleton<MSGBoxUI>.Ins.delegateOnOK = _Restart;
                 return;
             }
@@ -275,7 +275,7 @@ public class GamePolicyPetSoul : GamePolicyBase
 
     private void HandleOnBossFairlureCallBack()
     {
-        GameDirector.Instance().ChangeGameState(EGameState.Loading, (object)GameInfo.Instance().DefaultCityID);
+        GameDirector.Instance().ChangeGameState(EGameState.Loading, GameInfo.Instance().DefaultCityID);
     }
 
     //override 
@@ -314,7 +314,7 @@ public class GamePolicyPetSoul : GamePolicyBase
         ComponentSingleton<UILoadingUI>.Ins.Hide(true);
         if (!ComponentSingleton<MainBattleUI>.Ins.IsShow)
         {
-            GameDirector.Instance().ChangeGameState(EGameState.Loading, (object)GameInfo.Instance().DefaultCityID);
+            GameDirector.Instance().ChangeGameState(EGameState.Loading, GameInfo.Instance().DefaultCityID);
         }
     }
 
@@ -330,7 +330,7 @@ public class GamePolicyPetSoul : GamePolicyBase
                 data.PetInstID = MyPlayerInfo.Instance().PetInstID + 1;
                 if (remote_data == null)
                 {
-                    Helper.showOpMsg((uint)1000018);
+                    Helper.showOpMsg(1000018);
                     ComponentSingleton<MSGBoxUI>.Ins.delegateOnOK = _Restart;
                     return;
                 }
@@ -382,7 +382,7 @@ public class GamePolicyPetSoul : GamePolicyBase
             }
             else
             {
-                PetConfig petCfg = PetConfigManager.Instance().GetPetConfigWithSkillIndex((uint)pet.PetOneData.uiIndex, 1);
+                PetConfig petCfg = PetConfigManager.Instance().GetPetConfigWithSkillIndex(pet.PetOneData.uiIndex, 1);
                 if (petCfg != null)
                 {
                     GUIGlobalEvent.Instance().RegisterSkillLock(MainBattleUI.E_SkillSlotID.Skill_2, (int)petCfg.skillIdList[1], (int)petCfg.level);
@@ -395,7 +395,7 @@ public class GamePolicyPetSoul : GamePolicyBase
             }
             else
             {
-                PetConfig petCfg = PetConfigManager.Instance().GetPetConfigWithSkillIndex((uint)pet.PetOneData.uiIndex, 2);
+                PetConfig petCfg = PetConfigManager.Instance().GetPetConfigWithSkillIndex(pet.PetOneData.uiIndex, 2);
                 if (petCfg != null)
                 {
                     GUIGlobalEvent.Instance().RegisterSkillLock(MainBattleUI.E_SkillSlotID.Skill_3, (int)petCfg.skillIdList[2], (int)petCfg.level);

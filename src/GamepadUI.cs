@@ -45,7 +45,7 @@ public class GamepadUI : UILogicBase<GamepadUI> {
 			m_accessor = uiCtrlObj.GetComponent<GamepadAccessor>() ;
 		}
 
-		UIPanel panel = ( (Component)m_accessor ).GetComponent<UIPanel>();
+		UIPanel panel = m_accessor.GetComponent<UIPanel>();
 		if (panel != null) {
 			GUIHelper.SetSepicelDepth( m_accessor.transform, panel, 19 );
 			GUIHelper.SetRenderQueue( panel, GUIMenuConfig.E_RenderQueueStartAt.Gamepad );

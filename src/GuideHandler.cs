@@ -526,7 +526,7 @@ public class GuideHandler : TSingleton<GuideHandler>
 
     public void HandleOnLoadGuideAchieved(short achieved)
     {
-        GuideAchievedID = (int)achieved;
+        GuideAchievedID = achieved;
         // Nothing starts, skips or saves until this flag is set, so saved progress cannot be
         // overwritten before the server's value has arrived.
         m_bLoadGuideAchieved = true;

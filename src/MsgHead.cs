@@ -267,7 +267,7 @@ public partial class MsgHead
             }
             return false;
         }
-        Buffer.SetByte( _innerBuf, _curBufPos, (byte)0);
+        Buffer.SetByte( _innerBuf, _curBufPos, 0);
         _curBufPos = finalSize;
         return true;
     }

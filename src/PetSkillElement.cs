@@ -163,7 +163,7 @@ public class PetSkillElement : UIIndex
             }
         }
 
-        PropertyScaleConfig cfgScale = PropertyScaleConfigManager.Instance().GetPropertyScaleConfigFromCSV(E_PropertyScaleType.PET_ADDON, (uint)data.cfg.attr_type_add_owner, (uint)0, (uint)0);
+        PropertyScaleConfig cfgScale = PropertyScaleConfigManager.Instance().GetPropertyScaleConfigFromCSV(E_PropertyScaleType.PET_ADDON, (uint)data.cfg.attr_type_add_owner, 0, 0);
         PetEvolutionConfig evolutionCfg = PetConfigManager.Instance().getEvolutionConfig(data.cfg.group_id, data.EvolutionLevel);
         if (evolutionCfg == null)
         {

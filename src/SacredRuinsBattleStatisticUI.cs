@@ -133,9 +133,9 @@ public class SacredRuinsBattleStatisticUI : UILogicBase<SacredRuinsBattleStatist
         var voiceName = selfGroupResult == 1 ? "shengli" : "shibai";
         BattleHelper.PlayVoice(voiceName);
         m_accessor.m_ResultIcon.MakePixelPerfect();
-        m_accessor.m_GroupType.spriteName = (int)MyPlayerInfo.Instance().SacredRuinsGroupType == 0 ? "caijuzheyihui" : "xiseshengjiaojun";
+        m_accessor.m_GroupType.spriteName = MyPlayerInfo.Instance().SacredRuinsGroupType == 0 ? "caijuzheyihui" : "xiseshengjiaojun";
         m_accessor.m_GroupType.MakePixelPerfect();
-        m_accessor.m_GroupTypeIcon.spriteName = (int)MyPlayerInfo.Instance().SacredRuinsGroupType == 0 ? "blue_s" : "red_s";
+        m_accessor.m_GroupTypeIcon.spriteName = MyPlayerInfo.Instance().SacredRuinsGroupType == 0 ? "blue_s" : "red_s";
         m_accessor.m_GroupTypeIcon.MakePixelPerfect();
 
         GUIHelper.ShowActive(m_accessor.m_ResultIcon.transform, true);
