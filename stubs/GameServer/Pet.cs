@@ -42,7 +42,7 @@ public partial class GameServer
                 rolePetType = pets.pets[pets.fightingPet].petType,
                 rolePetEvoLevel = pets.pets[pets.fightingPet].evolutionLevel,
                 plunderSoulFragmentId = (byte)fragment,
-                soulFragmentNum = (byte)reward.petSoulFragment[fragment],
+                soulFragmentNum = reward.petSoulFragment[fragment],
                 isNormalPlunder = true,
             });
         }

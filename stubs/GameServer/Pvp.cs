@@ -97,7 +97,7 @@ public partial class GameServer
                     if (fight != null)
                         fight.Ended = true;
                     fight = m_PvpFights[Player] = new PvpFight { Opponent = target, OpponentID = PlayerID(target), HP = RoleOf(Player).HP, OpponentHP = RoleOf(target).HP };
-                    fight.Map = challenge.targtRoleType == 0 ? RealTimePvpMap : (uint)GamePlayConfig.RANK_PVP_LEVEL;
+                    fight.Map = challenge.targtRoleType == 0 ? RealTimePvpMap : GamePlayConfig.RANK_PVP_LEVEL;
                     accepted.remotePlayerInfo = PlayerOf(target);
                     GCMobileSwitchMap map = new GCMobileSwitchMap();
                     map.tgtMapID = fight.Map;

@@ -78,7 +78,7 @@ public static class NGUITools
     /// <summary>A copy of the prefab as a child of parent, at the parent's origin with no rotation and unit scale.</summary>
     public static GameObject AddChild(GameObject parent, GameObject prefab)
     {
-        GameObject go = (GameObject)Object.Instantiate(prefab);
+        GameObject go = Object.Instantiate(prefab);
         if (parent != null)
         {
             Transform t = go.transform;
