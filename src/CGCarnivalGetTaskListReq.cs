@@ -1,7 +1,7 @@
 public class CGCarnivalGetTaskListReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1954;
+	public const ushort wCmd = 1954;
 
 	public const bool isTCP = true;
 
@@ -32,7 +32,7 @@ public class CGCarnivalGetTaskListReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(unable);
 
 		return msgHead.innerBuf;

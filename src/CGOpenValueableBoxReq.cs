@@ -5,7 +5,7 @@
 public class CGOpenValueableBoxReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1967;
+	public const ushort wCmd = 1967;
 
 	public const bool isTCP = true;
 
@@ -37,7 +37,7 @@ public class CGOpenValueableBoxReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// oneTime then paper. FromByteArray must read them in this order.
 		msgHead.Write(oneTime);
 		msgHead.Write(paper);

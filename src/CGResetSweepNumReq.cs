@@ -5,7 +5,7 @@
 public class CGResetSweepNumReq : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1937;
+	public const ushort wCmd = 1937;
 
 	public const bool isTCP = true;
 
@@ -36,7 +36,7 @@ public class CGResetSweepNumReq : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(worldMapID);
 
 		return msgHead.innerBuf;

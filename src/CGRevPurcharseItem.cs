@@ -1,7 +1,7 @@
 public class CGRevPurcharseItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1964;
+	public const ushort wCmd = 1964;
 
 	public const bool isTCP = true;
 
@@ -32,7 +32,7 @@ public class CGRevPurcharseItem : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(activityID);
 
 		return msgHead.innerBuf;

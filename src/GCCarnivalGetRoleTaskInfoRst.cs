@@ -1,7 +1,7 @@
 public class GCCarnivalGetRoleTaskInfoRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1957;
+	public const ushort wCmd = 1957;
 
 	public const bool isTCP = true;
 
@@ -37,7 +37,7 @@ public class GCCarnivalGetRoleTaskInfoRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The list first, then setType. FromByteArray reads in the same order.
 		msgHead.Write(taskInfoList);
 		msgHead.Write(setType);

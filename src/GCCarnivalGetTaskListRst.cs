@@ -1,7 +1,7 @@
 public class GCCarnivalGetTaskListRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1955;
+	public const ushort wCmd = 1955;
 
 	public const bool isTCP = true;
 
@@ -45,7 +45,7 @@ public class GCCarnivalGetTaskListRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(isListStart);
 		msgHead.Write(isListEnd);
 		msgHead.Write(validEleNum);

@@ -1,7 +1,7 @@
 public class GCCarnivalRewardRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1959;
+	public const ushort wCmd = 1959;
 
 	public const bool isTCP = true;
 
@@ -36,7 +36,7 @@ public class GCCarnivalRewardRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// FromByteArray uses the same order: errorCode, taskInfo, carnivalID, setType.
 		msgHead.Write(errorCode);
 		msgHead.Write(taskInfo);

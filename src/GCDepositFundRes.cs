@@ -5,7 +5,7 @@
 public class GCDepositFundRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1934;
+	public const ushort wCmd = 1934;
 
 	public const bool isTCP = true;
 
@@ -33,7 +33,7 @@ public class GCDepositFundRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(resCode);
 
 		return msgHead.innerBuf;

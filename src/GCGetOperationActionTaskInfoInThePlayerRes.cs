@@ -5,7 +5,7 @@
 public class GCGetOperationActionTaskInfoInThePlayerRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1932;
+	public const ushort wCmd = 1932;
 
 	public const bool isTCP = true;
 
@@ -43,7 +43,7 @@ public class GCGetOperationActionTaskInfoInThePlayerRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(allActionTask);
 
 		return msgHead.innerBuf;

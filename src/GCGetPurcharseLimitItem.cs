@@ -1,7 +1,7 @@
 public class GCGetPurcharseLimitItem : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1962;
+	public const ushort wCmd = 1962;
 
 	public const bool isTCP = true;
 
@@ -34,7 +34,7 @@ public class GCGetPurcharseLimitItem : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(26, tagName);
 		msgHead.Write(item);
 		msgHead.Write(isFirstDay);

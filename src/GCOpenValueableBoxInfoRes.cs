@@ -5,7 +5,7 @@
 public class GCOpenValueableBoxInfoRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1972;
+	public const ushort wCmd = 1972;
 
 	public const bool isTCP = true;
 
@@ -36,7 +36,7 @@ public class GCOpenValueableBoxInfoRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// All of nextClickTime comes before all of todayOpenTimes, with no pairing per box on the
 		// wire.
 		msgHead.Write(nextClickTime);

@@ -5,7 +5,7 @@
 public class GCOpenValueableBoxRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1968;
+	public const ushort wCmd = 1968;
 
 	public const bool isTCP = true;
 
@@ -48,7 +48,7 @@ public class GCOpenValueableBoxRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		// The array goes first here even though it is declared after nextClickTime.
 		msgHead.Write(itemList);
 		msgHead.Write(nextClickTime);

@@ -1,7 +1,7 @@
 public class GCQueryRoleVipLvRst : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1936;
+	public const ushort wCmd = 1936;
 
 	public const bool isTCP = true;
 
@@ -37,7 +37,7 @@ public class GCQueryRoleVipLvRst : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(datas);
 
 		return msgHead.innerBuf;

@@ -1,7 +1,7 @@
 public class GCResetSweepNumRes : MsgBase
 {
 	// msg command
-	public const ushort wCmd = (ushort)1938;
+	public const ushort wCmd = 1938;
 
 	public const bool isTCP = true;
 
@@ -32,7 +32,7 @@ public class GCResetSweepNumRes : MsgBase
 	// get byte array
 	public override byte[] GetBytes()
 	{
-		msgHead.SetHead((ushort)GetMsgLen(), wCmd);
+		msgHead.SetHead(GetMsgLen(), wCmd);
 		msgHead.Write(result);
 
 		return msgHead.innerBuf;
