@@ -322,7 +322,7 @@ public partial class MsgHead
 
     public bool Write(char inVal)
     {
-        if (_curBufPos + 1 >= INNER_BUFF_SIZE)
+        if (_curBufPos + 2 >= INNER_BUFF_SIZE)
         {
             if (Logger.ms_bEnabled)
             {
@@ -331,8 +331,8 @@ public partial class MsgHead
             return false;
         }
 
-        Buffer.BlockCopy(BitConverter.GetBytes(inVal), 0, _innerBuf, _curBufPos, 1);
-        _curBufPos += 1;
+        Buffer.BlockCopy(BitConverter.GetBytes(inVal), 0, _innerBuf, _curBufPos, 2);
+        _curBufPos += 2;
         return true;
     }
 

@@ -48,6 +48,15 @@ public class ProtocolTests
         Assert.Equal((9001u, 3u, (byte)2), (copy.skillID, copy.position, copy.skillPage));
         Assert.Equal(req.GetMsgLen(), Written(req));
         Assert.Equal(CGUnequipSkillReq.wCmd, copy.msgHead.msgCmd);
+
+        // A char is written in the two bytes it is read from, so the field after it stays in place.
+        MsgHead head = new MsgHead();
+        head.SetHead(28, 1);
+        Assert.True(head.Write(new[] { 'é', 'x' }) && head.Write(7));
+        char[] chars = new char[2]; int after = 0;
+        head.curBufPos = MsgHead.MSG_HEAD_SIZE;
+        head.Read(head.innerBuf, 28, ref chars); head.Read(head.innerBuf, 28, ref after);
+        Assert.Equal(("éx", 7), (new string(chars), after));
     }
 
     [Fact]
